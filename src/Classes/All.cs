@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ZEN_Manager.Data;
+using dsPPC2TableAdapters = ZEN_Manager.Data.dsPPC2TableAdapters;
 using ZEN_Manager.Forms;
 
 namespace ZEN_Manager.Classes

@@ -9,7 +9,7 @@ using System.Globalization;
 
 namespace ZEN_Manager.Classes
 {
-    class DeviceUtilities
+    partial class DeviceUtilities
     {
         /// <summary>
         /// The index of each character is its digit value, so b36Encode and b36Decode depend on

@@ -786,7 +786,7 @@ namespace ZEN_Manager.Forms
         {
             try
             {
-                string url = @"https://downloads.example/en/download/";
+                string url = Settings.Default.urlDownload;
                 WebRequest request = WebRequest.Create(url);
                 WebResponse response = request.GetResponse();
                 Stream stream = response.GetResponseStream();

@@ -53,7 +53,7 @@ namespace ZEN_Manager.Forms
         private void dgvStati_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
         {
             // A null result leaves the row as it is; true saves it and false reverts it.
-            bool? check = All.checkRecord(tsb_SaveStato.Enabled, Text);
+            bool? check = (bool?)All.checkRecord(tsb_SaveStato.Enabled, Text);
             if (check != null)
             {
                 if ((bool)check)

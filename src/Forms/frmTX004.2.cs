@@ -50,9 +50,8 @@ namespace ZEN_Manager.Forms
                 // Condizioni necessarie ad un trasmettitore per poter entrare in modalità programmazione
                 ack = DeviceUtilities.ReadRCFlash(spZAK);
                 // Nothing is written unless the flash-read request is answered with 0x0F.
-                // Otherwise only a generic warning is shown and status stays 0, so the result
-                // branch below still reports a failure, because exceptionFlag is false but no
-                // write took place.
+                // Otherwise exceptionFlag is set, so the result branch below reports the failure
+                // and saves nothing.
                 if (ack == 0x0F) //  solo se il trasmettitore risponde con l'ack
                 {
                     workStart();
@@ -217,7 +216,7 @@ namespace ZEN_Manager.Forms
                 }
                 else // gestire il caso in cui il trasmettitore non risponda all'interrogazione di ack
                 {
-                    MessageBox.Show(All.getKeyValue("msg_somethingWentWrong"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    exceptionFlag = true;
                 }
 
                 // result management

@@ -245,6 +245,16 @@ namespace ZEN_Manager.Forms
             ta_Componenti.Fill(dsPPC2.tComponenti);
             ta_Cataloghi.Fill(dsPPC2.tCataloghi);
 
+            // Le combo di Mono non seguono un membro "tabella.colonna" dentro il DataSet: si legano
+            // famiglie e trasmettitori direttamente alle loro tabelle.
+            foreach (ComboBox cb in new ComboBox[] { famID1, famID2, famID3, famID4, txRnD1, txRnD2, txRnD3, txRnD4 })
+            {
+                string[] dm = cb.DisplayMember.Split('.'), vm = cb.ValueMember.Split('.');
+                cb.DataSource = dsListe.Tables[vm[0]];
+                cb.DisplayMember = dm[1];
+                cb.ValueMember = vm[1];
+            }
+
             ImpostaLingua();  //Setta lingua form
 
             ta_Opzioni.Fill(dsPPC2.tOpzioni, currentuser);

@@ -1,0 +1,35 @@
+using System.IO;
+using System.Windows.Forms;
+using Mono.Data.Sqlite;
+
+namespace ZEN_Manager.Data
+{
+    /// <summary>
+    /// Il database PPC2 (SQLite) e le connessioni che i TableAdapter aprono su di esso.
+    /// </summary>
+    public static class Connessione
+    {
+        private static string percorsoDb;
+
+        /// <summary>
+        /// File del database: Data/PPC2.mdf accanto all'eseguibile, lo stesso file che Program.cs
+        /// controlla e copia. Path.Combine perché SQLite apre il file da codice nativo, che non
+        /// traduce le barre rovesciate. I test possono indicare la loro copia del database.
+        /// </summary>
+        public static string PercorsoDb
+        {
+            get
+            {
+                if (percorsoDb == null)
+                    percorsoDb = Path.Combine(Application.StartupPath, "Data", "PPC2.mdf");
+                return percorsoDb;
+            }
+            set { percorsoDb = value; }
+        }
+
+        internal static SqliteConnection Crea()
+        {
+            return new SqliteConnection("Data Source=" + PercorsoDb + ";Version=3;");
+        }
+    }
+}
