@@ -14,5 +14,8 @@ start sqlserver python3 stubs/sqlserver/sqlserver.py
 start smtp python3 stubs/smtp/smtpserver.py
 start web python3 stubs/web/webserver.py
 sleep 1
+# Mono trusts the mail stand-in's certificate (made at its first start); --user: the user's store only.
+for i in $(seq 50); do [ -f stubs/smtp/cert.pem ] && break; sleep 0.2; done
+cert-sync --user stubs/smtp/cert.pem > /dev/null
 export MONO_IOMAP=all
 LD_PRELOAD="$PWD/stubs/zenpad/ptyshim.so" exec mono "$EXE"

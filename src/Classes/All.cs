@@ -369,8 +369,8 @@ namespace ZEN_Manager.Classes
         {
             // A trailing backslash is added so that a sibling folder with a longer name does not
             // pass. For example, "C:\img" becomes "C:\img\", so "C:\img2\a.png" is rejected. Both
-            // paths are made absolute first, which resolves ".." segments.
-            string root = System.IO.Path.GetFullPath(basefolder).TrimEnd('\\') + "\\";
+            // paths are made absolute, which resolves ".." segments.
+            string root = System.IO.Path.GetFullPath(basefolder.TrimEnd('\\') + "\\");
             return System.IO.Path.GetFullPath(path).StartsWith(root, StringComparison.OrdinalIgnoreCase);
         }
 
@@ -806,19 +806,18 @@ namespace ZEN_Manager.Classes
             // Selection events raised before the editing control is created are ignored.
             if (cbx.Created)
             {
-                // The editing control sits in the grid's editing panel, so the grid is two parents
-                // up.
-                DataGridView dgv = (DataGridView)cbx.Parent.Parent;
+                // The grid that owns the editing control (under Mono it is not two parents up).
+                DataGridView dgv = cbx.EditingControlDataGridView;
                 DataGridViewRow row = dgv.Rows[cbx.EditingControlRowIndex];
                 if (row != null)
                 {
                     object rowid = cbx.SelectedValue;
                     if (rowid != DBNull.Value)
                     {
-                        DataSet ds = (DataSet)cbx.DataSource;
                         // The part of ValueMember before the dot names the table in the bound
-                        // dataset. Find uses that table's primary key.
-                        DataTable tbl = ds.Tables[cbx.ValueMember.Split('.')[0]];
+                        // dataset. Find uses that table's primary key. Under Mono the list is bound
+                        // to the table itself (Mono's combo boxes do not follow "table.column").
+                        DataTable tbl = cbx.DataSource as DataTable ?? ((DataSet)cbx.DataSource).Tables[cbx.ValueMember.Split('.')[0]];
                         DataRow nrow = tbl.Rows.Find(rowid);
                         //tutti i valori inerenti
                         row.Cells["gc_IdCatalogo"].Value = nrow["IdCatalogo"];

@@ -308,7 +308,7 @@ namespace ZEN_Manager.Forms
                         rows[0]["MKCounter"] = int.Parse(rows[0]["MKCounter"].ToString()) - 1;
                         ta_Componenti.Update(this.dsPPC2.tComponenti);
                     }
-                    dgvRadioControls.Rows.Remove(row);
+                    ((DataRowView)row.DataBoundItem).Row.Delete();
                 }
                 // After the removals, the rows are saved, the lists are reloaded, the free memory
                 // slots are recalculated and the receiver's tree nodes are rebuilt, in that order.

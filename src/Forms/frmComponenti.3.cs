@@ -310,10 +310,10 @@ namespace ZEN_Manager.Forms
                             /*the operation imply the use of the code, make sure the receiver isn't in learning mode*/
                             DeviceUtilities.EstablishLink(sp_linkDevice);
 
-                            // The chosen path is split at the last backslash. The folder keeps its
-                            // trailing backslash so the file name can be appended to it directly.
-                            string STDfolderPath = sfdWriteFile.FileName.Substring(0, sfdWriteFile.FileName.LastIndexOf('\\') + 1);
-                            string STDfileToWrite = sfdWriteFile.FileName.Substring(sfdWriteFile.FileName.LastIndexOf('\\') + 1);
+                            // The chosen path is split at the last directory separator. The folder keeps its
+                            // trailing separator so the file name can be appended to it directly.
+                            string STDfolderPath = sfdWriteFile.FileName.Substring(0, sfdWriteFile.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1);
+                            string STDfileToWrite = sfdWriteFile.FileName.Substring(sfdWriteFile.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1);
 
                             if (Directory.Exists(STDfolderPath) && !STDfileToWrite.Trim().Equals(""))
                             {

@@ -162,6 +162,12 @@ namespace ZEN_Manager.Forms
                 idRX = (int)GetIDFromNode(nodo.Name, 1);
                 bsComp.Position = bsComp.Find("IdComponente", idRX);
                 bsRadio.Filter = "IdComponente=" + idRX;
+                // The plant combo only shows the receiver's plant, which follows its tree node.
+                object imp = ((DataRowView)bsComp.Current)["IdImpianto"];
+                if (imp == DBNull.Value)
+                    IdImpianto.SelectedIndex = -1;
+                else
+                    IdImpianto.SelectedValue = imp;
                 switch (((DataRowView)bsComp.Current)["OpMode"].ToString())
                 {
                     case "2":
@@ -226,7 +232,7 @@ namespace ZEN_Manager.Forms
         private void setAccessControls(string mode)
         {
             bool edit = (mode != "sel");
-            ReceiverName.Enabled = TipoMemoria.Enabled = IdImpianto.Enabled = edit;
+            ReceiverName.Enabled = TipoMemoria.Enabled = edit;
             panOpMode.Enabled = panSiteID.Enabled = panCheckModes.Enabled = edit;
         }
 
@@ -287,10 +293,11 @@ namespace ZEN_Manager.Forms
             int imp = (int)GetIDFromNode(pn.Name, 0);
             DataRowView row = (DataRowView)bsComp.AddNew();
             row["IdImpianto"] = (imp == 0) ? (object)DBNull.Value : imp;
-            row["SiteID"] = DeviceUtilities.generateInstallationID();
             row["RemoteLearning"] = row["Rolling"] = row["Fixed"] = row["DIPsw"] = false;
             row["MKEnable"] = row["MKLockOnSite"] = false;
+            bsComp.Position = bsComp.IndexOf(row);
             bsComp.ResetCurrentItem();
+            TipoMemoria.SelectedIndex = -1;
 
             // A receiver made from a memory read keeps the mode read from the memory.
             if (caller == 4)
@@ -307,16 +314,15 @@ namespace ZEN_Manager.Forms
 
             tabDetails.SelectedTab = tbReceiver;
             tabDetails.Enabled = true;
-            IdImpianto.Enabled = panOpMode.Enabled = true;
+            panOpMode.Enabled = true;
             freeLocations.Visible = false;
         }
 
-        //Modifica del ricevitore selezionato: nome e impianto.
+        //Modifica del ricevitore selezionato: il nome (l'impianto è quello del nodo, la modalità resta).
         private void ModificaComponente()
         {
             tabDetails.SelectedTab = tbReceiver;
             tabDetails.Enabled = true;
-            IdImpianto.Enabled = true;
             panOpMode.Enabled = false;
         }
 
@@ -371,6 +377,16 @@ namespace ZEN_Manager.Forms
                 panSiteID.Visible = opPro.Checked;
                 panCheckModes.Visible = !opPro.Checked;
             }
+            // A new receiver gets a Site ID only in protected mode.
+            if (panOpMode.Enabled && (caller == 1 || caller == 5))
+                SiteID.Text = opPro.Checked ? DeviceUtilities.generateInstallationID() : "";
+        }
+
+        private void TipoMemoria_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // The memory type chosen while creating a receiver goes into its row.
+            if ((caller == 1 || caller == 5) && TipoMemoria.SelectedIndex != -1)
+                ((DataRowView)bsComp.Current)["TipoMemoria"] = int.Parse(TipoMemoria.Text);
         }
 
         private void SiteID_KeyPress(object sender, KeyPressEventArgs e)

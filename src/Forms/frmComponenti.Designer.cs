@@ -811,10 +811,10 @@ namespace ZEN_Manager.Forms
             // 
             // IdImpianto
             // 
-            this.IdImpianto.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.bsComp, "IdImpianto", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.IdImpianto.DataSource = this.bsImp;
             this.IdImpianto.DisplayMember = "NomeImpianto";
             this.IdImpianto.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.IdImpianto.Enabled = false;
             this.IdImpianto.Location = new System.Drawing.Point(170, 47);
             this.IdImpianto.Name = "IdImpianto";
             this.IdImpianto.Size = new System.Drawing.Size(300, 21);
@@ -842,6 +842,7 @@ namespace ZEN_Manager.Forms
             this.TipoMemoria.Name = "TipoMemoria";
             this.TipoMemoria.Size = new System.Drawing.Size(100, 21);
             this.TipoMemoria.TabIndex = 24;
+            this.TipoMemoria.SelectedIndexChanged += new System.EventHandler(this.TipoMemoria_SelectedIndexChanged);
             // 
             // freeLocations
             // 

@@ -81,7 +81,7 @@ namespace ZEN_Manager.Forms
                             NewNode.ImageKey = NodeImag;
                             NewNode.SelectedImageKey = NodeImag;
                             pn.Nodes.Add(NewNode);
-                            tvComp.Nodes.Remove(CurNode);
+                            CurNode.Remove();
                             tvComp.SelectedNode = NewNode;
                         }
                         else

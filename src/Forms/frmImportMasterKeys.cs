@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using ZEN_Manager.Classes;
 using ZEN_Manager.Data;
@@ -55,7 +56,7 @@ namespace ZEN_Manager.Forms
         private void ImpostaLingua()
         {
             All.fillLabels(this, "", "");
-            All.fillLabels(tlpMK, "", "");
+            All.fillLabels(lb_MKInfo, "", "");
             All.fillLabels(dgvMK, "gc_", "");
             All.fillLabels(btnOK, "", "");
             All.fillLabels(btnCancel, "", "");
@@ -66,7 +67,7 @@ namespace ZEN_Manager.Forms
             int capacita = int.Parse(tipoMemoria);
             int aggiunte = 0;
             bool piena = false;
-            foreach (DataGridViewRow mk in dgvMK.SelectedRows)
+            foreach (DataGridViewRow mk in dgvMK.SelectedRows.Cast<DataGridViewRow>().OrderBy(r => r.Index))
             {
                 string codice = mk.Cells["gc_CodiceRadio"].Value.ToString();
                 // A key already among this receiver's transmitters is skipped.

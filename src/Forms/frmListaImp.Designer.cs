@@ -619,7 +619,6 @@ namespace ZEN_Manager.Forms
 			// 
 			this.bsComp.DataMember = "tComp";
 			this.bsComp.DataSource = this.dsPPC2;
-			this.bsComp.Sort = "DataInstallazione DESC";
 			// 
 			// bNavComp
 			// 
@@ -720,7 +719,6 @@ namespace ZEN_Manager.Forms
 			// 
 			this.bsCat.DataMember = "vComp";
 			this.bsCat.DataSource = this.dsListe;
-			this.bsCat.Sort = "TipoComponente";
 			// 
 			// tsInt
 			// 
@@ -952,7 +950,6 @@ namespace ZEN_Manager.Forms
 			// 
 			this.bsInt.DataMember = "tInterventi";
 			this.bsInt.DataSource = this.dsPPC2;
-			this.bsInt.Sort = "DataInt DESC";
 			// 
 			// bNavInt
 			// 
@@ -1557,7 +1554,6 @@ namespace ZEN_Manager.Forms
 			// 
 			this.bsCompXCount.DataMember = "tComponenti";
 			this.bsCompXCount.DataSource = this.dsPPC2;
-			this.bsCompXCount.Sort = "DataInstallazione DESC";
 			// 
 			// ta_Componenti
 			// 

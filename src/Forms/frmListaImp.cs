@@ -244,8 +244,8 @@ namespace ZEN_Manager.Forms
         private void tsb_NewComp_Click(object sender, EventArgs e)
         {
             if (!ImpiantoModificabile()) return;
-            bsComp.AddNew();
-            DataRowView riga = (DataRowView)bsComp.Current;
+            DataRowView riga = (DataRowView)bsComp.AddNew();
+            bsComp.Position = bsComp.IndexOf(riga);
             riga["IdImpianto"] = idImp;
             riga["DataInstallazione"] = DateTime.Today;
             All.setButtonsStatus(tsComp, "new", true);
@@ -307,8 +307,8 @@ namespace ZEN_Manager.Forms
         private void tsb_NewInt_Click(object sender, EventArgs e)
         {
             if (!ImpiantoModificabile()) return;
-            bsInt.AddNew();
-            DataRowView riga = (DataRowView)bsInt.Current;
+            DataRowView riga = (DataRowView)bsInt.AddNew();
+            bsInt.Position = bsInt.IndexOf(riga);
             riga["IdImpianto"] = idImp;
             riga["DataInt"] = DateTime.Today;
             riga["CostoInt"] = 0m;
@@ -389,9 +389,30 @@ namespace ZEN_Manager.Forms
             currentuser = ((frmMain)this.MdiParent).IdUtente;
             this.ControlBox = false;
 
+            // Under Mono a BindingSource cannot be sorted during its BeginInit/EndInit: the sort orders are set here.
+            bsComp.Sort = "DataInstallazione DESC";
+            bsCat.Sort = "TipoComponente";
+            bsInt.Sort = "DataInt DESC";
+            bsCompXCount.Sort = "DataInstallazione DESC";
+            // Mono drops the FormattingEnabled the designer gives the bindings: without it an empty date throws. Its
+            // date picker also reads Text only in its long date format (the date is bound to Text as well as to Value).
+            foreach (Binding b in bsImp.CurrencyManager.Bindings) b.FormattingEnabled = true;
+            DataInstallazione.DataBindings["Text"].FormatString = "D";
             AggiornaElenchi();
             ImpostaLingua();
 
+            // Mono's combo boxes list a DataSet source itself, not the table named in "table.column": the grid
+            // columns get the list tables.
+            foreach (DataGridViewComboBoxColumn colonna in new[] { gc_IdCatalogo, gci_IdTecnico, gci_Valuta })
+            {
+                string tabella = colonna.ValueMember.Split('.')[0];
+                string testo = colonna.DisplayMember.Substring(tabella.Length + 1);
+                string valore = colonna.ValueMember.Substring(tabella.Length + 1);
+                colonna.DataSource = null;
+                colonna.DisplayMember = testo;
+                colonna.ValueMember = valore;
+                colonna.DataSource = dsListe.Tables[tabella];
+            }
             // Il tecnico si sceglie nella griglia: nel designer la colonna è di sola lettura.
             gci_IdTecnico.ReadOnly = false;
             // Il designer non collega questo evento della griglia degli interventi.
@@ -463,9 +484,8 @@ namespace ZEN_Manager.Forms
             lvImpianti.Items.Clear();
             foreach (DataRowView riga in new DataView(dsPPC2.tImpianti, filtro, "NomeImpianto", DataViewRowState.CurrentRows))
             {
-                ListViewItem voce = lvImpianti.Items.Add(riga["IdImpianto"].ToString());
-                voce.SubItems.Add(riga["NomeImpianto"].ToString());
-                voce.SubItems.Add(riga["CittaImpianto"].ToString());
+                // The item is added whole: a list already sorted by a column compares it as soon as it is added.
+                lvImpianti.Items.Add(new ListViewItem(new[] { riga["IdImpianto"].ToString(), riga["NomeImpianto"].ToString(), riga["CittaImpianto"].ToString() }));
             }
             lvImpianti.EndUpdate();
             SelezionaVoce(idImp);
@@ -537,13 +557,16 @@ namespace ZEN_Manager.Forms
         private void NuovoImpianto()
         {
             MostraPannello(pan0_2_1DatiImp);
-            bsImp.AddNew();
-            DataRowView riga = (DataRowView)bsImp.Current;
+            DataRowView riga = (DataRowView)bsImp.AddNew();
+            // Mono's AddNew leaves the position on the previous row.
+            bsImp.Position = bsImp.IndexOf(riga);
             riga["IdUtente"] = currentuser;
             riga["DataInstallazione"] = DateTime.Today;
             // La città proposta è quella predefinita nelle opzioni dell'utente.
             DataRow[] opzioni = dsPPC2.tOpzioni.Select();
             if (opzioni.Length > 0) riga["CittaImpianto"] = opzioni[0]["Citta"];
+            // Under Mono the bound controls do not see values set in code until they read them again.
+            foreach (Binding b in bsImp.CurrencyManager.Bindings) b.ReadValue();
             Addr01.Text = Addr02.Text = "";
             SetEditImp(true, "new");
             NomeImpianto.Focus();
@@ -565,7 +588,8 @@ namespace ZEN_Manager.Forms
 
         private void SalvaImpianto()
         {
-            Validate();
+            // Mono has no ContainerControl.Validate: the bound controls write their values here.
+            foreach (Binding b in bsImp.CurrencyManager.Bindings) b.WriteValue();
             // Nome e città sono obbligatori (*).
             if (NomeImpianto.Text.Trim() == "" || CittaImpianto.Text.Trim() == "")
             {
@@ -631,6 +655,8 @@ namespace ZEN_Manager.Forms
 
         private void ImportaCatalogo()
         {
+            // AggiornaCatalogo copies the images into this folder, which nothing else creates.
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Application.StartupPath, "ImmaginiCatalogo"));
             All.AggiornaCatalogo();
             // Le voci importate compaiono subito nell'elenco dei modelli.
             ta_vComp.Fill(dsListe.vComp);

@@ -79,6 +79,12 @@ namespace ZEN_Manager.Forms
         #endregion
 
         #region Main buttons
+        private void btnImpianti_Click(object sender, EventArgs e)
+        {
+            tlpMainBTNS.Visible = false;
+            All.ShowOrActivateChildForm<frmListaImp>(this);
+        }
+
         private void btnTX004_Click(object sender, EventArgs e)
         {
             tlpMainBTNS.Visible = false;
@@ -91,6 +97,14 @@ namespace ZEN_Manager.Forms
             Stop_ZENPad_Status_Polling();
             tlpMainBTNS.Visible = false;
             All.ShowOrActivateChildForm<frmComponenti>(this);
+        }
+
+        private void btnOpzioni_Click(object sender, EventArgs e)
+        {
+            // frmOpzioni opens the serial port itself to read master keys.
+            Stop_ZENPad_Status_Polling();
+            tlpMainBTNS.Visible = false;
+            All.ShowOrActivateChildForm<frmOpzioni>(this);
         }
 
         private void btnEsci_Click(object sender, EventArgs e)

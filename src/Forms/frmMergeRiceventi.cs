@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using ZEN_Manager.Classes;
 using ZEN_Manager.Data;
@@ -68,7 +69,7 @@ namespace ZEN_Manager.Forms
         private void ImpostaLingua()
         {
             All.fillLabels(this, "", "");
-            All.fillLabels(tlpMerge, "", "");
+            All.fillLabels(lb_MergeInfo, "", "");
             All.fillLabels(dgvRiceventi, "gc_", "");
             All.fillLabels(btnOK, "", "");
             All.fillLabels(btnCancel, "", "");
@@ -79,7 +80,7 @@ namespace ZEN_Manager.Forms
             int capacita = int.Parse(tipoMemoria);
             int masterKeys = 0;
             bool piena = false;
-            foreach (DataGridViewRow rx in dgvRiceventi.SelectedRows)
+            foreach (DataGridViewRow rx in dgvRiceventi.SelectedRows.Cast<DataGridViewRow>().OrderBy(r => r.Index))
             {
                 foreach (DataRow tx in dsPPC2.tRadio.Select("IdComponente = " + rx.Cells["gc_IdComponente"].Value, "IdProgressivo"))
                 {

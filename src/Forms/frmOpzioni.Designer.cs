@@ -243,15 +243,15 @@ namespace ZEN_Manager.Forms
             // IdComune
             // 
             this.IdComune.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.bsOpzioni, "IdComune", true));
-            this.IdComune.DataSource = this.dsListe;
-            this.IdComune.DisplayMember = "vComuni.Comune";
+            this.IdComune.DataSource = this.dsListe.vComuni;
+            this.IdComune.DisplayMember = "Comune";
             this.IdComune.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.IdComune.FormattingEnabled = true;
             this.IdComune.Location = new System.Drawing.Point(9, 41);
             this.IdComune.Name = "IdComune";
             this.IdComune.Size = new System.Drawing.Size(385, 21);
             this.IdComune.TabIndex = 1;
-            this.IdComune.ValueMember = "vComuni.IdComune";
+            this.IdComune.ValueMember = "IdComune";
             this.IdComune.SelectedIndexChanged += new System.EventHandler(this.IdComune_SelectedIndexChanged);
             this.IdComune.Enter += new System.EventHandler(this.IdComune_Enter);
             // 
@@ -320,15 +320,15 @@ namespace ZEN_Manager.Forms
             // Valuta
             // 
             this.Valuta.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.bsOpzioni, "Valuta", true));
-            this.Valuta.DataSource = this.dsListe;
-            this.Valuta.DisplayMember = "vValute.Valuta";
+            this.Valuta.DataSource = this.dsListe.vValute;
+            this.Valuta.DisplayMember = "Valuta";
             this.Valuta.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.Valuta.FormattingEnabled = true;
             this.Valuta.Location = new System.Drawing.Point(9, 19);
             this.Valuta.Name = "Valuta";
             this.Valuta.Size = new System.Drawing.Size(140, 28);
             this.Valuta.TabIndex = 8;
-            this.Valuta.ValueMember = "vValute.Valuta";
+            this.Valuta.ValueMember = "Valuta";
             this.Valuta.SelectedIndexChanged += new System.EventHandler(this.Valuta_SelectedIndexChanged);
             this.Valuta.Enter += new System.EventHandler(this.Valuta_Enter);
             // 

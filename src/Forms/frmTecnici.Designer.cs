@@ -180,7 +180,6 @@ namespace ZEN_Manager.Forms
             this.gc_NomeTecnico.HeaderText = "Nome Tecnico";
             this.gc_NomeTecnico.MaxInputLength = 100;
             this.gc_NomeTecnico.Name = "gc_NomeTecnico";
-            this.gc_NomeTecnico.ReadOnly = true;
             this.gc_NomeTecnico.Width = 250;
             // 
             // bsTecnici

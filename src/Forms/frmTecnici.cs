@@ -87,6 +87,7 @@ namespace ZEN_Manager.Forms
         {
             // The grid's own new-row line is off, so rows are added through the binding source.
             bsTecnici.AddNew();
+            dgvTecnici.CurrentCell = dgvTecnici.Rows[bsTecnici.Count - 1].Cells[1];   // Mono does not move to the added row.
             All.setButtonsStatus(tsTecnici, "new", true);
             dgvTecnici.ReadOnly = false;
             // Cells[1] is gc_NomeTecnico, since column 0 holds the hidden IdTecnico. The placeholder is

@@ -190,7 +190,6 @@ namespace ZEN_Manager.Forms
             this.gc_Nome.HeaderText = "Nome";
             this.gc_Nome.MaxInputLength = 50;
             this.gc_Nome.Name = "gc_Nome";
-            this.gc_Nome.ReadOnly = true;
             this.gc_Nome.Width = 200;
             // 
             // gc_PWD
@@ -198,7 +197,6 @@ namespace ZEN_Manager.Forms
             this.gc_PWD.DataPropertyName = "PWD";
             this.gc_PWD.HeaderText = "Password";
             this.gc_PWD.Name = "gc_PWD";
-            this.gc_PWD.ReadOnly = true;
             this.gc_PWD.Width = 150;
             // 
             // gc_EMail
@@ -207,7 +205,6 @@ namespace ZEN_Manager.Forms
             this.gc_EMail.HeaderText = "EMail";
             this.gc_EMail.MaxInputLength = 100;
             this.gc_EMail.Name = "gc_EMail";
-            this.gc_EMail.ReadOnly = true;
             this.gc_EMail.Width = 250;
             // 
             // gc_Ruolo
@@ -218,7 +215,6 @@ namespace ZEN_Manager.Forms
             "Admin",
             "User"});
             this.gc_Ruolo.Name = "gc_Ruolo";
-            this.gc_Ruolo.ReadOnly = true;
             // 
             // bsUtenti
             // 

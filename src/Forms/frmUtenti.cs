@@ -128,6 +128,7 @@ namespace ZEN_Manager.Forms
         private void NuovoUtente()
         {
             bsUtenti.AddNew();
+            dgvUtenti.CurrentCell = dgvUtenti.Rows[bsUtenti.Count - 1].Cells[1];   // Mono does not move to the added row.
             All.setButtonsStatus(tsUtenti, "new", true);
             dgvUtenti.ReadOnly = false;
             // Cells[1] is gc_Nome, since column 0 holds the hidden IdUtente.

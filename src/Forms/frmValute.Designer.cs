@@ -159,7 +159,6 @@ namespace ZEN_Manager.Forms
             this.gc_Valuta.HeaderText = "Valuta";
             this.gc_Valuta.MaxInputLength = 3;
             this.gc_Valuta.Name = "gc_Valuta";
-            this.gc_Valuta.ReadOnly = true;
             // 
             // bsVal
             // 

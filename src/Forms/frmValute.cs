@@ -81,6 +81,7 @@ namespace ZEN_Manager.Forms
             // AddNew must run first so CurrentRow below is the new row; the grid itself does not
             // let users add rows.
             bsVal.AddNew();
+            dgvVal.CurrentCell = dgvVal.Rows[bsVal.Count - 1].Cells[0];   // Mono does not move to the added row.
 
             All.setButtonsStatus(tsVal, "new", true);
             dgvVal.ReadOnly = false;

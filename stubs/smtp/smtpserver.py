@@ -1,13 +1,14 @@
 #!/usr/bin/env python3
 """Stand-in for the mail server of ZEN_Manager's forgot-password mail (not a real mail server).
 
-It listens on 127.0.0.1 (port 25, the port SmtpClient uses for the `smtp` setting's host) and speaks
-SMTP as All.InviaMailBySmtp needs it: EHLO, STARTTLS (a self-signed certificate for localhost /
-127.0.0.1, made with the openssl command at the first start as cert.pem/key.pem beside this file),
-AUTH LOGIN or PLAIN with the one user and password given, MAIL/RCPT/DATA, QUIT.
+It listens on 127.0.0.1:25 (SmtpClient's port for the host in the `smtp` setting, `localhost`) and
+speaks SMTP as All.InviaMailBySmtp needs it: EHLO, STARTTLS (a self-signed certificate for the name
+localhost, made with the openssl command at the first start as cert.pem/key.pem beside this file;
+`cert-sync --user stubs/smtp/cert.pem` makes Mono trust it), AUTH LOGIN or PLAIN with the user and
+password of App.config (smtpuser/smtppassword), MAIL/RCPT/DATA, QUIT.
 Each message received is written as a .eml file into the mail folder (default: mail/ beside this file).
 
-    python3 stubs/smtp/smtpserver.py [--port 25] [--dir FOLDER] [--user U] [--password P]
+    python3 stubs/smtp/smtpserver.py [--dir FOLDER]
 """
 import argparse
 import base64
@@ -22,6 +23,7 @@ import warnings
 HERE = os.path.dirname(os.path.abspath(__file__))
 CERT = os.path.join(HERE, "cert.pem")
 KEY = os.path.join(HERE, "key.pem")
+USER, PASSWORD = "zenmanager@localhost", "zenmanager"
 
 
 def make_certificate():
@@ -29,7 +31,7 @@ def make_certificate():
         return
     subprocess.run(["openssl", "req", "-x509", "-newkey", "rsa:2048", "-nodes", "-days", "3650",
                     "-keyout", KEY, "-out", CERT, "-subj", "/CN=localhost",
-                    "-addext", "subjectAltName=DNS:localhost,IP:127.0.0.1",
+                    "-addext", "subjectAltName=DNS:localhost",
                     "-addext", "basicConstraints=critical,CA:TRUE"],
                    check=True, stdout=subprocess.DEVNULL, stderr=subprocess.DEVNULL)
 
@@ -84,7 +86,7 @@ class Session(socketserver.StreamRequestHandler):
                     else:
                         self.reply("504 Unrecognized authentication type")
                         continue
-                    authenticated = (user, password) == (cfg.user, cfg.password)
+                    authenticated = (user, password) == (USER, PASSWORD)
                     self.reply("235 Authentication successful" if authenticated
                                else "535 Authentication credentials invalid")
                 elif verb == "MAIL":
@@ -154,10 +156,7 @@ class Server(socketserver.ThreadingTCPServer):
 
 def main():
     p = argparse.ArgumentParser(description="SMTP stand-in for ZEN_Manager")
-    p.add_argument("--port", type=int, default=25)
     p.add_argument("--dir", default=os.path.join(HERE, "mail"))
-    p.add_argument("--user", default="zenmanager@localhost")
-    p.add_argument("--password", default="zenmanager")
     cfg = p.parse_args()
     make_certificate()
     tls = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
@@ -166,9 +165,9 @@ def main():
     warnings.simplefilter("ignore", DeprecationWarning)
     tls.minimum_version = ssl.TLSVersion.TLSv1
     tls.set_ciphers("DEFAULT:@SECLEVEL=0")
-    server = Server(("127.0.0.1", cfg.port), Session)
+    server = Server(("127.0.0.1", 25), Session)
     server.cfg, server.tls, server.count = cfg, tls, 0
-    print("SMTP stand-in on 127.0.0.1:%d, mail into %s" % (cfg.port, cfg.dir), flush=True)
+    print("SMTP stand-in on 127.0.0.1:25, mail into %s" % cfg.dir, flush=True)
     server.serve_forever()
 
 

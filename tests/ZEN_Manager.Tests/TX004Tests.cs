@@ -36,6 +36,13 @@ namespace ZEN_Manager.Tests
         static string Status(Form f) => Field<ToolStripStatusLabel>(f, "stb_Status").Text;
         static int Index(Form f, string combo) => Field<ComboBox>(f, combo).SelectedIndex;
 
+        /// <summary>Answers Mono's InputBox (a plain modal Form) with a text.</summary>
+        static Action<Form> Type(string text) => box =>
+        {
+            foreach (TextBox t in box.Controls.OfType<TextBox>()) t.Text = text;
+            box.DialogResult = DialogResult.OK;
+        };
+
         /// <summary>Read from the pad (main button, then the read button).</summary>
         static void Read(frmTX004 f)
         {
@@ -260,7 +267,7 @@ namespace ZEN_Manager.Tests
                     Click(f, "btnEdit_Click");
                     Field<ComboBox>(f, "opMode1").SelectedIndex = 0;
                     Field<TextBox>(f, "txID1").Text = "12582913";
-                    using (var d = new Dialogs("Cancello"))
+                    using (var d = new Dialogs(Type("Cancello")))
                         Click(f, "btnSaveConf_Click");
                     Assert.Equal("1|Cancello|0|12582913", Sql("SELECT IdUtente||'|'||Nome||'|'||B1OpMode||'|'||B1TXID FROM tPresets;"));
 
