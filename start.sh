@@ -9,7 +9,8 @@ EXE=src/bin/Debug/net48/ZEN_Manager.exe
 
 # start NAME COMMAND...: runs a stand-in in the background unless one with that command line runs already.
 start() { pgrep -f "$3" > /dev/null || { mkdir -p stubs/run; nohup "${@:2}" > "stubs/run/$1.log" 2>&1 & } ; }
-start zenpad python3 stubs/zenpad/zenpad.py
+mkdir -p stubs/run
+stubs/zenpad/zenpadctl status > /dev/null 2>&1 || nohup python3 stubs/zenpad/zenpad.py > stubs/run/zenpad.log 2>&1 &
 start sqlserver python3 stubs/sqlserver/sqlserver.py
 start smtp python3 stubs/smtp/smtpserver.py
 start web python3 stubs/web/webserver.py

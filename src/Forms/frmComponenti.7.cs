@@ -34,6 +34,8 @@ namespace ZEN_Manager.Forms
 
             ta_Cataloghi.Fill(dsPPC2.tCataloghi);
             bsCatTX.Filter = "Trasmettitore = true";
+            // New transmitters take the first transmitter model unless the user picks another.
+            if (ModelloTX.Items.Count > 0) ModelloTX.SelectedIndex = 0;
             ta_vImp.Fill(dsListe.vImp);
             ta_Componenti.Fill(dsPPC2.tComponenti);
             ta_Radio.Fill(dsPPC2.tRadio);
@@ -387,6 +389,18 @@ namespace ZEN_Manager.Forms
             // The memory type chosen while creating a receiver goes into its row.
             if ((caller == 1 || caller == 5) && TipoMemoria.SelectedIndex != -1)
                 ((DataRowView)bsComp.Current)["TipoMemoria"] = int.Parse(TipoMemoria.Text);
+        }
+
+        private void bsRadio_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
+        {
+            // A transmitter added with AddNew becomes the current row (Mono's BindingSource leaves the position where it was).
+            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded)
+            {
+                if (bsRadio.Position != e.NewIndex)
+                    bsRadio.Position = e.NewIndex;
+                if (dgvRadioControls.CurrentRow == null && e.NewIndex < dgvRadioControls.Rows.Count)
+                    dgvRadioControls.CurrentCell = dgvRadioControls.Rows[e.NewIndex].Cells["gc_CodiceRadio"];
+            }
         }
 
         private void SiteID_KeyPress(object sender, KeyPressEventArgs e)

@@ -202,6 +202,7 @@ namespace ZEN_Manager.Forms
             // 
             this.bsRadio.DataMember = "tRadio";
             this.bsRadio.DataSource = this.dsPPC2;
+            this.bsRadio.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.bsRadio_ListChanged);
             // 
             // bsCOM
             // 
@@ -610,6 +611,7 @@ namespace ZEN_Manager.Forms
             this.btnBackOP.Size = new System.Drawing.Size(52, 75);
             this.btnBackOP.Text = "Termina operazione";
             this.btnBackOP.ToolTipText = "Termina operazione";
+            this.btnBackOP.Visible = false;
             this.btnBackOP.Click += new System.EventHandler(this.btnBackOP_Click);
             // 
             // panCreateEditRX

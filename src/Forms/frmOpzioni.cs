@@ -366,9 +366,9 @@ namespace ZEN_Manager.Forms
                     {
                         foreach (DataGridViewRow _dr in dgvMK.SelectedRows)
                         {
-                            // Removing a bound grid row marks its DataRow deleted. Update then
-                            // sends the delete.
-                            dgvMK.Rows.Remove(_dr);
+                            // Removing the row's bound item marks its DataRow deleted (Mono does
+                            // not pass a grid row removal on to the data). Update then sends the delete.
+                            bsMasterKeys.Remove(_dr.DataBoundItem);
                         }
                         dgvMK.EndEdit();
                         this.bsMasterKeys.EndEdit();
@@ -656,6 +656,7 @@ namespace ZEN_Manager.Forms
                                 // The cells below are written through dgvMK.CurrentRow, which
                                 // relies on AddNew having made the new row current.
                                 bsMasterKeys.AddNew();
+                                dgvMK.CurrentCell = dgvMK.Rows[bsMasterKeys.Count - 1].Cells[0];   // Mono does not move to the added row.
                                 dgvMK.ReadOnly = false;
                                 dgvMK.CurrentRow.Cells["gc_CodiceRadio"].Value = RadioID;
                                 string encCHList = "1 2 3 4";
