@@ -183,7 +183,11 @@ namespace ZEN_Manager.Forms
                         break;
                 }
                 if (nodo.Level == 2)
+                {
                     bsRadio.Position = bsRadio.Find("IdRadio", (int)GetIDFromNode(nodo.Name, 2));
+                    if (((DataRowView)bsRadio.Current)["IdCatalogo"] == DBNull.Value)
+                        rIdCatalogo.SelectedIndex = -1;
+                }
             }
 
             if (caller == 0 && panTreeView.Visible)
@@ -333,6 +337,10 @@ namespace ZEN_Manager.Forms
         {
             bsComp.CancelEdit();
             bsRadio.CancelEdit();
+            // The bound controls may have written into the rows already: their unsaved changes are dropped.
+            foreach (BindingSource bs in new BindingSource[] { bsComp, bsRadio })
+                if (bs.Current != null && ((DataRowView)bs.Current).Row.RowState != DataRowState.Detached)
+                    ((DataRowView)bs.Current).Row.RejectChanges();
             TreeNode sel = tvComp.SelectedNode;
             if (sel != null && sel.Name.EndsWith(".new"))
             {
@@ -391,6 +399,13 @@ namespace ZEN_Manager.Forms
                 ((DataRowView)bsComp.Current)["TipoMemoria"] = int.Parse(TipoMemoria.Text);
         }
 
+        private void btnOK_VisibleChanged(object sender, EventArgs e)
+        {
+            // After a memory read (btnOK saves the read file) a receiver can also be created from it.
+            if (btnOK.Visible && panRXRead.Visible)
+                btnNew.Visible = true;
+        }
+
         private void bsRadio_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
         {
             // A transmitter added with AddNew becomes the current row (Mono's BindingSource leaves the position where it was).
@@ -412,6 +427,9 @@ namespace ZEN_Manager.Forms
         private void rIdCatalogo_SelectedIndexChanged(object sender, EventArgs e)
         {
             fillInfoRadio();
+            // The model is written only while the transmitter is being edited.
+            if (tabDetails.Enabled && tabDetails.SelectedTab == tbRadio && rIdCatalogo.SelectedIndex != -1)
+                ((DataRowView)bsRadio.Current)["IdCatalogo"] = rIdCatalogo.SelectedValue;
         }
 
         #endregion

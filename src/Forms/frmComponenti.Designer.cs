@@ -507,6 +507,7 @@ namespace ZEN_Manager.Forms
             this.btnOK.Size = new System.Drawing.Size(52, 75);
             this.btnOK.Text = "Conferma";
             this.btnOK.ToolTipText = "Conferma";
+            this.btnOK.VisibleChanged += new System.EventHandler(this.btnOK_VisibleChanged);
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             // 
             // btnAddTX
@@ -1044,7 +1045,7 @@ namespace ZEN_Manager.Forms
             // 
             // rIdCatalogo
             // 
-            this.rIdCatalogo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.bsRadio, "IdCatalogo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.rIdCatalogo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.bsRadio, "IdCatalogo", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.rIdCatalogo.DataSource = this.bsCatRadio;
             this.rIdCatalogo.DisplayMember = "ModelloComponente";
             this.rIdCatalogo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;

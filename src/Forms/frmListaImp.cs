@@ -11,6 +11,8 @@ namespace ZEN_Manager.Forms
         private int currentuser;
         // Impianto selezionato nell'elenco; -1 quando non ce n'è nessuno.
         private int idImp = -1;
+        // True while the installation's data are being edited.
+        private bool editImp;
 
         public frmListaImp()
         {
@@ -201,7 +203,7 @@ namespace ZEN_Manager.Forms
         private void btnBack_Click(object sender, EventArgs e)
         {
             // Durante la modifica chiede se salvare: OK salva, Annulla scarta. Altrimenti torna alla vista iniziale.
-            bool? check = (bool?)All.checkRecord(tsb_SaveImp.Enabled, Text);
+            bool? check = (bool?)All.checkRecord(editImp, Text);
             if (check == true)
                 SalvaImpianto();
             else if (check == false)
@@ -244,10 +246,16 @@ namespace ZEN_Manager.Forms
         private void tsb_NewComp_Click(object sender, EventArgs e)
         {
             if (!ImpiantoModificabile()) return;
+            FiltraCatalogo();
             DataRowView riga = (DataRowView)bsComp.AddNew();
             bsComp.Position = bsComp.IndexOf(riga);
             riga["IdImpianto"] = idImp;
             riga["DataInstallazione"] = DateTime.Today;
+            // Under Mono the grid shows a committed new row twice: the row is committed here (saved with the others,
+            // dropped by Cancel) and the grid rebuilt.
+            bsComp.EndEdit();
+            bsComp.ResetBindings(false);
+            bsComp.Position = bsComp.Find("IdComponente", riga["IdComponente"]);
             All.setButtonsStatus(tsComp, "new", true);
             dgvComp.ReadOnly = false;
             dgvComp.CurrentCell = dgvComp.CurrentRow.Cells["gc_IdCatalogo"];
@@ -257,13 +265,14 @@ namespace ZEN_Manager.Forms
         private void tsb_EditComp_Click(object sender, EventArgs e)
         {
             if (!ImpiantoModificabile()) return;
+            FiltraCatalogo();
             All.setButtonsStatus(tsComp, "edit", true);
             dgvComp.ReadOnly = false;
         }
 
         private void tsb_CancComp_Click(object sender, EventArgs e)
         {
-            All.cancelDataGridViewRowChanges(bsComp, dgvComp, tsComp, null);
+            AnnullaComp();
         }
 
         private void tsb_DelComp_Click(object sender, EventArgs e)
@@ -274,7 +283,7 @@ namespace ZEN_Manager.Forms
 
         private void tsb_SaveComp_Click(object sender, EventArgs e)
         {
-            All.saveDataGridViewRow(dgvComp, ta_Comp, tsComp);
+            SalvaRiga(dgvComp, ta_Comp, tsComp);
         }
 
         private void dgvComp_RowEnter(object sender, DataGridViewCellEventArgs e)
@@ -316,6 +325,9 @@ namespace ZEN_Manager.Forms
             // La valuta proposta è quella predefinita nelle opzioni dell'utente.
             DataRow[] opzioni = dsPPC2.tOpzioni.Select();
             if (opzioni.Length > 0) riga["Valuta"] = opzioni[0]["Valuta"];
+            bsInt.EndEdit();
+            bsInt.ResetBindings(false);
+            bsInt.Position = bsInt.Find("IdInt", riga["IdInt"]);
             All.setButtonsStatus(tsInt, "new", true);
             dgvInt.ReadOnly = false;
             dgvInt.CurrentCell = dgvInt.CurrentRow.Cells["gci_IdTecnico"];
@@ -331,7 +343,7 @@ namespace ZEN_Manager.Forms
 
         private void tsb_CancInt_Click(object sender, EventArgs e)
         {
-            All.cancelDataGridViewRowChanges(bsInt, dgvInt, tsInt, null);
+            AnnullaInt();
         }
 
         private void tsb_DelInt_Click(object sender, EventArgs e)
@@ -342,7 +354,7 @@ namespace ZEN_Manager.Forms
 
         private void tsb_SaveInt_Click(object sender, EventArgs e)
         {
-            All.saveDataGridViewRow(dgvInt, ta_Interventi, tsInt);
+            SalvaRiga(dgvInt, ta_Interventi, tsInt);
         }
 
         private void dgvInt_RowEnter(object sender, DataGridViewCellEventArgs e)
@@ -364,6 +376,21 @@ namespace ZEN_Manager.Forms
         {
             // Elenchi semplici per tecnico e valuta; un costo svuotato torna a 0.
             All.setComboCell(dgvInt, e);
+        }
+
+        private void Griglia_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            // Mono's combo cells show the stored value: the text of the list entry is shown instead.
+            DataGridViewComboBoxColumn colonna = ((DataGridView)sender).Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
+            if (colonna != null && e.Value != null && e.Value != DBNull.Value)
+            {
+                DataRow[] voci = ((DataTable)colonna.DataSource).Select(colonna.ValueMember + " = '" + e.Value.ToString().Replace("'", "''") + "'");
+                if (voci.Length > 0)
+                {
+                    e.Value = voci[0][colonna.DisplayMember];
+                    e.FormattingApplied = true;
+                }
+            }
         }
 
         private void tsb_Tecn_Click(object sender, EventArgs e)
@@ -417,6 +444,8 @@ namespace ZEN_Manager.Forms
             gci_IdTecnico.ReadOnly = false;
             // Il designer non collega questo evento della griglia degli interventi.
             dgvInt.EditingControlShowing += dgvInt_EditingControlShowing;
+            dgvComp.CellFormatting += Griglia_CellFormatting;
+            dgvInt.CellFormatting += Griglia_CellFormatting;
             dgvComp.ReadOnly = true;
             dgvInt.ReadOnly = true;
 
@@ -533,6 +562,7 @@ namespace ZEN_Manager.Forms
 
         private void SetEditImp(bool stato, string modo = "edit")
         {
+            editImp = stato;
             All.setEditMode(tlp0_2_1, stato);
             All.setEditMode(tlpGestore, stato);
             All.setEditMode(tlpImpBasicInfo, stato);
@@ -544,7 +574,7 @@ namespace ZEN_Manager.Forms
             btnNew.Enabled = tsb_NewImp.Enabled;
             btnEdit.Enabled = tsb_EditImp.Enabled;
             btnDel.Enabled = tsb_DelImp.Enabled;
-            btnSave.Visible = tsb_SaveImp.Enabled;
+            btnSave.Visible = stato;
         }
 
         private bool ImpiantoModificabile()
@@ -639,18 +669,56 @@ namespace ZEN_Manager.Forms
             // A row left with unsaved changes: OK saves it, Cancel reverts it.
             bool? check = (bool?)All.checkRecord(tsb_SaveComp.Enabled, Text);
             if (check == true)
-                All.saveDataGridViewRow(dgvComp, ta_Comp, tsComp);
+                SalvaRiga(dgvComp, ta_Comp, tsComp);
             else if (check == false)
-                All.cancelDataGridViewRowChanges(bsComp, dgvComp, tsComp, null);
+                AnnullaComp();
+        }
+
+        private void SalvaRiga(DataGridView dgv, object ta, ToolStrip ts)
+        {
+            // Under Mono the grid loses track of its rows when the table is refilled under it: the grid sees the
+            // refilled list once, at the end.
+            BindingSource bs = (BindingSource)dgv.DataSource;
+            bs.RaiseListChangedEvents = false;
+            try
+            {
+                All.saveDataGridViewRow(dgv, ta, ts);
+            }
+            finally
+            {
+                bs.RaiseListChangedEvents = true;
+                int pos = bs.Position;
+                bs.ResetBindings(false);
+                bs.Position = pos;
+            }
+        }
+
+        private void AnnullaComp()
+        {
+            All.cancelDataGridViewRowChanges(bsComp, dgvComp, tsComp, null);
+            // A new row is already in the table (see tsb_NewComp_Click): it goes too.
+            dsPPC2.tComp.RejectChanges();
         }
 
         private void ControllaInt()
         {
             bool? check = (bool?)All.checkRecord(tsb_SaveInt.Enabled, Text);
             if (check == true)
-                All.saveDataGridViewRow(dgvInt, ta_Interventi, tsInt);
+                SalvaRiga(dgvInt, ta_Interventi, tsInt);
             else if (check == false)
-                All.cancelDataGridViewRowChanges(bsInt, dgvInt, tsInt, null);
+                AnnullaInt();
+        }
+
+        private void AnnullaInt()
+        {
+            All.cancelDataGridViewRowChanges(bsInt, dgvInt, tsInt, null);
+            dsPPC2.tInterventi.RejectChanges();
+        }
+
+        private void FiltraCatalogo()
+        {
+            // Il modello si sceglie tra le voci private del catalogo e quelle già usate nei componenti mostrati.
+            dsListe.vComp.DefaultView.RowFilter = All.getPrivateCatalogFilter(dgvComp);
         }
 
         private void ImportaCatalogo()

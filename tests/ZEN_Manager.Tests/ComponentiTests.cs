@@ -45,7 +45,6 @@ namespace ZEN_Manager.Tests
         static void Click(Form f, string handler) => Call(f, handler, null, EventArgs.Empty);
         static T C<T>(Form f, string name) => Field<T>(f, name);
         static void Select(Form f, string node) => C<TreeView>(f, "tvComp").SelectedNode = C<TreeView>(f, "tvComp").Nodes.Find(node, true).Single();
-        static string Status(Form f) => C<ToolStripStatusLabel>(f, "stb_StatusRX").Text;
         static string Tmp(string name) { string p = Path.Combine(Path.GetTempPath(), name); File.Delete(p); return p; }
 
         /// <summary>Receiver node selected, edit, confirm with "add transmitters": caller 2 with the link open.</summary>
@@ -197,19 +196,201 @@ namespace ZEN_Manager.Tests
                     Assert.True(PumpUntil(() => Sql("SELECT COUNT(*) FROM tRadiocomandi WHERE IdComponente = 1;") == "3"));
                     Assert.Equal("0012582920|- 2 - -|3", Sql("SELECT CodiceRadio, ConfigCanali, IdProgressivo FROM tRadiocomandi WHERE IdRadio = 3;"));
 
-                    {
-                        Ctl("press 2");
-                        Assert.True(PumpUntil(() => d.Seen.Count == 1));
-                        Assert.Equal(All.getKeyValue("msg_ExistingRC"), d.Last);
-                        C<ZEN_Manager.Data.dsPPC2>(f, "dsPPC2").tRadio.Select("IdRadio = 3")[0]["IdProgressivo"] = 200;
-                        Ctl("place ZEN2 12582921");
-                        Ctl("press 1");
-                        Assert.True(PumpUntil(() => d.Seen.Count == 2));
-                        Assert.Equal(All.getKeyValue("msg_MemoryFull"), d.Last);
-                    }
+                    Ctl("press 2");
+                    Assert.True(PumpUntil(() => d.Seen.Count == 1));
+                    Assert.Equal(All.getKeyValue("msg_ExistingRC"), d.Last);
+                    C<ZEN_Manager.Data.dsPPC2>(f, "dsPPC2").tRadio.Select("IdRadio = 3")[0]["IdProgressivo"] = 200;
+                    Ctl("place ZEN2 12582921");
+                    Ctl("press 1");
+                    Assert.True(PumpUntil(() => d.Seen.Count == 2));
+                    Assert.Equal(All.getKeyValue("msg_MemoryFull"), d.Last);
                     Click(f, "btnRadioON_Click");
                     Assert.False(C<Timer>(f, "tmr_CheckRead").Enabled);
                     Assert.Equal("3", Sql("SELECT COUNT(*) FROM tRadiocomandi WHERE IdComponente = 1;"));
+                }
+            });
+        }
+
+        [Fact]
+        public void ReadProtectedTransmitter_ProgramsTheSiteIdentityIntoIt()
+        {
+            Ui(() =>
+            {
+                Seed();
+                using (Pad())
+                using (var d = new Dialogs())
+                {
+                    var f = Open();
+                    ToTransmitters(f, "2.2");
+                    Click(f, "btn_EnableRead_Click");
+                    Ctl("place ZENP2 1234567");
+                    Click(f, "btnRead_Click");
+                    Assert.Empty(d.Seen);
+                    Assert.Equal("0001234567|1 2 3 4|1", Sql("SELECT CodiceRadio, ConfigCanali, IdProgressivo FROM tRadiocomandi WHERE IdComponente = 2;"));
+                    string site = DeviceUtilities.getFamilyIDPlainTxt("ABCDEF123456").ToString("X4");
+                    Assert.Contains("buttons=8312D687" + site, Ctl("status"));
+                    Assert.Single(C<TreeView>(f, "tvComp").Nodes.Find("2.2", true).Single().Nodes);
+                }
+            });
+        }
+
+        [Fact]
+        public void WriteMemory_ImportFromMemoryAndFile_ReadBackTheSame_ExportCsv()
+        {
+            Ui(() =>
+            {
+                Seed();
+                string dtc = Tmp("rx1.dtc"), csv = Tmp("rx1.csv");
+                using (Pad())
+                using (var d = new Dialogs(DialogResult.OK, dtc, DialogResult.OK, csv, DialogResult.OK, DialogResult.OK, dtc))
+                {
+                    Ctl("insertmem 200");
+                    var f = Open();
+                    Select(f, "1.1");
+                    Click(f, "btnEdit_Click");
+                    Click(f, "btnOK_Click");
+                    Click(f, "btn_MemExport_Click");
+                    Click(f, "btnExeOP_Click");
+                    Click(f, "btn_FileExport_Click");
+                    Click(f, "btn_ExportCSV_Click");
+                    Assert.Contains("0012582914;2;1 2 - -;TX 4 canali;Bianchi;", File.ReadAllText(csv));
+                    Click(f, "btnSave_Click");
+
+                    foreach (string source in new[] { "memory", "file" })
+                    {
+                        Select(f, "2");
+                        Click(f, "btnNew_Click");
+                        C<TextBox>(f, "ReceiverName").Text = source;
+                        C<ComboBox>(f, "TipoMemoria").SelectedIndex = 1;
+                        C<CheckBox>(f, "Fixed").Checked = true;
+                        Click(f, "btnAddTX_Click");
+                        int id = C<int>(f, "idRX");
+                        if (source == "memory")
+                        {
+                            Click(f, "btn_MemImport_Click");
+                            Click(f, "btnExeOP_Click");
+                        }
+                        else
+                        {
+                            Ctl("removemem");
+                            Click(f, "btn_FileImport_Click");
+                        }
+                        Click(f, "btnSave_Click");
+                        string q = "SELECT CodiceRadio, ConfigCanali, IdProgressivo, ValoreRoll FROM tRadiocomandi WHERE IdComponente = {0} ORDER BY CodiceRadio;";
+                        Assert.Equal(Sql(string.Format(q, 1)), Sql(string.Format(q, id)));
+                    }
+                    Assert.Contains(All.getKeyValue("msg_CheckProgIDs"), d.Seen);
+                }
+            });
+        }
+
+        [Fact]
+        public void WriteMemory_RefusesAMemoryOfAnotherType()
+        {
+            Ui(() =>
+            {
+                Seed();
+                Sql("UPDATE tComponenti SET TipoMemoria = 1000 WHERE IdComponente = 1;");
+                using (Pad())
+                using (var d = new Dialogs(DialogResult.OK))
+                {
+                    Ctl("insertmem 200");
+                    var f = Open();
+                    Select(f, "1.1");
+                    Click(f, "btnEdit_Click");
+                    Click(f, "btnOK_Click");
+                    Click(f, "btn_MemExport_Click");
+                    Click(f, "btnExeOP_Click");
+                    Assert.Equal(All.getKeyValue("msg_UncompatibleMemory"), d.Last);
+                }
+            });
+        }
+
+        [Fact]
+        public void ReadMemory_ShowsItsConfiguration_CreatesAReceiverFromIt()
+        {
+            Ui(() =>
+            {
+                Seed();
+                using (Pad())
+                using (var d = new Dialogs())
+                {
+                    Ctl("insertmem 200");
+                    var f = Open();
+                    Select(f, "1.1");
+                    Click(f, "btnEdit_Click");
+                    Click(f, "btnOK_Click");
+                    Click(f, "btn_MemExport_Click");
+                    Click(f, "btnExeOP_Click");
+                    Click(f, "btnSave_Click");
+                    Click(f, "btnBack_Click");
+
+                    Click(f, "btnReadRX_Click");
+                    Click(f, "btnExeOP_Click");
+                    Assert.Equal("198/200", C<Label>(f, "RXReadLocations").Text);
+                    Assert.True(C<RadioButton>(f, "rbSTD").Checked && C<CheckBox>(f, "RXReadFixed").Checked && !C<CheckBox>(f, "RXReadDIPSW").Checked);
+                    Assert.True(C<ToolStripButton>(f, "btnNew").Visible);
+                    Click(f, "btnNew_Click");
+                    C<TextBox>(f, "ReceiverName").Text = "Letto";
+                    Click(f, "btnOK_Click");
+                    Assert.Equal("200|0|1|2", Sql("SELECT TipoMemoria, OpMode, Fixed, (SELECT COUNT(*) FROM tRadiocomandi r WHERE r.IdComponente = c.IdComponente) FROM tComponenti c WHERE ReceiverName = 'Letto';"));
+                }
+            });
+        }
+
+        [Fact]
+        public void BackupResetRestore_TheMemoryReadsBackTheSame()
+        {
+            Ui(() =>
+            {
+                Seed();
+                string bk1 = Tmp("bk1.dtc"), bk0 = Tmp("bk0.dtc"), bk2 = Tmp("bk2.dtc");
+                using (Pad())
+                using (var d = new Dialogs(DialogResult.OK, bk1, DialogResult.OK, DialogResult.OK, bk0, DialogResult.OK, bk1, DialogResult.OK, DialogResult.OK, bk2))
+                {
+                    Ctl("insertmem 200");
+                    var f = Open();
+                    Select(f, "1.1");
+                    Click(f, "btnEdit_Click");
+                    Click(f, "btnOK_Click");
+                    Click(f, "btn_MemExport_Click");
+                    Click(f, "btnExeOP_Click");
+                    Click(f, "btnSave_Click");
+                    Click(f, "btnBack_Click");
+                    foreach (string step in new[] { "btnBackupMem_Click", "btnResetRX_Click", "btnBackupMem_Click", "btnRestoreMem_Click", "btnBackupMem_Click" })
+                    {
+                        Click(f, step);
+                        Click(f, step == "btnResetRX_Click" ? "pbResetButton_Click" : "btnExeOP_Click");
+                        Click(f, "btnBack_Click");
+                    }
+                    Assert.Equal(File.ReadAllText(bk1), File.ReadAllText(bk2));
+                    Assert.NotEqual(File.ReadAllText(bk1), File.ReadAllText(bk0));
+                    Assert.Contains("000000;FFFF", File.ReadAllText(bk0));
+                    Assert.Equal(Path.GetDirectoryName(bk1) + "/", Sql("SELECT PercorsoDati FROM tOpzioni;"));
+                }
+            });
+        }
+
+        [Fact]
+        public void MergeAndMasterKeyButtons_OpenTheirDialogsForTheReceiver()
+        {
+            Ui(() =>
+            {
+                Seed();
+                using (Pad())
+                {
+                    Form merge = null, keys = null;
+                    using (new Dialogs((Action<Form>)(x => { merge = x; x.Close(); }), (Action<Form>)(x => { keys = x; x.Close(); })))
+                    {
+                        var f = Open();
+                        ToTransmitters(f, "2.2");
+                        Click(f, "btnMergeImport_Click");
+                        C<CheckBox>(f, "MKEnable").Checked = true;
+                        Assert.True(C<Button>(f, "btnMasterKeyRegister").Visible);
+                        Click(f, "btnMasterKeyRegister_Click");
+                    }
+                    Assert.IsType<frmMergeRiceventi>(merge);
+                    Assert.IsType<frmImportMasterKeys>(keys);
                 }
             });
         }

@@ -106,7 +106,6 @@ namespace ZEN_Manager.Tests
         {
             Test(f =>
             {
-                var save = Field<ToolStripButton>(f, "tsb_SaveImp");
                 Select(f, "Villa Serena");
                 using (var d = new Dialogs())
                 {
@@ -114,14 +113,14 @@ namespace ZEN_Manager.Tests
                     Click(f, "tsb_NewComp_Click");
                     Assert.Equal(new[] { All.getKeyValue("msg_notabletochange"), All.getKeyValue("msg_notabletochange") }, d.Seen);
                 }
-                Assert.False(save.Enabled);
+                Assert.False(Field<bool>(f, "editImp"));
                 Assert.Equal(2, Grid(f, "dgvComp").Rows.Count);
 
                 foreach (string own in new[] { "Condominio Aurora", "Senza gestore" })
                 {
                     Select(f, own);
                     Click(f, "btnEdit_Click");
-                    Assert.True(save.Enabled);
+                    Assert.True(Field<bool>(f, "editImp"));
                     Click(f, "tsbCanc_Click");
                 }
             }, 2, "INSERT INTO tUtenti (Nome, PWD, Ruolo) VALUES ('tecnico', 'x', 'User');" + Seed
@@ -169,16 +168,22 @@ namespace ZEN_Manager.Tests
                 Click(f, "btnIntRegister_Click");
                 DataGridView g = Grid(f, "dgvInt");
                 Click(f, "tsb_NewInt_Click");
-                Assert.Equal("EUR", g.CurrentRow.Cells["gci_Valuta"].Value);
-                g.CurrentRow.Cells["gci_IdTecnico"].Value = 1;
-                g.CurrentRow.Cells["gci_TipoInt"].Value = "Riparazione";
-                g.CurrentCell = g.CurrentRow.Cells["gci_CostoInt"];
+                g.EndEdit();
+                DataGridViewRow row = g.Rows[g.CurrentCell.RowIndex];
+                Assert.Equal("EUR", row.Cells["gci_Valuta"].Value);
+                row.Cells["gci_IdTecnico"].Value = 1;
+                row.Cells["gci_TipoInt"].Value = "Riparazione";
+                Click(f, "tsb_SaveInt_Click");
+                Assert.Equal("1|1|0|EUR", Sql("SELECT IdImpianto, IdTecnico, CostoInt, Valuta FROM tInterventi WHERE TipoInt = 'Riparazione';"));
+
+                Click(f, "tsb_EditInt_Click");
+                g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["gci_TipoInt"].Value == "Controllo").Cells["gci_CostoInt"];
                 g.BeginEdit(true);
-                var cost = (TextBox)g.EditingControl;
+                var cost = Assert.IsAssignableFrom<TextBox>(g.EditingControl);
                 cost.Text = "";
                 Assert.Equal("0", cost.Text);
                 Click(f, "tsb_SaveInt_Click");
-                Assert.Equal("1|1|0|EUR", Sql("SELECT IdImpianto, IdTecnico, CostoInt, Valuta FROM tInterventi WHERE TipoInt = 'Riparazione';"));
+                Assert.Equal("0", Sql("SELECT CostoInt FROM tInterventi WHERE TipoInt = 'Controllo';"));
 
                 using (var d = new Dialogs((Action<Form>)(w => { Sql("INSERT INTO tTecnici (NomeTecnico) VALUES ('Luigi Bianchi');"); w.Close(); })))
                     Click(f, "tsb_Tecn_Click");
