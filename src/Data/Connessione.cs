@@ -9,22 +9,14 @@ namespace ZEN_Manager.Data
     /// </summary>
     public static class Connessione
     {
-        private static string percorsoDb;
-
         /// <summary>
         /// File del database: Data/PPC2.mdf accanto all'eseguibile, lo stesso file che Program.cs
         /// controlla e copia. Path.Combine perché SQLite apre il file da codice nativo, che non
-        /// traduce le barre rovesciate. I test possono indicare la loro copia del database.
+        /// traduce le barre rovesciate.
         /// </summary>
         public static string PercorsoDb
         {
-            get
-            {
-                if (percorsoDb == null)
-                    percorsoDb = Path.Combine(Application.StartupPath, "Data", "PPC2.mdf");
-                return percorsoDb;
-            }
-            set { percorsoDb = value; }
+            get { return Path.Combine(Application.StartupPath, "Data", "PPC2.mdf"); }
         }
 
         internal static SqliteConnection Crea()

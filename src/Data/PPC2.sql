@@ -75,9 +75,7 @@ CREATE TABLE tImpianti (
   DataInstallazione  DATETIME,
   NoteImpianto       TEXT,
   BTCodeImpianto     TEXT,
-  IdUtente           INT REFERENCES tUtenti(IdUtente),  -- gestore
-  Latitudine         REAL,
-  Longitudine        REAL
+  IdUtente           INT REFERENCES tUtenti(IdUtente)  -- gestore
 );
 
 -- Componenti degli impianti; i ricevitori (moduli memoria) hanno anche la parte RX.
@@ -229,15 +227,6 @@ CREATE VIEW vExpTX AS
   SELECT r.IdComponente, r.CodiceRadio, r.IdProgressivo, r.ConfigCanali, k.ModelloComponente,
          r.DatiUtente, r.NoteRadio, r.Priorita
   FROM tRadiocomandi r LEFT JOIN tCataloghi k ON k.IdCatalogo = r.IdCatalogo;
-
--- Impianti per la mappa: tutti (FULL) e quelli con le coordinate.
-CREATE VIEW vImpCoordsFULL AS
-  SELECT IdImpianto, NomeImpianto, Indirizzo1Impianto, CittaImpianto, Country, Latitudine, Longitudine, IdUtente
-  FROM tImpianti;
-
-CREATE VIEW vImpCoords AS
-  SELECT IdImpianto, NomeImpianto, Latitudine, Longitudine, IdUtente
-  FROM tImpianti WHERE Latitudine IS NOT NULL AND Longitudine IS NOT NULL;
 
 -- ---------- Dati iniziali ----------
 -- Un solo utente (Program.cs salta il controllo della chiave del database finché gli utenti sono uno).

@@ -205,26 +205,24 @@ namespace ZEN_Manager.Data
             }
         }
 
-        /// <summary>Tutti gli impianti con indirizzo e coordinate (anche vuote) per la mappa.</summary>
+        /// <summary>Impianti per la pagina della mappa (il codice non ha coordinate).</summary>
         public class vImpCoordsFULLDataTable : TabellaTipizzata
         {
             public vImpCoordsFULLDataTable() : base("vImpCoordsFULL")
             {
                 Colonne(typeof(int), "IdImpianto");
                 Colonne(typeof(string), "NomeImpianto", "Indirizzo1Impianto", "CittaImpianto", "Country");
-                Colonne(typeof(double), "Latitudine", "Longitudine");
                 Colonne(typeof(int), "IdUtente");
             }
         }
 
-        /// <summary>Impianti che hanno le coordinate, per i segnaposto della mappa.</summary>
+        /// <summary>Impianti per la mappa.</summary>
         public class vImpCoordsDataTable : TabellaTipizzata
         {
             public vImpCoordsDataTable() : base("vImpCoords")
             {
                 Colonne(typeof(int), "IdImpianto");
                 Colonne(typeof(string), "NomeImpianto");
-                Colonne(typeof(double), "Latitudine", "Longitudine");
                 Colonne(typeof(int), "IdUtente");
             }
         }

@@ -129,20 +129,12 @@ namespace ZEN_Manager.Data.dsListeTableAdapters
         }
     }
 
+    // The map page has no data of its own: the designer creates these adapters and fills nothing.
     public class ta_vImpCoordsFULL : TableAdapterBase
     {
-        public virtual int Fill(dsListe.vImpCoordsFULLDataTable dataTable)
-        {
-            return Riempi(dataTable, "SELECT IdImpianto, NomeImpianto, Indirizzo1Impianto, CittaImpianto, Country, Latitudine, Longitudine, IdUtente "
-                + "FROM vImpCoordsFULL ORDER BY NomeImpianto, IdImpianto");
-        }
     }
 
     public class ta_vImpCoords : TableAdapterBase
     {
-        public virtual int Fill(dsListe.vImpCoordsDataTable dataTable)
-        {
-            return Riempi(dataTable, "SELECT IdImpianto, NomeImpianto, Latitudine, Longitudine, IdUtente FROM vImpCoords ORDER BY NomeImpianto, IdImpianto");
-        }
     }
 }

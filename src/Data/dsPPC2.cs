@@ -361,7 +361,6 @@ namespace ZEN_Manager.Data
                 Colonne(typeof(DateTime), "DataInstallazione");
                 Colonne(typeof(string), "NoteImpianto", "BTCodeImpianto");
                 Colonne(typeof(int), "IdUtente");
-                Colonne(typeof(double), "Latitudine", "Longitudine");
                 Chiave("IdImpianto", true);
             }
         }

@@ -308,7 +308,7 @@ namespace ZEN_Manager.Data.dsPPC2TableAdapters
         {
             return Riempi(dataTable, "SELECT IdImpianto, NomeImpianto, Indirizzo1Impianto, Indirizzo2Impianto, CittaImpianto, AdmAreaLv2, AdmAreaLv3, "
                 + "PostalCode, Country, ReferenteImpianto, Telefono1Contatto, EmailContatto, DataInstallazione, NoteImpianto, BTCodeImpianto, "
-                + "IdUtente, Latitudine, Longitudine FROM tImpianti");
+                + "IdUtente FROM tImpianti");
         }
 
         public virtual int Update(dsPPC2.tImpiantiDataTable dataTable)

@@ -138,7 +138,7 @@ namespace ZEN_Manager.Forms
             }
         }
 
-        private void tsb_refresh_Click(object sender, EventArgs e)
+        internal void tsb_refresh_Click(object sender, EventArgs e)
         {
             ta_vImp.Fill(dsListe.vImp);
             ta_Componenti.Fill(dsPPC2.tComponenti);

@@ -33,6 +33,8 @@ namespace ZEN_Manager.Forms
         private void btnOK_Click(object sender, EventArgs e)
         {
             ImportaMasterKeys();
+            // frmComponenti reads its lists again, so that it shows what was saved here.
+            if (Owner is frmComponenti) ((frmComponenti)Owner).tsb_refresh_Click(this, EventArgs.Empty);
             DialogResult = DialogResult.OK;
             Close();
         }

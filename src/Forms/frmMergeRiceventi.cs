@@ -36,6 +36,8 @@ namespace ZEN_Manager.Forms
         private void btnOK_Click(object sender, EventArgs e)
         {
             UnisciRicevitori();
+            // frmComponenti reads its lists again, so that it shows what was saved here.
+            if (Owner is frmComponenti) ((frmComponenti)Owner).tsb_refresh_Click(this, EventArgs.Empty);
             DialogResult = DialogResult.OK;
             Close();
         }
