@@ -1,10 +1,12 @@
 using System;
+using System.CodeDom.Compiler;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;
 using System.Net;
 using System.Reflection;
 using System.Windows.Forms;
+using Microsoft.CSharp;
 using Xunit;
 using ZEN_Manager.Classes;
 using ZEN_Manager.Forms;
@@ -69,6 +71,42 @@ namespace ZEN_Manager.Tests
                 Field<RadioButton>(opz, "rbIT").Checked = true;
                 Assert.Equal("IT", Settings.Default.lingua);
             });
+        }
+
+        /// <summary>
+        /// The language saved as SalvaLingua saves it is read by the next start. Mono's settings file is that of the
+        /// process's entry program: a small program started with the program's own ZEN_Manager.exe.config saves the
+        /// language through the program's Settings, and a fresh process reads it with a fresh Settings instance.
+        /// </summary>
+        [Fact]
+        public void Language_IsKeptForTheNextStart()
+        {
+            string program = typeof(Settings).Assembly.Location;
+            string exe = Path.Combine(Path.GetTempPath(), "zen-start", "start.exe");
+            Directory.CreateDirectory(Path.GetDirectoryName(exe));
+            File.Copy(program + ".config", exe + ".config", true);
+            // Mono keeps the user's settings of that small program under its company name: a first start has none.
+            string store = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "zen-start");
+            if (Directory.Exists(store)) Directory.Delete(store, true);
+            var options = new CompilerParameters(new[] { "System.dll", "System.Configuration.dll" }, exe) { GenerateExecutable = true };
+            CompilerResults built = new CSharpCodeProvider().CompileAssemblyFromSource(options, @"
+                [assembly: System.Reflection.AssemblyCompany(""zen-start"")]
+                class Start
+                {
+                    static void Main(string[] args)
+                    {
+                        var type = System.Reflection.Assembly.LoadFrom(@""" + program + @""").GetType(""ZEN_Manager.Properties.Settings"");
+                        var settings = (System.Configuration.ApplicationSettingsBase)System.Activator.CreateInstance(type, true);
+                        if (args.Length > 0) { settings[""lingua""] = args[0]; settings.Save(); }
+                        System.Console.Write(settings[""lingua""]);
+                    }
+                }");
+            Assert.Empty(built.Errors);
+            foreach (string lingua in new[] { "EN", "IT" })
+            {
+                Run("mono", "\"" + exe + "\" " + lingua);
+                Assert.Equal(lingua, Run("mono", "\"" + exe + "\""));
+            }
         }
 
         [Fact]
