@@ -158,7 +158,7 @@ CREATE TABLE tInterventi (
 );
 
 CREATE TABLE tPresets (
-  IdPreset     INTEGER PRIMARY KEY,    -- assegnata dal programma
+  IdPreset     INTEGER PRIMARY KEY AUTOINCREMENT,
   IdUtente     INT REFERENCES tUtenti(IdUtente),
   Nome         TEXT,
   Quadricanale BOOLEAN,

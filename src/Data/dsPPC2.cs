@@ -332,7 +332,7 @@ namespace ZEN_Manager.Data
             }
         }
 
-        /// <summary>Preset di frmTX004: la chiave IdPreset la assegna il codice.</summary>
+        /// <summary>Preset di frmTX004: la chiave IdPreset la assegna il database all'inserimento (quella del form vale solo in memoria).</summary>
         public class tPresetsDataTable : TabellaTipizzata
         {
             public tPresetsDataTable() : base("tPresets")

@@ -264,7 +264,7 @@ namespace ZEN_Manager.Data.dsPPC2TableAdapters
             + "B1OpMode, B1TXID, B1Ch, B1SiteID, B2OpMode, B2TXID, B2Ch, B2SiteID, "
             + "B3OpMode, B3TXID, B3Ch, B3SiteID, B4OpMode, B4TXID, B4Ch, B4SiteID FROM tPresets";
 
-        public tPresetsTableAdapter() : base("tPresets", "IdPreset", false)
+        public tPresetsTableAdapter() : base("tPresets", "IdPreset", true)
         {
         }
 

@@ -730,7 +730,7 @@ namespace ZEN_Manager.Forms
 
                     if (id < tipoMem)
                     {
-                        bsTX.AddNew();
+                        bsTX.Position = bsTX.IndexOf(bsTX.AddNew());
                         DataRowView current = (DataRowView)this.bsTX.Current;
 
                         current["CodiceRadio"] = codRadio;

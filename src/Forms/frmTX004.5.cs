@@ -312,7 +312,7 @@ namespace ZEN_Manager.Forms
                     }
                     if (!AlreadyExists)
                     {
-                        bsPresets.AddNew();
+                        bsPresets.Position = bsPresets.IndexOf(bsPresets.AddNew());
                         DataRowView currentRow = (DataRowView)bsPresets.Current;
                         // MAX over an empty table gives DBNull, whose text is empty, so the first
                         // preset gets id 0; with a highest id of 7 the new row gets 8.

@@ -104,14 +104,16 @@ namespace ZEN_Manager.Tests
         }
 
         [Fact]
-        public void EditAndWriteAll_ReadBackShowsIt_ReplacingButtonIsSavedInTRadiocomandi()
+        public void EditAndWriteAll_ReadBackShowsIt_ReplacingButtonIsAddedToTheReceiversTransmitters()
         {
             Ui(() =>
             {
                 FreshDb();
                 Sql("INSERT INTO tImpianti (IdImpianto, NomeImpianto, IdUtente) VALUES (1, 'Villa Rossi', 1);" +
                     "INSERT INTO tComponenti (IdComponente, IdImpianto, IdCatalogo, ReceiverName, TipoMemoria, OpMode, SiteID) " +
-                    "VALUES (1, 1, 2, 'RX cancello', 200, 2, 'ZEN123456789');");
+                    "VALUES (1, 1, 2, 'RX cancello', 200, 2, 'ZEN123456789');" +
+                    "INSERT INTO tRadiocomandi (IdRadio, IdComponente, CodiceRadio, IdProgressivo, ConfigCanali, ValoreRoll, IdCatalogo, DatiUtente) " +
+                    "VALUES (1, 1, '0000009999', 1, '1 - - -', 0, 1, 'Rossi Mario');");
                 using (Pad("ZEN4 4660"))
                 using (var d = new Dialogs())
                 {
@@ -126,7 +128,8 @@ namespace ZEN_Manager.Tests
                     Click(f, "btnEdit_Click");
                     Assert.Empty(d.Seen);
                     Assert.Equal(All.getKeyValue("msg_Done"), Status(f));
-                    Assert.Equal("0000004660|- 2 - -|1|1", Sql("SELECT CodiceRadio||'|'||ConfigCanali||'|'||IdProgressivo||'|'||IdCatalogo FROM tRadiocomandi WHERE IdComponente = 1;"));
+                    Assert.Equal("0000009999|1 - - -|1|1|Rossi Mario\n0000004660|- 2 - -|2|1|",
+                        Sql("SELECT CodiceRadio||'|'||ConfigCanali||'|'||IdProgressivo||'|'||IdCatalogo||'|'||ifnull(DatiUtente, '') FROM tRadiocomandi WHERE IdComponente = 1 ORDER BY IdRadio;"));
 
                     Assert.True((bool)Call(f, "readAll"));
                     Assert.Equal(new[] { 0, 4, 2, 2 }, new[] { "opMode1", "opMode2", "opMode3", "opMode4" }.Select(c => Index(f, c)));
@@ -255,40 +258,51 @@ namespace ZEN_Manager.Tests
         }
 
         [Fact]
-        public void Presets_SaveOpenDelete_NonAdminSeesOnlyItsOwn()
+        public void Presets_SavedOneAfterTheOther_OpenDelete_NonAdminSeesAndSavesOnlyItsOwn()
         {
             Ui(() =>
             {
                 FreshDb();
+                const string presets = "SELECT group_concat(IdUtente||'|'||Nome||'|'||B1OpMode||'|'||ifnull(B1TXID, ''), ' ') FROM (SELECT * FROM tPresets ORDER BY IdPreset);";
                 using (Pad("ZEN4 4660"))
                 {
                     frmTX004 f = Open();
+                    var open = Field<ToolStripDropDownButton>(f, "btnOpenConf");
                     Read(f);
                     Click(f, "btnEdit_Click");
                     Field<ComboBox>(f, "opMode1").SelectedIndex = 0;
-                    Field<TextBox>(f, "txID1").Text = "12582913";
-                    using (var d = new Dialogs(Type("Cancello")))
+                    using (var d = new Dialogs(Type("Cancello"), Type("Garage")))
+                    {
+                        Field<TextBox>(f, "txID1").Text = "12582913";
                         Click(f, "btnSaveConf_Click");
-                    Assert.Equal("1|Cancello|0|12582913", Sql("SELECT IdUtente||'|'||Nome||'|'||B1OpMode||'|'||B1TXID FROM tPresets;"));
+                        Field<TextBox>(f, "txID1").Text = "12582914";
+                        Click(f, "btnSaveConf_Click");
+                    }
+                    Assert.Equal("1|Cancello|0|12582913 1|Garage|0|12582914", Sql(presets));
+                    Assert.Equal(new[] { "Cancello", "Garage" }, open.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
 
                     Field<ComboBox>(f, "opMode1").SelectedIndex = 2;
-                    var open = Field<ToolStripDropDownButton>(f, "btnOpenConf");
                     Call(f, "preset_Click", open.DropDownItems[0], EventArgs.Empty);
                     Assert.Equal(0, Index(f, "opMode1"));
                     Assert.Equal("12582913", Text(f, "txID1"));
-
+                    Call(f, "preset_Click", open.DropDownItems[1], EventArgs.Empty);
                     using (var d = new Dialogs(DialogResult.OK))
                         Click(f, "btnDeleteConf_Click");
-                    Assert.Equal("0", Sql("SELECT COUNT(*) FROM tPresets;"));
-                    Assert.Empty(open.DropDownItems);
+                    Assert.Equal("1|Cancello|0|12582913", Sql(presets));
                     CloseAll();
 
+                    // The admin's preset stays; the other user's first preset gets a key of its own.
                     Sql("INSERT INTO tUtenti (IdUtente, Nome, PWD, Ruolo) VALUES (2, 'tecnico', 'x', 'User');" +
-                        "INSERT INTO tOpzioni (IdUtente, COM) VALUES (2, '/dev/ttyS_COM1');" +
-                        "INSERT INTO tPresets (IdPreset, IdUtente, Nome, Quadricanale, BatterySave, B1OpMode, B1Ch, B2OpMode, B2Ch) VALUES " +
-                        "(1, 1, 'Admin', 1, 1, 2, 0, 2, 1), (2, 2, 'Mio', 1, 1, 2, 0, 2, 1);");
+                        "INSERT INTO tOpzioni (IdUtente, COM) VALUES (2, '/dev/ttyS_COM1');");
                     f = Open(2, "tecnico");
-                    Assert.Equal(new[] { "Mio" }, Field<ToolStripDropDownButton>(f, "btnOpenConf").DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
+                    open = Field<ToolStripDropDownButton>(f, "btnOpenConf");
+                    Assert.Empty(open.DropDownItems);
+                    Read(f);
+                    Click(f, "btnEdit_Click");
+                    using (var d = new Dialogs(Type("Mio")))
+                        Click(f, "btnSaveConf_Click");
+                    Assert.Equal(new[] { "Mio" }, open.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
+                    Assert.Equal("1|Cancello|0|12582913 2|Mio|2|", Sql(presets));
                 }
             });
         }
