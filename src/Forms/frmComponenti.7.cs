@@ -138,7 +138,17 @@ namespace ZEN_Manager.Forms
             }
         }
 
-        internal void tsb_refresh_Click(object sender, EventArgs e)
+        //Rilegge il ricevitore corrente dopo frmMergeRiceventi e frmImportMasterKeys: riga, trasmettitori (elenco e nodi), posizioni libere.
+        internal void RicaricaRicevitore()
+        {
+            ta_Componenti.Fill(dsPPC2.tComponenti);
+            ta_Radio.Fill(dsPPC2.tRadio);
+            bsComp.Position = bsComp.Find("IdComponente", idRX);
+            CalcolaLocazioniMemFree();
+            fillRadioNodes("IdComponente=" + idRX);
+        }
+
+        private void tsb_refresh_Click(object sender, EventArgs e)
         {
             ta_vImp.Fill(dsListe.vImp);
             ta_Componenti.Fill(dsPPC2.tComponenti);

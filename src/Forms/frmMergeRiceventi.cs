@@ -36,8 +36,9 @@ namespace ZEN_Manager.Forms
         private void btnOK_Click(object sender, EventArgs e)
         {
             UnisciRicevitori();
-            // frmComponenti reads its lists again, so that it shows what was saved here.
-            if (Owner is frmComponenti) ((frmComponenti)Owner).tsb_refresh_Click(this, EventArgs.Empty);
+            // frmComponenti reads the receiver again, so that it shows what was saved here. Under Mono the Owner of a
+            // dialog shown by an MDI child is the MDI parent, whose active child is then frmComponenti.
+            (Owner as frmComponenti ?? Owner?.ActiveMdiChild as frmComponenti)?.RicaricaRicevitore();
             DialogResult = DialogResult.OK;
             Close();
         }

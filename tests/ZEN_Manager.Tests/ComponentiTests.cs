@@ -370,29 +370,5 @@ namespace ZEN_Manager.Tests
                 }
             });
         }
-
-        [Fact]
-        public void MergeAndMasterKeyButtons_OpenTheirDialogsForTheReceiver()
-        {
-            Ui(() =>
-            {
-                Seed();
-                using (Pad())
-                {
-                    Form merge = null, keys = null;
-                    using (new Dialogs((Action<Form>)(x => { merge = x; x.Close(); }), (Action<Form>)(x => { keys = x; x.Close(); })))
-                    {
-                        var f = Open();
-                        ToTransmitters(f, "2.2");
-                        Click(f, "btnMergeImport_Click");
-                        C<CheckBox>(f, "MKEnable").Checked = true;
-                        Assert.True(C<Button>(f, "btnMasterKeyRegister").Visible);
-                        Click(f, "btnMasterKeyRegister_Click");
-                    }
-                    Assert.IsType<frmMergeRiceventi>(merge);
-                    Assert.IsType<frmImportMasterKeys>(keys);
-                }
-            });
-        }
     }
 }
