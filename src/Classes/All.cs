@@ -550,7 +550,7 @@ namespace ZEN_Manager.Classes
         //Setta il controllo nella cella apposita
         public static void setComboCell(DataGridView dgv, DataGridViewEditingControlShowingEventArgs e)
         {
-            if (dgv.CurrentCell.GetType() == typeof(DataGridViewComboBoxCell))
+            if (dgv.CurrentCell is DataGridViewComboBoxCell)
             {
                 ComboBox c = (ComboBox)e.Control;
 

@@ -17,6 +17,9 @@ namespace ZEN_Manager.Forms
         public frmListaImp()
         {
             InitializeComponent();
+            // Under Mono an MDI child shares its parent's BindingContext, and a window opened again binds none of its
+            // fields: the window gets a context of its own.
+            BindingContext = new BindingContext();
         }
 
         #region FORM EVENTS
@@ -219,6 +222,8 @@ namespace ZEN_Manager.Forms
         {
             // L'impianto resta senza gestore.
             IdUtente.SelectedIndex = -1;
+            // Under Mono, -1 set while a later entry is selected lands on the first one: set again, it clears the combo.
+            IdUtente.SelectedIndex = -1;
             ((DataRowView)bsImp.Current)["IdUtente"] = DBNull.Value;
         }
 
@@ -283,7 +288,7 @@ namespace ZEN_Manager.Forms
 
         private void tsb_SaveComp_Click(object sender, EventArgs e)
         {
-            SalvaRiga(dgvComp, ta_Comp, tsComp);
+            SalvaComp();
         }
 
         private void dgvComp_RowEnter(object sender, DataGridViewCellEventArgs e)
@@ -435,6 +440,7 @@ namespace ZEN_Manager.Forms
                 string tabella = colonna.ValueMember.Split('.')[0];
                 string testo = colonna.DisplayMember.Substring(tabella.Length + 1);
                 string valore = colonna.ValueMember.Substring(tabella.Length + 1);
+                colonna.CellTemplate = new CellaComboId();
                 colonna.DataSource = null;
                 colonna.DisplayMember = testo;
                 colonna.ValueMember = valore;
@@ -669,9 +675,20 @@ namespace ZEN_Manager.Forms
             // A row left with unsaved changes: OK saves it, Cancel reverts it.
             bool? check = (bool?)All.checkRecord(tsb_SaveComp.Enabled, Text);
             if (check == true)
-                SalvaRiga(dgvComp, ta_Comp, tsComp);
+                SalvaComp();
             else if (check == false)
                 AnnullaComp();
+        }
+
+        private void SalvaComp()
+        {
+            // Il modello è obbligatorio (*), come nome e città dell'impianto.
+            dgvComp.EndEdit();
+            bsComp.EndEdit();
+            if (dsPPC2.tComp.Select("IdCatalogo IS NULL", "", DataViewRowState.Added | DataViewRowState.ModifiedCurrent).Length > 0)
+                MessageBox.Show(All.getKeyValue("msg_CampiObbligatori"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            else
+                SalvaRiga(dgvComp, ta_Comp, tsComp);
         }
 
         private void SalvaRiga(DataGridView dgv, object ta, ToolStrip ts)
@@ -740,6 +757,23 @@ namespace ZEN_Manager.Forms
         }
 
         #endregion
+
+        /// <summary>
+        /// Combo cell of the grids. Mono commits the text of the entry picked in a combo cell (it raises no CellParsing):
+        /// this cell stores the id of that entry, the list's ValueMember, and nothing when no entry is picked. It is still
+        /// a DataGridViewComboBoxCell for All.setComboCell.
+        /// </summary>
+        private class CellaComboId : DataGridViewComboBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle,
+                System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)
+            {
+                ComboBox voci = DataGridView.EditingControl as ComboBox;
+                if (voci == null)
+                    return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+                return voci.SelectedIndex < 0 ? DBNull.Value : voci.SelectedValue;
+            }
+        }
 
         #region CONTROLLI (creati in InitializeComponent)
 

@@ -76,6 +76,7 @@ namespace ZEN_Manager.Tests
                 string good = Path.Combine(DataDir, "prima.bak"), bad = Path.Combine(DataDir, "testo.bak"), nuovo = Path.Combine(DataDir, "nuovo.bak");
                 File.Copy(DbFile, good, true);
                 File.WriteAllText(bad, "non è un backup");
+                File.Delete(nuovo);
                 Sql("INSERT INTO tValute (Valuta) VALUES ('GBP');");
                 byte[] db = File.ReadAllBytes(DbFile);
                 var opzioni = new frmOpzioni();

@@ -38,6 +38,14 @@ namespace ZEN_Manager.Tests
         static string[] Names(Form f) => List(f).Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text).ToArray();
         static DataGridView Grid(Form f, string name) => Field<DataGridView>(f, name);
 
+        /// <summary>Moves to a cell of the grid's current row and types a text into it, as the user does.</summary>
+        static void Type(DataGridView g, string column, string text)
+        {
+            g.CurrentCell = g.CurrentRow.Cells[column];
+            g.BeginEdit(true);
+            g.EditingControl.Text = text;
+        }
+
         static void Select(Form f, string name)
         {
             List(f).Items.Cast<ListViewItem>().First(i => i.SubItems[1].Text == name).Selected = true;
@@ -68,6 +76,32 @@ namespace ZEN_Manager.Tests
         }
 
         [Fact]
+        public void OpenedAgain_ShowsAndSavesTheChosenInstallation()
+        {
+            Test(f =>
+            {
+                frmMain main = (frmMain)f.MdiParent;
+                Click(f, "btnHome_Click");
+                Pump();
+                Call(main, "btnImpianti_Click", null, EventArgs.Empty);
+                f = main.MdiChildren.OfType<frmListaImp>().Single();
+                Select(f, "Villa Serena");
+                Assert.Equal("Villa Serena", Field<TextBox>(f, "NomeImpianto").Text);
+                Assert.Equal("Bergamo", Field<TextBox>(f, "CittaImpianto").Text);
+                Click(f, "btnCreateEditImp_Click");
+                Click(f, "btnEdit_Click");
+                Field<TextBox>(f, "NomeImpianto").Text = "Villa Serena 2";
+                Field<TextBox>(f, "CittaImpianto").Text = "Brescia";
+                using (var d = new Dialogs())
+                {
+                    Click(f, "btnSave_Click");
+                    Assert.Empty(d.Seen);
+                }
+                Assert.Equal("Villa Serena 2|Brescia", Sql("SELECT NomeImpianto || '|' || CittaImpianto FROM tImpianti WHERE IdImpianto = 1;"));
+            });
+        }
+
+        [Fact]
         public void Installation_CreateEditDisassociateDelete_MandatoryFieldsChecked()
         {
             Test(f =>
@@ -83,8 +117,9 @@ namespace ZEN_Manager.Tests
                 Field<TextBox>(f, "NomeImpianto").Text = "Nuovo impianto";
                 Field<TextBox>(f, "CittaImpianto").Text = "Roma";
                 Field<TextBox>(f, "EmailContatto").Text = "a@b.it";
+                Field<ComboBox>(f, "IdUtente").SelectedValue = 2;
                 Click(f, "btnSave_Click");
-                Assert.Equal("3|Roma|a@b.it|1|" + DateTime.Today.ToString("yyyy-MM-dd"),
+                Assert.Equal("3|Roma|a@b.it|2|" + DateTime.Today.ToString("yyyy-MM-dd"),
                     Sql("SELECT IdImpianto, CittaImpianto, EmailContatto, IdUtente, substr(DataInstallazione, 1, 10) FROM tImpianti WHERE NomeImpianto = 'Nuovo impianto';"));
                 Assert.Contains("Nuovo impianto", Names(f));
 
@@ -98,7 +133,7 @@ namespace ZEN_Manager.Tests
                     Click(f, "btnDel_Click");
                 Assert.Equal("0", Sql("SELECT COUNT(*) FROM tImpianti WHERE IdImpianto = 3;"));
                 Assert.DoesNotContain("Nuovo impianto", Names(f));
-            });
+            }, 1, "INSERT INTO tUtenti (Nome, PWD, Ruolo) VALUES ('tecnico', 'x', 'User');" + Seed);
         }
 
         [Fact]
@@ -138,14 +173,27 @@ namespace ZEN_Manager.Tests
                 DataGridView g = Grid(f, "dgvComp");
                 Assert.Equal(2, g.Rows.Count);
 
-                Click(f, "tsb_NewComp_Click");
-                var combo = (ComboBox)g.EditingControl;
-                combo.SelectedIndex = combo.FindStringExact("Lampeggiante");
-                Assert.Equal("Accessorio", g.CurrentRow.Cells["gc_TipoComponente"].Value);
-                g.CurrentRow.Cells["gc_SerialNumber"].Value = "SN9";
-                Click(f, "tsb_SaveComp_Click");
-                Assert.Equal("3|1|" + DateTime.Today.ToString("yyyy-MM-dd"),
-                    Sql("SELECT IdCatalogo, IdImpianto, substr(DataInstallazione, 1, 10) FROM tComponenti WHERE SerialNumber = 'SN9';"));
+                using (var d = new Dialogs())
+                {
+                    // Without a model the component is refused.
+                    Click(f, "tsb_NewComp_Click");
+                    Type(g, "gc_SerialNumber", "SN0");
+                    Click(f, "tsb_SaveComp_Click");
+                    Assert.Equal(new[] { All.getKeyValue("msg_CampiObbligatori") }, d.Seen);
+                    Assert.Equal("0", Sql("SELECT COUNT(*) FROM tComponenti WHERE SerialNumber = 'SN0';"));
+                    Click(f, "tsb_CancComp_Click");
+
+                    Click(f, "tsb_NewComp_Click");
+                    var combo = (ComboBox)g.EditingControl;
+                    combo.SelectedIndex = combo.FindStringExact("Lampeggiante");
+                    Assert.Equal("Accessorio", g.CurrentRow.Cells["gc_TipoComponente"].Value);
+                    Type(g, "gc_SerialNumber", "SN9");
+                    Type(g, "gc_NoteComponente", "sul cancello");
+                    Click(f, "tsb_SaveComp_Click");
+                    Assert.Single(d.Seen);
+                }
+                Assert.Equal("3|1|" + DateTime.Today.ToString("yyyy-MM-dd") + "|sul cancello",
+                    Sql("SELECT IdCatalogo, IdImpianto, substr(DataInstallazione, 1, 10), NoteComponente FROM tComponenti WHERE SerialNumber = 'SN9';"));
                 Assert.Equal(3, g.Rows.Count);
 
                 Call(f, "dgvComp_ColumnHeaderMouseClick", null, new DataGridViewCellMouseEventArgs(g.Columns["gc_TipoComponente"].Index, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
@@ -167,14 +215,18 @@ namespace ZEN_Manager.Tests
                 Select(f, "Villa Serena");
                 Click(f, "btnIntRegister_Click");
                 DataGridView g = Grid(f, "dgvInt");
-                Click(f, "tsb_NewInt_Click");
-                g.EndEdit();
-                DataGridViewRow row = g.Rows[g.CurrentCell.RowIndex];
-                Assert.Equal("EUR", row.Cells["gci_Valuta"].Value);
-                row.Cells["gci_IdTecnico"].Value = 1;
-                row.Cells["gci_TipoInt"].Value = "Riparazione";
-                Click(f, "tsb_SaveInt_Click");
-                Assert.Equal("1|1|0|EUR", Sql("SELECT IdImpianto, IdTecnico, CostoInt, Valuta FROM tInterventi WHERE TipoInt = 'Riparazione';"));
+                using (var d = new Dialogs())
+                {
+                    Click(f, "tsb_NewInt_Click");
+                    var combo = (ComboBox)g.EditingControl;
+                    combo.SelectedIndex = combo.FindStringExact("Mario Rossi");
+                    Type(g, "gci_TipoInt", "Riparazione");
+                    Type(g, "gci_MotivoInt", "Guasto");
+                    Assert.Equal("EUR", g.CurrentRow.Cells["gci_Valuta"].Value);
+                    Click(f, "tsb_SaveInt_Click");
+                    Assert.Empty(d.Seen);
+                }
+                Assert.Equal("1|1|0|EUR|Guasto", Sql("SELECT IdImpianto, IdTecnico, CostoInt, Valuta, MotivoInt FROM tInterventi WHERE TipoInt = 'Riparazione';"));
 
                 Click(f, "tsb_EditInt_Click");
                 g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["gci_TipoInt"].Value == "Controllo").Cells["gci_CostoInt"];
