@@ -128,6 +128,14 @@ BEGIN
   DELETE FROM tRadiocomandi WHERE IdComponente = OLD.IdComponente;
 END;
 
+-- Un utente nuovo riceve la sua riga di opzioni, con porta, valuta e cartella dati dell'amministratore.
+CREATE TRIGGER trg_tUtenti_insert AFTER INSERT ON tUtenti
+BEGIN
+  INSERT INTO tOpzioni (IdUtente, COM, Valuta, PercorsoDati)
+  SELECT NEW.IdUtente, COM, Valuta, PercorsoDati FROM tOpzioni
+  WHERE IdUtente = (SELECT MIN(IdUtente) FROM tUtenti WHERE Ruolo = 'Admin');
+END;
+
 CREATE TABLE tMasterKeys (
   IdMasterKey   INTEGER PRIMARY KEY,   -- assegnata dal programma
   IdUtente      INT REFERENCES tUtenti(IdUtente),

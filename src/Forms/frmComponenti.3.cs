@@ -300,8 +300,8 @@ namespace ZEN_Manager.Forms
 
                         ta_Opzioni.Fill(dsPPC2.tOpzioni, currentuser);
                         DataRow[] dr = dsPPC2.tOpzioni.Select();
-                        // This assumes the options table holds at least one row for currentuser.
-                        // An empty result throws on dr[0].
+                        // The options table holds one row for currentuser: the database adds it
+                        // with the user.
                         sfdWriteFile.InitialDirectory = dr[0]["PercorsoDati"].ToString();
 
                         sfdWriteFile.Filter = "File *.DTC|*.dtc";

@@ -259,8 +259,8 @@ namespace ZEN_Manager.Forms
 
             ta_Opzioni.Fill(dsPPC2.tOpzioni, currentuser);
             DataRow[] foundOpzioni = dsPPC2.tOpzioni.Select();
-            // The COM port comes from the first options row for this user. If that user has no
-            // row, foundOpzioni[0] throws.
+            // The COM port comes from the first options row for this user. The database adds
+            // that row with the user.
             spZAK.PortName = foundOpzioni[0]["COM"].ToString();
 
             TX4btn = true;

@@ -273,6 +273,55 @@ namespace ZEN_Manager.Tests
         }
 
         [Fact]
+        public void AddedUser_GetsTheAdminsPort_ReadsATransmitter_AppliesOwnOptions()
+        {
+            Ui(() =>
+            {
+                FreshDb();
+                File.Delete("/tmp/zenpad-ttyS_COM1.sock");
+                using (StartStub("zenpad/zenpad.py", "", "/tmp/zenpad-ttyS_COM1.sock"))
+                using (StartPad())
+                using (var d = new Dialogs())
+                {
+                    InGridForm(Opzioni(MainWindow()), "btnUserAdministration_Click", f =>
+                    {
+                        var g = Field<DataGridView>(f, "dgvUtenti");
+                        Click(f, "tsb_NewUt_Click");
+                        Type(g, "gc_Nome", "luigi");
+                        Type(g, "gc_PWD", "pippo");
+                        Click(f, "tsb_SaveUt_Click");
+                    });
+                    CloseAll();
+                    Assert.Equal(DialogResult.OK, Login("luigi", "pippo"));
+                    CloseAll();
+                    var main = MainWindow(int.Parse(Sql("SELECT IdUtente FROM tUtenti WHERE Nome = 'luigi';")), "luigi");
+                    Assert.True(PumpUntil(() => Field<ToolStripStatusLabel>(main, "stbZENPad").Text == All.getKeyValue("lb_DeviceReady")));
+
+                    Run("python3", "\"" + Path.Combine(Root, "stubs", "zenpad", "zenpadctl") + "\" place ZEN4 4660");
+                    Click(main, "btnTX004_Click");
+                    var tx = main.MdiChildren.OfType<frmTX004>().Single();
+                    Click(tx, "btnRZEN_Click");
+                    Click(tx, "btnEdit_Click");
+                    Assert.Equal("0000004660", Field<TextBox>(tx, "factID").Text);
+                    Click(tx, "btnBack_Click");
+
+                    var opz = Opzioni(main);
+                    Click(opz, "btnSystemOptions_Click");
+                    var com = Field<ComboBox>(opz, "COM");
+                    var valuta = Field<ComboBox>(opz, "Valuta");
+                    Assert.Equal("/dev/ttyS_COM1", com.Text);
+                    com.SelectedItem = Pad;
+                    valuta.SelectedValue = "CHF";
+                    valuta.DataBindings["SelectedValue"].WriteValue();
+                    Click(opz, "bt_Apply_Click");
+                    Assert.Empty(d.Seen);
+                }
+                Assert.Equal("admin|/dev/ttyS_COM1|EUR luigi|" + Pad + "|CHF",
+                    Sql("SELECT group_concat(Nome || '|' || COM || '|' || Valuta, ' ') FROM tUtenti JOIN tOpzioni USING (IdUtente);"));
+            });
+        }
+
+        [Fact]
         public void Technicians_AddEditDelete()
         {
             Ui(() =>

@@ -292,8 +292,7 @@ namespace ZEN_Manager.Tests
                     CloseAll();
 
                     // The admin's preset stays; the other user's first preset gets a key of its own.
-                    Sql("INSERT INTO tUtenti (IdUtente, Nome, PWD, Ruolo) VALUES (2, 'tecnico', 'x', 'User');" +
-                        "INSERT INTO tOpzioni (IdUtente, COM) VALUES (2, '/dev/ttyS_COM1');");
+                    Sql("INSERT INTO tUtenti (IdUtente, Nome, PWD, Ruolo) VALUES (2, 'tecnico', 'x', 'User');");
                     f = Open(2, "tecnico");
                     open = Field<ToolStripDropDownButton>(f, "btnOpenConf");
                     Assert.Empty(open.DropDownItems);
