@@ -278,8 +278,7 @@ namespace ZEN_Manager.Tests
             Ui(() =>
             {
                 FreshDb();
-                File.Delete("/tmp/zenpad-ttyS_COM1.sock");
-                using (StartStub("zenpad/zenpad.py", "", "/tmp/zenpad-ttyS_COM1.sock"))
+                using (TX004Tests.Pad("ZEN4 4660"))
                 using (StartPad())
                 using (var d = new Dialogs())
                 {
@@ -297,11 +296,9 @@ namespace ZEN_Manager.Tests
                     var main = MainWindow(int.Parse(Sql("SELECT IdUtente FROM tUtenti WHERE Nome = 'luigi';")), "luigi");
                     Assert.True(PumpUntil(() => Field<ToolStripStatusLabel>(main, "stbZENPad").Text == All.getKeyValue("lb_DeviceReady")));
 
-                    Run("python3", "\"" + Path.Combine(Root, "stubs", "zenpad", "zenpadctl") + "\" place ZEN4 4660");
                     Click(main, "btnTX004_Click");
                     var tx = main.MdiChildren.OfType<frmTX004>().Single();
-                    Click(tx, "btnRZEN_Click");
-                    Click(tx, "btnEdit_Click");
+                    TX004Tests.Read(tx);
                     Assert.Equal("0000004660", Field<TextBox>(tx, "factID").Text);
                     Click(tx, "btnBack_Click");
 

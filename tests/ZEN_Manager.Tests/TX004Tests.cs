@@ -14,7 +14,7 @@ namespace ZEN_Manager.Tests
     {
         const string Sock = "/tmp/zenpad-ttyS_COM1.sock";
 
-        static Stub Pad(string place = null)
+        internal static Stub Pad(string place = null)
         {
             File.Delete(Sock);
             Stub pad = StartStub("zenpad/zenpad.py", "", Sock);
@@ -44,7 +44,7 @@ namespace ZEN_Manager.Tests
         };
 
         /// <summary>Read from the pad (main button, then the read button).</summary>
-        static void Read(frmTX004 f)
+        internal static void Read(frmTX004 f)
         {
             Click(f, "btnRZEN_Click");
             Click(f, "btnEdit_Click");
