@@ -214,6 +214,7 @@ namespace ZEN_Manager.Classes
             int addressDecimal = int.Parse(addressSuffix, System.Globalization.NumberStyles.HexNumber);
             byte[] data = new byte[10];
             int checksum = 0;
+            bool answer = false;
             
             StreamWriter file = new StreamWriter(filePath);
 
@@ -246,7 +247,9 @@ namespace ZEN_Manager.Classes
                     addressDecimal = 0;
                     addressSuffix = addressDecimal.ToString("X");
                     while (addressSuffix.Length < 6) addressSuffix = "0" + addressSuffix;
-                    for (int i = 0; i < num_records; i++)
+                    // A packet that did not arrive (0x101) ends the download: no further packet
+                    // is read and the method returns false.
+                    for (int i = 0; i < num_records && checksum < 256; i++)
                     {
                         checksum = ReadDataPacket(sp, data, checksum, 50);
                         for (int j = 0; j < data.Length; j += 2)
@@ -266,7 +269,8 @@ namespace ZEN_Manager.Classes
 
                     // One more packet follows the records, and it continues the same address
                     // sequence.
-                    checksum = ReadDataPacket(sp, data, checksum, 50);
+                    if (checksum < 256)
+                        checksum = ReadDataPacket(sp, data, checksum, 50);
 
                     for (int j = 0; j < data.Length; j += 2)
                     {
@@ -281,11 +285,11 @@ namespace ZEN_Manager.Classes
                         addressSuffix = addressDecimal.ToString("X");
                         while (addressSuffix.Length < 6) addressSuffix = "0" + addressSuffix;
                     }
-
+                    answer = checksum < 256;
                 }
                 file.Close();
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Arrow;
-                return true;
+                return answer;
 
             }
             catch (Exception e)
@@ -351,7 +355,9 @@ namespace ZEN_Manager.Classes
                     int checksum = 0;
                     int precedentAck = 0;
 
-                    while (!file.EndOfStream)
+                    // A refused (0x100) or unanswered (0x101) packet ends the upload, and false is
+                    // returned.
+                    while (!file.EndOfStream && checksum < 256)
                     {
                         // Each packet is built from five file lines. If the file ends partway
                         // through a group, ReadLine returns null, Substring throws, and the catch
@@ -373,7 +379,7 @@ namespace ZEN_Manager.Classes
                         checksum = SendDataPacket(sp, b, checksum, 50);
                         precedentAck++;
                     }
-                    answer = true;
+                    answer = checksum < 256;
                 }
                 file.Close();
                 Cursor.Current = System.Windows.Forms.Cursors.Arrow;

@@ -5,7 +5,9 @@ It opens a pseudo-terminal, links its slave at /dev/ttyS_COM1 (--link) and answe
 protocol that DeviceUtilities speaks (one command letter + "\\n", one reply byte, then 10-byte
 packets each acknowledged with the running checksum) from a simulated world: the transmitter on
 the pad (model, flash ID, rolling counter, four button records, SCW byte), a pending radio code,
-an inserted receiver memory (100/200 or 1000 layout), the receiver-enabled and busy flags.
+an inserted receiver memory (100/200 or 1000 layout), the receiver-enabled and busy flags
+(busy: "L" and "e" are refused) and a mute setting (a pad that answers nothing, or answers
+commands but sends and acknowledges no packet).
 A control channel (a Unix socket, --control; client: zenpadctl) changes that world.
 
     python3 zenpad.py [--link /dev/ttyS_COM1] [--control /tmp/zenpad-ttyS_COM1.sock] [-v]
@@ -109,6 +111,7 @@ class World:
         self.pending = None       # received radio code waiting for "O"
         self.enabled = False      # radio receiver armed ("e" / "D")
         self.busy = False
+        self.mute = "off"         # "on": answers nothing; "packets": answers commands, no packet or ack
         self.mem_kind = None      # 100, 200 or 1000
         self.mem = None           # bytes: header + records + closing packet
 
@@ -164,8 +167,11 @@ class World:
             if cmd == "busy" and len(a) == 2 and a[1] in ("on", "off"):
                 self.busy = a[1] == "on"
                 return "ok busy " + a[1]
+            if cmd == "mute" and len(a) == 2 and a[1] in ("on", "packets", "off"):
+                self.mute = a[1]
+                return "ok mute " + a[1]
         return "error usage: status | place ZEN2|ZEN4|ZENP2|ZENP4 ID | remove | press 1-4 | " \
-               "insertmem 100|200|1000 | removemem | busy on|off"
+               "insertmem 100|200|1000 | removemem | busy on|off | mute on|packets|off"
 
 
 class Pad:
@@ -203,6 +209,8 @@ class Pad:
             pass
 
     def send_packets(self, packets):
+        if self.w.mute != "off":
+            return self.abort("muted")
         total = 0
         for p in packets:
             self.write(p)
@@ -230,7 +238,8 @@ class Pad:
         if head is None:
             return self.abort("no header")
         total = sum(head) % 256
-        self.write([total])
+        if self.w.mute == "off":
+            self.write([total])
         count = max((head[1] * 256 + head[2] + 9) // 10, 2)
         pk = [head]
         for _ in range(count - 1):
@@ -238,7 +247,8 @@ class Pad:
             if p is None:
                 return self.abort("packet missing")
             total = (total + sum(p)) % 256
-            self.write([total])
+            if self.w.mute == "off":
+                self.write([total])
             pk.append(p)
         return pk
 
@@ -253,8 +263,8 @@ class Pad:
             if c == "F":
                 return self.write([C_OK])
             if c == "e":
-                w.enabled = True
-                return self.write([C_OK])
+                w.enabled = not w.busy
+                return self.write([C_NO if w.busy else C_OK])
             if c == "D":
                 w.enabled = False
                 return self.write([C_OK])
@@ -314,7 +324,8 @@ class Pad:
             self.read(1, 1)                # the "\n" of WriteLine
             if self.verbose or c != "T":
                 self.log("command " + c)
-            self.handle(c)
+            if self.w.mute != "on":
+                self.handle(c)
 
 
 def serve_control(world, path):

@@ -307,6 +307,38 @@ namespace ZEN_Manager.Tests
         }
 
         [Fact]
+        public void MemoryTransfers_APadThatRefusesOrSendsNoPacket_IsAFailure()
+        {
+            Ui(() =>
+            {
+                Seed();
+                string rx = Tmp("rx.dtc"), bk = Tmp("bk.dtc"), small = Tmp("small.dtc");
+                using (Pad())
+                {
+                    using (var sp = new System.IO.Ports.SerialPort("/dev/ttyS_COM1", 19200) { ReadTimeout = 1500 })
+                    {
+                        sp.Open();
+                        Assert.False(DeviceUtilities.createFileFromReceiver(sp, rx));
+                    }
+                    Ctl("insertmem 200");
+                    Ctl("mute packets");
+                    File.WriteAllText(small, DeviceUtilities.header200_100 + "\n000000;FFFF\n000001;FFFF\n000002;FFFF\n000003;FFFF\n000004;FFFF\n");
+                    using (var d = new Dialogs(bk, DialogResult.OK, small, DialogResult.OK))
+                    {
+                        var f = Open();
+                        foreach (string step in new[] { "btnBackupMem_Click", "btnRestoreMem_Click" })
+                        {
+                            Click(f, step);
+                            Click(f, "btnExeOP_Click");
+                            Assert.Equal(All.getKeyValue("msg_somethingWentWrong"), d.Last);
+                            Click(f, "btnBack_Click");
+                        }
+                    }
+                }
+            });
+        }
+
+        [Fact]
         public void ReadMemory_ShowsItsConfiguration_CreatesAReceiverFromIt()
         {
             Ui(() =>
