@@ -512,7 +512,7 @@ namespace ZEN_Manager.Forms
                 DeviceUtilities.EstablishLink(sp_linkDevice);
 
                 BitArray ba = DeviceUtilities.TestConnection(sp_linkDevice);
-                if (ba[2])
+                if (ba != null && ba[2])
                 {
                     string path = Application.StartupPath + "\\DTC_Files\\newRX.dtc";
 
@@ -721,6 +721,14 @@ namespace ZEN_Manager.Forms
                     // or not the file was created.
                     DeviceUtilities.CloseLink(sp_linkDevice);
                     if (sp_linkDevice.IsOpen) sp_linkDevice.Close();
+                }
+                else
+                {
+                    stb_StatusRX.Text = All.getKeyValue("msg_WritingFailed");
+                    stb_StatusRX.ForeColor = Color.Red;
+                    DeviceUtilities.CloseLink(sp_linkDevice);
+                    sp_linkDevice.Close();
+                    MessageBox.Show(All.getKeyValue(ba == null ? "msg_TimeoutException" : "msg_noMemory"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
         }

@@ -307,6 +307,28 @@ namespace ZEN_Manager.Tests
         }
 
         [Fact]
+        public void ReadReceiver_WithoutMemoryOrAnswer_SaysSoAndClosesThePort()
+        {
+            Ui(() =>
+            {
+                Seed();
+                using (Pad())
+                using (var d = new Dialogs())
+                {
+                    var f = Open();
+                    Click(f, "btnReadRX_Click");
+                    foreach (string message in new[] { "msg_noMemory", "msg_TimeoutException" })
+                    {
+                        if (message == "msg_TimeoutException") Ctl("mute on");
+                        Click(f, "btnExeOP_Click");
+                        Assert.Equal(All.getKeyValue(message), d.Last);
+                        Assert.False(C<System.IO.Ports.SerialPort>(f, "sp_linkDevice").IsOpen);
+                    }
+                }
+            });
+        }
+
+        [Fact]
         public void MemoryTransfers_APadThatRefusesOrSendsNoPacket_IsAFailure()
         {
             Ui(() =>
