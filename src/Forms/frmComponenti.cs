@@ -552,10 +552,12 @@ namespace ZEN_Manager.Forms
                             }
                         }
 
-                        // This blocks the UI thread until the link device returns 15, and retries
-                        // without any delay or limit.
+                        // The receiver is re-armed until the link device returns 15. After nine
+                        // refusals the catch below reports that the pad does not answer.
+                        int tries = 0;
                         do
                         {
+                            if (++tries == 10) throw new TimeoutException(All.getKeyValue("msg_TimeoutException"));
                         } while (DeviceUtilities.EnableRadioReceiver(sp_linkDevice) != 15);
 
                         stb_StatusRX.Text = All.getKeyValue("msg_Done");

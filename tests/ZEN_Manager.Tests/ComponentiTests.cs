@@ -212,6 +212,31 @@ namespace ZEN_Manager.Tests
         }
 
         [Fact]
+        public void ReadTransmitterByRadio_APadThatWillNotReArm_IsReportedAndTheReadGoesOn()
+        {
+            Ui(() =>
+            {
+                Seed();
+                using (Pad())
+                using (var d = new Dialogs())
+                {
+                    var f = Open();
+                    ToTransmitters(f, "1.1");
+                    Click(f, "btn_EnableRead_Click");
+                    Click(f, "btnRadioON_Click");
+                    Ctl("place ZEN2 12582920");
+                    Ctl("busy on");
+                    Ctl("press 2");
+                    Assert.True(PumpUntil(() => d.Seen.Count == 1));
+                    Assert.Equal(All.getKeyValue("msg_TimeoutException"), d.Last);
+                    Assert.NotEqual(All.getKeyValue("msg_Done"), C<ToolStripStatusLabel>(f, "stb_StatusRX").Text);
+                    Assert.True(C<Timer>(f, "tmr_CheckRead").Enabled);
+                    Assert.Equal("3", Sql("SELECT COUNT(*) FROM tRadiocomandi WHERE IdComponente = 1;"));
+                }
+            });
+        }
+
+        [Fact]
         public void ReadProtectedTransmitter_ProgramsTheSiteIdentityIntoIt()
         {
             Ui(() =>
