@@ -386,12 +386,12 @@ namespace ZEN_Manager.Forms
                         // Call InputBox:
                         prereadSiteID = Microsoft.VisualBasic.Interaction.InputBox(All.getKeyValue("writesiteID"), "Site ID", prereadSiteID, -1, -1);
                         prereadSiteID = prereadSiteID.Trim().ToUpper();
-                        // The prompt repeats while the entry is non-empty, is not 12 characters
-                        // long, and its family ID differs from readSite. Only a 12-character entry
-                        // goes on to create the receiver.
+                        // The prompt repeats while the entry is non-empty and either is not 12
+                        // characters long or its family ID differs from readSite. Only a matching
+                        // 12-character entry goes on to create the receiver.
                         while (prereadSiteID.Length != 0 &&
-                            prereadSiteID.Length != 12 &&
-                            (DeviceUtilities.getFamilyID(prereadSiteID) != UInt16.Parse(readSite, System.Globalization.NumberStyles.HexNumber)))
+                            (prereadSiteID.Length != 12 ||
+                            DeviceUtilities.getFamilyID(prereadSiteID) != UInt16.Parse(readSite, System.Globalization.NumberStyles.HexNumber)))
                         {
                             // Longer entries are cut to 12 characters before the next prompt, so
                             // the user only needs to correct what remains.

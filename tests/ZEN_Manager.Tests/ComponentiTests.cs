@@ -332,6 +332,39 @@ namespace ZEN_Manager.Tests
         }
 
         [Fact]
+        public void NewReceiverFromAProtectedMemory_AsksAgainForASiteIDOfAnotherFamily()
+        {
+            Ui(() =>
+            {
+                Seed();
+                using (Pad())
+                {
+                    Ctl("insertmem 200");
+                    var f = Open();
+                    using (new Dialogs())
+                    {
+                        Select(f, "2.2");
+                        Click(f, "btnEdit_Click");
+                        Click(f, "btnOK_Click");
+                        Click(f, "btn_MemExport_Click");
+                        Click(f, "btnExeOP_Click");
+                        Click(f, "btnSave_Click");
+                        Click(f, "btnBack_Click");
+                        Click(f, "btnReadRX_Click");
+                        Click(f, "btnExeOP_Click");
+                        Assert.True(C<RadioButton>(f, "rbPRO").Checked);
+                    }
+                    using (var d = new Dialogs("ZZZZZZZZZZZZ", "ABCDEF123456"))
+                    {
+                        Click(f, "btnNew_Click");
+                        Assert.Equal(2, d.Seen.Count);
+                    }
+                    Assert.Equal("ABCDEF123456", C<TextBox>(f, "SiteID").Text);
+                }
+            });
+        }
+
+        [Fact]
         public void ReadReceiver_WithoutMemoryOrAnswer_SaysSoAndClosesThePort()
         {
             Ui(() =>
