@@ -527,7 +527,7 @@ namespace ZEN_Manager.Forms
                     // Without a stored area, the unused ID slots are filled with FFFF up to and
                     // including the memory's last ID address (18F or 07FF). This makes the channel
                     // area always start on a fixed address whatever the number of remotes.
-                    if (!((addrByteCounter - 1).ToString("X").EndsWith(memIDsMask)))
+                    if (!(((addrByteCounter - 1).ToString("X6") + ";").EndsWith(memIDsMask)))
                     {
                         newByteHex = "FFFF";
                         // The trailing ';' is appended so the end match is made against the whole
@@ -615,7 +615,7 @@ namespace ZEN_Manager.Forms
                 {
                     // Unused channel slots are padded with FFFF through 31F, or 0FFF for 1000-slot
                     // memories. The same pattern is used for the ID and roll areas.
-                    if (!((addrByteCounter - 1).ToString("X").EndsWith(memChannelsMask)))
+                    if (!(((addrByteCounter - 1).ToString("X6") + ";").EndsWith(memChannelsMask)))
                     {
                         newByteHex = "FFFF";
                         while (!((newAddress + ";").EndsWith(memChannelsMask)))
@@ -693,7 +693,7 @@ namespace ZEN_Manager.Forms
                 }
                 else
                 {
-                    if (!((addrByteCounter - 1).ToString("X").EndsWith(memOpMode)))
+                    if (!(((addrByteCounter - 1).ToString("X6") + ";").EndsWith(memOpMode)))
                     {
                         newByteHex = "FFFF";
                         while (!((newAddress + ";").EndsWith(memOpMode)))

@@ -332,6 +332,32 @@ namespace ZEN_Manager.Tests
         }
 
         [Fact]
+        public void ExportToFile_AFullMemoryEndsAtItsLastAddress()
+        {
+            Ui(() =>
+            {
+                Seed();
+                Sql("WITH RECURSIVE n(i) AS (SELECT 3 UNION ALL SELECT i + 1 FROM n WHERE i < 200) "
+                    + "INSERT INTO tRadiocomandi (IdComponente, CodiceRadio, IdProgressivo, ConfigCanali, ValoreRoll, IdCatalogo) "
+                    + "SELECT 1, printf('%010d', 12582912 + i), i, '1 - - -', 0, 1 FROM n;");
+                string dtc = Tmp("full.dtc");
+                using (var d = new Dialogs(dtc))
+                {
+                    var f = Open();
+                    Select(f, "1.1");
+                    Click(f, "btnEdit_Click");
+                    Click(f, "btnOK_Click");
+                    Click(f, "btn_FileExport_Click");
+                    Assert.Equal(All.getKeyValue("msg_Done"), d.Last);
+                }
+                string[] lines = File.ReadAllLines(dtc);
+                Assert.Equal("000190;0001", lines[5 + 0x190]);
+                Assert.StartsWith("000405;00", lines.Last());
+                Assert.Equal(5 + 0x406, lines.Length);
+            });
+        }
+
+        [Fact]
         public void NewReceiverFromAProtectedMemory_AsksAgainForASiteIDOfAnotherFamily()
         {
             Ui(() =>
