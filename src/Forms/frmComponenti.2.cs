@@ -340,6 +340,7 @@ namespace ZEN_Manager.Forms
 
         private void exportToFile(string filePath)
         {
+            StreamWriter sw = null;
             try
             {
                 // The image is written as one "address;value" line per 16-bit word, with a
@@ -364,7 +365,7 @@ namespace ZEN_Manager.Forms
 
                 bool isMem100 = TipoMemoria.Text.Equals("100");
 
-                StreamWriter sw = new StreamWriter(filePath);
+                sw = new StreamWriter(filePath);
                 sw.WriteLine(memInfo);
                 sw.Flush();
                 // Each array has one entry per memory slot (100, 200 or 1000), taken from
@@ -942,9 +943,12 @@ namespace ZEN_Manager.Forms
                 sw.Close();
                 bsRadio.Sort = bsRadioSort;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // The file is closed and the error goes to the caller, which shows it instead of
+                // reporting the export as done.
+                if (sw != null) sw.Close();
+                throw;
             }
         }
 

@@ -279,6 +279,7 @@ namespace ZEN_Manager.Forms
 
         private void pbResetButton_Click(object sender, EventArgs e)
         {
+            StreamWriter resetFile = null;
             try
             {
                 // Nothing is touched unless the user confirms with OK. Cancel leaves the port and
@@ -299,7 +300,7 @@ namespace ZEN_Manager.Forms
                     if (receiverType != null && receiverType[2])
                     {
                         string resetfileName = Application.StartupPath + "\\DTC_Files\\reset.dtc";
-                        StreamWriter resetFile = new StreamWriter(resetfileName);
+                        resetFile = new StreamWriter(resetfileName);
                         string FDtext = "";
                         string FFtext = "";
                         string FEtext = "";
@@ -404,6 +405,7 @@ namespace ZEN_Manager.Forms
                 // On any exception the port is also closed, so a failed reset does not leave it
                 // held.
                 sp_linkDevice.Close();
+                if (resetFile != null) resetFile.Close();
                 MessageBox.Show(err.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }

@@ -581,6 +581,7 @@ namespace ZEN_Manager.Forms
         {
             //TX Import from .DTC file
             OpenFileDialog dlg = new OpenFileDialog();
+            StreamReader sr = null;
 
             try
             {
@@ -596,7 +597,7 @@ namespace ZEN_Manager.Forms
 
                     //Find Memory type: the value of line "3F8" is "FFFF" for a 200ch memory, otherwise it is a 100ch memory
                     String line = "";
-                    StreamReader sr = new StreamReader(file);
+                    sr = new StreamReader(file);
                     // ReadLine returns null at the end of the file, so a file without a "3F8;"
                     // line throws here, and the catch shows the message.
                     while (!line.Contains("3F8;"))
@@ -633,6 +634,7 @@ namespace ZEN_Manager.Forms
             }
             catch (Exception Ex)
             {
+                if (sr != null) sr.Close();
                 MessageBox.Show(Ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
