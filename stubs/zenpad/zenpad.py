@@ -210,7 +210,7 @@ class Pad:
 
     def send_packets(self, packets):
         if self.w.mute != "off":
-            return self.abort("muted")
+            return self.log("muted: no packet sent")
         total = 0
         for p in packets:
             self.write(p)
