@@ -109,6 +109,7 @@ class World:
         self.pending = None       # received radio code waiting for "O"
         self.enabled = False      # radio receiver armed ("e" / "D")
         self.busy = False
+        self.fail = None          # (command letter, "refuse" or "stall"): that command goes wrong
         self.mem_kind = None      # 100, 200 or 1000
         self.mem = None           # bytes: header + records + closing packet
 
@@ -164,8 +165,11 @@ class World:
             if cmd == "busy" and len(a) == 2 and a[1] in ("on", "off"):
                 self.busy = a[1] == "on"
                 return "ok busy " + a[1]
+            if cmd == "fail" and (a[1:] == ["off"] or len(a) == 3 and len(a[1]) == 1 and a[2] in ("refuse", "stall")):
+                self.fail = None if a[1] == "off" else (a[1], a[2])
+                return "ok fail " + " ".join(a[1:])
         return "error usage: status | place ZEN2|ZEN4|ZENP2|ZENP4 ID | remove | press 1-4 | " \
-               "insertmem 100|200|1000 | removemem | busy on|off"
+               "insertmem 100|200|1000 | removemem | busy on|off | fail C refuse|stall | fail off"
 
 
 class Pad:
@@ -244,6 +248,16 @@ class Pad:
 
     def handle(self, c):
         w = self.w
+        with w.lock:
+            fail = w.fail[1] if w.fail and w.fail[0] == c else None
+        if fail == "refuse":
+            return self.write([C_NO])
+        if fail == "stall":                 # accepted, then nothing sent or acknowledged
+            self.write([C_OK])
+            self.log("stalled after " + c)
+            while self.read(1, 0.5):        # what the host sends is dropped
+                pass
+            return
         with w.lock:
             tx = w.tx
             if c == "T":
