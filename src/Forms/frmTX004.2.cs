@@ -71,7 +71,9 @@ namespace ZEN_Manager.Forms
                     // se il valore del byte di fine metti flash combacia con quello de letto all'avvvio è tutto normale
                     // ci sarà un differenza tra questi valori solo se il trasmettitore si è resettato senza uscire dal modo programmazione ma lasciando
                     // il batteria staccata
-                    if (read2[4] % 2 == Flash[4] % 2)
+                    if (status >= 0x100) // a flash packet did not arrive: Flash stays as read and nothing is written
+                        exceptionFlag = true;
+                    else if (read2[4] % 2 == Flash[4] % 2)
                     {
                         for (int j = 0; j < read2.Length; j++)
                         {
@@ -245,6 +247,7 @@ namespace ZEN_Manager.Forms
                 }
                 else // segnalazione degli errori di comunicazione
                 {
+                    dsPPC2.tRadiocomandi.RejectChanges(); // the device did not get a raised priority: it is not kept
                     stb_Status.ForeColor = Color.Red;
                     stb_Status.Text = All.getKeyValue("msg_WritingFailed");
                     string msg = All.getKeyValue("msg_somethingWentWrong") + "\n\n";
@@ -274,6 +277,7 @@ namespace ZEN_Manager.Forms
             }
             catch (Exception ex)
             {
+                dsPPC2.tRadiocomandi.RejectChanges();
                 MessageBox.Show(All.getKeyValue("msg_somethingWentWrong") + "\n\n" + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 workEnd();
                 spZAK.Close();
@@ -648,6 +652,8 @@ namespace ZEN_Manager.Forms
         // Registra nel DB i pacchetti per la mappatura automatica del software
         private void saveBtnInDB(int button)
         {
+            // The priority a replica raised in saveBtnNInfo is saved now that the device has it.
+            ta_tRadiocomandi.Update(dsPPC2.tRadiocomandi);
             // Only fixed-code buttons (mode 4) that are flagged for update and whose frType index
             // is 0 or 3 are recorded.
             bool ok = false;

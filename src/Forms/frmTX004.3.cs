@@ -70,10 +70,8 @@ namespace ZEN_Manager.Forms
                                         {
                                             Priorita = priorityLevel + 1;
                                             TXrow[0]["Priorita"] = Priorita;
-                                            // The dataset row is raised and saved here, before
-                                            // anything is sent over the serial port. A failed
-                                            // device write later on does not undo this increment.
-                                            ta_tRadiocomandi.Update(TXrow);
+                                            // The dataset row is raised here; saveBtnInDB saves it
+                                            // after the device write, a failed write drops it.
                                         }
                                         else
                                         {
@@ -250,6 +248,7 @@ namespace ZEN_Manager.Forms
                 }
                 else
                 {
+                    dsPPC2.tRadiocomandi.RejectChanges();
                     string errObject = All.getKeyValue("msg_somethingWentWrong") + "\n\n";
                     switch (deviceOp)
                     {
@@ -520,7 +519,6 @@ namespace ZEN_Manager.Forms
                                             {
                                                 Priorita = priorityLevel + 1;
                                                 TXrow[0]["Priorita"] = Priorita;
-                                                ta_tRadiocomandi.Update(TXrow);
                                             }
                                         }
                                         else
@@ -665,6 +663,7 @@ namespace ZEN_Manager.Forms
                     saveBtnInDB(2);
                 else
                 {
+                    dsPPC2.tRadiocomandi.RejectChanges();
                     string errObject = All.getKeyValue("msg_somethingWentWrong") + "\n\n";
                     switch (deviceOperativity)
                     {

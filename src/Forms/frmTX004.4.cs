@@ -79,11 +79,9 @@ namespace ZEN_Manager.Forms
                                             else
                                             {
                                                 ActPreActive = Index + 1;
-                                                // The new priority goes to the database before the
-                                                // frame is sent, so it stays stored even if the
-                                                // serial write fails later.
+                                                // The new priority goes to the database only after
+                                                // the frame was written (saveBtnInDB).
                                                 Y[0]["Priorita"] = ActPreActive;
-                                                ta_tRadiocomandi.Update(Y);
                                             }
                                         }
                                         else
@@ -283,6 +281,7 @@ namespace ZEN_Manager.Forms
                     saveBtnInDB(3);
                 else
                 {
+                    dsPPC2.tRadiocomandi.RejectChanges();
                     string MSG = All.getKeyValue("msg_somethingWentWrong") + "\n\n";
                     switch (STATUS)
                     {
@@ -453,8 +452,8 @@ namespace ZEN_Manager.Forms
         {
             try
             {
-                // saveBtn4Info runs before writing and may already change Priorita in the
-                // database, even if the write fails.
+                // saveBtn4Info runs before writing and may raise Priorita in the dataset; it is
+                // saved only if the write succeeds.
                 workStart();
                 if (saveBtn4Info())
                     writeBtn4Info();
@@ -536,7 +535,6 @@ namespace ZEN_Manager.Forms
                                             {
                                                 ActPreActive = Index + 1;
                                                 Y[0]["Priorita"] = ActPreActive;
-                                                ta_tRadiocomandi.Update(Y);
                                             }
                                         }
                                         else
@@ -715,6 +713,7 @@ namespace ZEN_Manager.Forms
                     saveBtnInDB(4);
                 else
                 {
+                    dsPPC2.tRadiocomandi.RejectChanges();
                     string MSG = All.getKeyValue("msg_somethingWentWrong") + "\n\n";
                     switch (STATUS)
                     {

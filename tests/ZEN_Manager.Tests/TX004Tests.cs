@@ -141,6 +141,67 @@ namespace ZEN_Manager.Tests
         }
 
         [Fact]
+        public void WriteAll_FlashPacketsDoNotArrive_FailsAndWritesNothing()
+        {
+            Ui(() =>
+            {
+                FreshDb();
+                using (Pad("ZEN4 4660"))
+                using (var d = new Dialogs())
+                {
+                    frmTX004 f = Open();
+                    Read(f);
+                    Ctl("fail B stall");
+                    Click(f, "btnEdit_Click");
+                    Click(f, "btnEdit_Click");
+                    Assert.Equal(All.getKeyValue("msg_somethingWentWrong") + "\n\n" + All.getKeyValue("msg_TimeoutException"), d.Last);
+                    Assert.Equal("0000004660", Text(f, "factID"));
+                    Assert.Contains("buttons=0900123400002E00", Ctl("status"));
+                }
+            });
+        }
+
+        [Fact]
+        public void ReplicaWriteFails_PrioritiesStay_TheWrittenRetryRaisesThemOnce()
+        {
+            Ui(() =>
+            {
+                FreshDb();
+                Sql("INSERT INTO tImpianti (IdImpianto, NomeImpianto, IdUtente) VALUES (1, 'Villa Rossi', 1);" +
+                    "INSERT INTO tComponenti (IdComponente, IdImpianto, IdCatalogo, ReceiverName, TipoMemoria, OpMode, SiteID) " +
+                    "VALUES (1, 1, 2, 'RX cancello', 200, 2, 'ZEN123456789');" +
+                    "INSERT INTO tRadiocomandi (IdRadio, IdComponente, CodiceRadio, IdProgressivo, ConfigCanali, ValoreRoll, IdCatalogo, Priorita) " +
+                    "VALUES (1, 1, '0000009998', 1, '1 - - -', 0, 1, 0), (2, 1, '0000009999', 2, '- 2 - -', 0, 1, 0);");
+                const string priorities = "SELECT group_concat(Priorita, ' ') FROM (SELECT * FROM tRadiocomandi ORDER BY IdRadio);";
+                using (Pad("ZEN4 4660"))
+                using (var d = new Dialogs())
+                {
+                    frmTX004 f = Open();
+                    Read(f);
+                    Click(f, "btnEdit_Click");
+                    foreach (int b in new[] { 1, 2 })
+                    {
+                        Field<ComboBox>(f, "opMode" + b).SelectedIndex = 4;
+                        Field<ComboBox>(f, "frType" + b).SelectedIndex = 1;
+                        Field<ComboBox>(f, "famID" + b).SelectedValue = "ZEN123456789";
+                        Field<ComboBox>(f, "txRnD" + b).SelectedValue = "000000999" + (7 + b);
+                    }
+                    Ctl("fail a refuse");
+                    Click(f, "btnEdit_Click");
+                    Assert.Equal(All.getKeyValue("msg_WritingFailed"), Status(f));
+                    Assert.Equal("0 0", Sql(priorities));
+
+                    Ctl("fail off");
+                    Click(f, "btnEdit_Click");
+                    Click(f, "btnEdit_Click");
+                    Assert.Equal(All.getKeyValue("msg_Done"), Status(f));
+                    Assert.Equal("1 1", Sql(priorities));
+                    Assert.Single(d.Seen);
+                }
+            });
+        }
+
+        [Fact]
         public void Clone_WritesTheReadConfigurationOntoASecondTransmitter()
         {
             Ui(() =>
