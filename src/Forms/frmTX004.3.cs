@@ -166,10 +166,10 @@ namespace ZEN_Manager.Forms
                     Btn1[5] = (byte)int.Parse(fID.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
                     int x = opMode1.SelectedIndex;
                     // Op mode indexes above 2 are shifted up by one on the device, so index 3 is
-                    // sent as 4 and index 4 as 5. The value 3 is used only when frType is 3. The
-                    // show methods undo the shift with "if (OpMode > 3) OpMode--".
+                    // sent as 4 and index 4 as 5. The value 3 is used only for REPLACING with
+                    // frType 3. The show methods undo the shift with "if (OpMode > 3) OpMode--".
                     if (x > 2) x++;
-                    if (frType1.SelectedIndex == 3) x = 3;
+                    if (opMode1.SelectedIndex == 4 && frType1.SelectedIndex == 3) x = 3;
                     // Byte 6 packs Btn1Frequency * 8 + x into the high nibble and lightMode into
                     // the low nibble. For example, frequency 1, op mode 4 (x = 5) and lightMode 13
                     // give "D" + "D" = 0xDD. showBtn2Info/showBtn3Info undo this split, so the two
@@ -604,7 +604,7 @@ namespace ZEN_Manager.Forms
                     Btn2[5] = (byte)int.Parse(fID.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
                     int x = opMode2.SelectedIndex;
                     if (x > 2) x++;
-                    if (frType2.SelectedIndex == 3) x = 3;
+                    if (opMode2.SelectedIndex == 4 && frType2.SelectedIndex == 3) x = 3;
                     string cf2 = (Btn2Frequency * 8 + x).ToString("X") + lightMode.ToString("X");
                     Btn2[6] = (byte)int.Parse(cf2, System.Globalization.NumberStyles.HexNumber);// radio frequency and luci di cortesia
                     Btn2[7] = Btn2[8] = Btn2[9] = 0;

@@ -186,7 +186,7 @@ namespace ZEN_Manager.Forms
                     int OBIT = opMode3.SelectedIndex;
                     if (OBIT > 2)
                         OBIT++;                     /* Add BIT for PROGRAMMING and REPLACING Operation Mode */
-                    if (frType3.SelectedIndex == 3) /* If CFG & BRN & NEW ID Personality */
+                    if (opMode3.SelectedIndex == 4 && frType3.SelectedIndex == 3) /* If CFG & BRN & NEW ID Personality */
                         OBIT = 3;                   /* SWCH byte make Programming */
                     // High nibble of byte 6 is Btn3Frequency*8 + OBIT, so Btn3Frequency must be 0
                     // or 1 for this to stay one hex digit; a second digit would make the
@@ -634,7 +634,7 @@ namespace ZEN_Manager.Forms
                     int OBIT = opMode4.SelectedIndex;
                     if (OBIT > 2)
                         OBIT++;                     /* Add BIT for PROGRAMMING and REPLACING Operation Mode */
-                    if (frType4.SelectedIndex == 3) /* If CFG & BRN & NEW ID Personality */
+                    if (opMode4.SelectedIndex == 4 && frType4.SelectedIndex == 3) /* If CFG & BRN & NEW ID Personality */
                         OBIT = 3;                   /* SWCH byte make Programming */
                     // High nibble of byte 6 is Btn4Frequency*8 + OBIT; only frequency 0 or 1 keeps
                     // it to one hex digit, otherwise the byte.Parse below overflows.

@@ -120,6 +120,9 @@ namespace ZEN_Manager.Tests
                     frmTX004 f = Open();
                     Read(f);
                     Click(f, "btnEdit_Click");
+                    // A frame type picked under REPLACING stays behind, hidden, when the mode changes.
+                    Field<ComboBox>(f, "opMode1").SelectedIndex = 4;
+                    Field<ComboBox>(f, "frType1").SelectedIndex = 3;
                     Field<ComboBox>(f, "opMode1").SelectedIndex = 0;
                     Field<TextBox>(f, "txID1").Text = "12582913";
                     Field<ComboBox>(f, "opMode2").SelectedIndex = 4;
