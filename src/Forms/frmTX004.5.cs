@@ -315,7 +315,8 @@ namespace ZEN_Manager.Forms
                         bsPresets.Position = bsPresets.IndexOf(bsPresets.AddNew());
                         DataRowView currentRow = (DataRowView)bsPresets.Current;
                         // MAX over an empty table gives DBNull, whose text is empty, so the first
-                        // preset gets id 0; with a highest id of 7 the new row gets 8.
+                        // preset gets id 0; with a highest id of 7 the new row gets 8. This id is
+                        // only the row's key in memory: the database gives the saved row its own.
                         string max = dsPPC2.tPresets.Compute("MAX(IdPreset)", "").ToString();
                         currentRow["IdPreset"] = (max != "" && max != null) ? int.Parse(max) + 1 : 0;
                         currentRow["IdUtente"] = currentuser;
@@ -348,7 +349,7 @@ namespace ZEN_Manager.Forms
                         bsPresets.EndEdit();
                         ta_tPresets.Update(this.dsPPC2.tPresets);
                         lbPresetStatic.Text = "Preset:";
-                        stb_CurrPreset.Text = PresetName;
+                        stb_CurrPreset.Text = currpreset = PresetName;
                         lbPresetStatic.Visible = stb_CurrPreset.Visible = true;
                         Application.DoEvents();
                         fillPresets();
@@ -387,7 +388,7 @@ namespace ZEN_Manager.Forms
                             bsPresets.EndEdit();
                             ta_tPresets.Update(this.dsPPC2.tPresets);
                             lbPresetStatic.Text = "Preset:";
-                            stb_CurrPreset.Text = PresetName;
+                            stb_CurrPreset.Text = currpreset = PresetName;
                             lbPresetStatic.Visible = stb_CurrPreset.Visible = true;
                             Application.DoEvents();
                             fillPresets();
@@ -400,7 +401,8 @@ namespace ZEN_Manager.Forms
         }
 
         /// <summary>
-        /// Delete acts only when a preset is shown, and finds its row by that shown name.
+        /// Delete acts only when a preset is shown, and finds its row by its full name (the shown
+        /// one may be shortened).
         /// </summary>
         private void btnDeleteConf_Click(object sender, EventArgs e)
         {
@@ -410,7 +412,7 @@ namespace ZEN_Manager.Forms
                 if (result.Equals(System.Windows.Forms.DialogResult.OK))
                 {
 
-                    bsPresets.Position = bsPresets.Find("Nome", stb_CurrPreset.Text);
+                    bsPresets.Position = bsPresets.Find("Nome", currpreset);
                     DataRowView deleteRow = (DataRowView)bsPresets.Current;
                     deleteRow.Delete();
                     bsPresets.EndEdit();

@@ -371,6 +371,30 @@ namespace ZEN_Manager.Tests
         }
 
         [Fact]
+        public void Presets_OpenedPresetWithALongName_IsTheOneDeleted()
+        {
+            Ui(() =>
+            {
+                FreshDb();
+                using (Pad("ZEN4 4660"))
+                {
+                    frmTX004 f = Open();
+                    Read(f);
+                    Click(f, "btnEdit_Click");
+                    using (new Dialogs(Type("Cancello"), Type(new string('L', 70))))
+                    {
+                        Click(f, "btnSaveConf_Click");
+                        Click(f, "btnSaveConf_Click");
+                    }
+                    Call(f, "preset_Click", Field<ToolStripDropDownButton>(f, "btnOpenConf").DropDownItems[1], EventArgs.Empty);
+                    using (new Dialogs(DialogResult.OK))
+                        Click(f, "btnDeleteConf_Click");
+                    Assert.Equal("Cancello", Sql("SELECT group_concat(Nome) FROM tPresets;"));
+                }
+            });
+        }
+
+        [Fact]
         public void WriteRefused_NoTransmitter_OtherModelFamily_FixedIdOutOfRange()
         {
             Ui(() =>
