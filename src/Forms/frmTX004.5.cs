@@ -586,7 +586,8 @@ namespace ZEN_Manager.Forms
 
         /// <summary>
         /// The port is opened if needed and the page changes only when EnableRadioReceiver returns
-        /// 15; any other return leaves the menu unlocked. Failures are shown in a message box.
+        /// 15; any other return leaves the menu unlocked and the port closed. Failures are shown in
+        /// a message box.
         /// </summary>
         private void btnRRadio_Click(object sender, EventArgs e)
         {           
@@ -599,9 +600,12 @@ namespace ZEN_Manager.Forms
                     lockMainBtns(2);
                     setPages(2);
                 }
+                else spZAK.Close();
             }
             catch (Exception ex)
             {
+                tmr_CheckRead.Enabled = false;
+                spZAK.Close();
                 System.Windows.Forms.MessageBox.Show(All.getKeyValue("msg_somethingWentWrong") + "\n\n" + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

@@ -540,10 +540,12 @@ namespace ZEN_Manager.Forms
                         checksum = DeviceUtilities.ReadDataPacket(spZAK, buff, checksum, 50);
                     }
                     // This blocks the UI thread until the receiver answers 15 again, pumping
-                    // messages so the status text repaints. If the device never answers, the loop
-                    // never ends.
+                    // messages so the status text repaints. If the device does not answer in 10
+                    // tries, the catch below reports it and the timer stays off.
+                    int tries = 0;
                     while (DeviceUtilities.EnableRadioReceiver(spZAK) != 15)
                     {
+                        if (++tries == 10) throw new TimeoutException(All.getKeyValue("msg_TimeoutException"));
                         stb_Status.Text = All.getKeyValue("msg_ReconnectingToZENPad");
                         stb_Status.ForeColor = Color.Red;
                         Application.DoEvents();
@@ -564,7 +566,9 @@ namespace ZEN_Manager.Forms
                 }
                 else
                 {
-                    tmr_CheckRead.Enabled = true;
+                    // A cancel or Back clicked during the DoEvents above closed the port: no more
+                    // reads then.
+                    tmr_CheckRead.Enabled = spZAK.IsOpen;
                 }
             }
             catch (Exception exc)
@@ -603,9 +607,8 @@ namespace ZEN_Manager.Forms
             txIDRadio.Text = rcCode;
             txIDRadio.Refresh();
             // Log2 plus 1 maps a single set bit to its 1-based position, e.g. buff[5]=8 gives 4.
-            // If buff[5] is 0, Math.Log returns negative infinity and the int cast of that is not
-            // meaningful.
-            int codeType = (int)(Math.Log(buff[5], 2)) + 1;
+            // If buff[5] is 0 no channel is set, shown as 0.
+            int codeType = buff[5] == 0 ? 0 : (int)(Math.Log(buff[5], 2)) + 1;
             chIDRadio.Text = codeType.ToString();
             chIDRadio.Refresh();
 
@@ -728,13 +731,21 @@ namespace ZEN_Manager.Forms
         }
 
         /// <summary>
-        /// The port is opened lazily. Reading starts only if the receiver acknowledges with 15, and
-        /// otherwise the port stays open. The other slots' read links are hidden so caller cannot
-        /// change mid-read.
+        /// The port is opened lazily; a port that cannot be opened is reported. Reading starts only
+        /// if the receiver acknowledges with 15, and otherwise the port stays open. The other
+        /// slots' read links are hidden so caller cannot change mid-read.
         /// </summary>
         private void radioGetID1_Click(object sender, EventArgs e)
         {
-            if (!spZAK.IsOpen) spZAK.Open();
+            try
+            {
+                if (!spZAK.IsOpen) spZAK.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(All.getKeyValue("msg_somethingWentWrong") + "\n\n" + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             if (DeviceUtilities.EnableRadioReceiver(spZAK) == 15)
             {
                 caller = 1;
@@ -749,7 +760,15 @@ namespace ZEN_Manager.Forms
 
         private void radioGetID2_Click(object sender, EventArgs e)
         {
-            if (!spZAK.IsOpen) spZAK.Open();
+            try
+            {
+                if (!spZAK.IsOpen) spZAK.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(All.getKeyValue("msg_somethingWentWrong") + "\n\n" + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             if (DeviceUtilities.EnableRadioReceiver(spZAK) == 15)
             {
                 caller = 2;
@@ -764,7 +783,15 @@ namespace ZEN_Manager.Forms
 
         private void radioGetID3_Click(object sender, EventArgs e)
         {
-            if (!spZAK.IsOpen) spZAK.Open();
+            try
+            {
+                if (!spZAK.IsOpen) spZAK.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(All.getKeyValue("msg_somethingWentWrong") + "\n\n" + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             if (DeviceUtilities.EnableRadioReceiver(spZAK) == 15)
             {
                 caller = 3;
@@ -779,7 +806,15 @@ namespace ZEN_Manager.Forms
 
         private void radioGetID4_Click(object sender, EventArgs e)
         {
-            if (!spZAK.IsOpen) spZAK.Open();
+            try
+            {
+                if (!spZAK.IsOpen) spZAK.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(All.getKeyValue("msg_somethingWentWrong") + "\n\n" + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             if (DeviceUtilities.EnableRadioReceiver(spZAK) == 15)
             {
                 caller = 4;
