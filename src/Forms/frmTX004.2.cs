@@ -469,11 +469,11 @@ namespace ZEN_Manager.Forms
                     
                     if (TX4btn)
                     {
-                        gbBtn2.Visible = gbBtn4.Visible = true;
+                        gbBtn3.Visible = gbBtn4.Visible = true;
                     }
                     else
                     {
-                        gbBtn2.Visible = gbBtn4.Visible = false;
+                        gbBtn3.Visible = gbBtn4.Visible = false;
                     }
                 }
                 else // segnalazione degli errori di comunicazione

@@ -782,7 +782,7 @@ namespace ZEN_Manager.Forms
 
         private void clearBtn2()
         {
-            foreach (Control childs in gbBtn3.Controls)
+            foreach (Control childs in gbBtn2.Controls)
             {
                 switch (childs.GetType().Name.ToLower())
                 {
@@ -796,7 +796,7 @@ namespace ZEN_Manager.Forms
 
         private void clearBtn3()
         {
-            foreach (Control childs in gbBtn4.Controls)
+            foreach (Control childs in gbBtn3.Controls)
             {
                 switch (childs.GetType().Name.ToLower())
                 {
@@ -810,7 +810,7 @@ namespace ZEN_Manager.Forms
 
         private void clearBtn4()
         {
-            foreach (Control childs in gbBtn2.Controls)
+            foreach (Control childs in gbBtn4.Controls)
             {
                 switch (childs.GetType().Name.ToLower())
                 {
