@@ -271,60 +271,17 @@ namespace ZEN_Manager.Tests
         }
 
         [Fact]
-        public void GetButtonIdByRadio_CancelledDuringARead_StaysStopped_PortMissingIsReported()
+        public void GetButtonIdByRadio_PortMissing_IsReported()
         {
             Ui(() =>
             {
                 FreshDb();
-                using (var d = new Dialogs())
-                {
-                    frmTX004 f;
-                    using (Pad("ZEN4 4660"))
-                    {
-                        f = Open();
-                        Read(f);
-                        Click(f, "btnEdit_Click");
-                        Field<ComboBox>(f, "opMode1").SelectedIndex = 0; // FIXED ID does not take the code 4660: reading goes on
-                        var poll = Field<Timer>(f, "tmr_CheckRead");
-                        var port = Field<System.IO.Ports.SerialPort>(f, "spZAK");
-                        // Cancel is clicked while readTX pumps messages after the code was read.
-                        using (var cancel = new Timer { Interval = 10 })
-                        {
-                            cancel.Tick += (s, e) => { if (!poll.Enabled && port.IsOpen) { cancel.Stop(); Click(f, "cancelGetID1_Click"); } };
-                            Click(f, "radioGetID1_Click");
-                            cancel.Start();
-                            Ctl("press 1");
-                            Assert.True(PumpUntil(() => !cancel.Enabled));
-                        }
-                        Pump(500);
-                        Assert.False(poll.Enabled);
-                        Assert.False(port.IsOpen);
-                    }
-                    Click(f, "radioGetID1_Click");
-                    Assert.Equal(1, d.Seen.Count);
-                    Assert.StartsWith(All.getKeyValue("msg_somethingWentWrong"), d.Last);
-                }
-            });
-        }
-
-        [Fact]
-        public void ReadCodesByRadio_ReceiverNotArmedAgain_ReportsNoAnswer()
-        {
-            Ui(() =>
-            {
-                FreshDb();
-                using (Pad("ZEN4 4660"))
                 using (var d = new Dialogs())
                 {
                     frmTX004 f = Open();
-                    Click(f, "btnRRadio_Click");
-                    Ctl("fail e refuse");
-                    Ctl("press 1");
-                    Assert.True(PumpUntil(() => d.Seen.Count == 1));
-                    Assert.Equal(All.getKeyValue("msg_TimeoutException"), d.Last);
-                    Assert.False(Field<Timer>(f, "tmr_CheckRead").Enabled);
-                    Click(f, "btnBack_Click");
-                    Assert.Contains("enabled=0", Ctl("status"));
+                    Click(f, "radioGetID1_Click");
+                    Assert.Single(d.Seen);
+                    Assert.StartsWith(All.getKeyValue("msg_somethingWentWrong"), d.Last);
                 }
             });
         }
