@@ -79,11 +79,9 @@ namespace ZEN_Manager.Forms
                                             else
                                             {
                                                 ActPreActive = Index + 1;
-                                                // The new priority goes to the database before the
-                                                // frame is sent, so it stays stored even if the
-                                                // serial write fails later.
+                                                // The new priority goes to the database only after
+                                                // the frame was written (saveBtnInDB).
                                                 Y[0]["Priorita"] = ActPreActive;
-                                                ta_tRadiocomandi.Update(Y);
                                             }
                                         }
                                         else
@@ -188,7 +186,7 @@ namespace ZEN_Manager.Forms
                     int OBIT = opMode3.SelectedIndex;
                     if (OBIT > 2)
                         OBIT++;                     /* Add BIT for PROGRAMMING and REPLACING Operation Mode */
-                    if (frType3.SelectedIndex == 3) /* If CFG & BRN & NEW ID Personality */
+                    if (opMode3.SelectedIndex == 4 && frType3.SelectedIndex == 3) /* If CFG & BRN & NEW ID Personality */
                         OBIT = 3;                   /* SWCH byte make Programming */
                     // High nibble of byte 6 is Btn3Frequency*8 + OBIT, so Btn3Frequency must be 0
                     // or 1 for this to stay one hex digit; a second digit would make the
@@ -283,6 +281,7 @@ namespace ZEN_Manager.Forms
                     saveBtnInDB(3);
                 else
                 {
+                    dsPPC2.tRadiocomandi.RejectChanges();
                     string MSG = All.getKeyValue("msg_somethingWentWrong") + "\n\n";
                     switch (STATUS)
                     {
@@ -453,8 +452,8 @@ namespace ZEN_Manager.Forms
         {
             try
             {
-                // saveBtn4Info runs before writing and may already change Priorita in the
-                // database, even if the write fails.
+                // saveBtn4Info runs before writing and may raise Priorita in the dataset; it is
+                // saved only if the write succeeds.
                 workStart();
                 if (saveBtn4Info())
                     writeBtn4Info();
@@ -536,7 +535,6 @@ namespace ZEN_Manager.Forms
                                             {
                                                 ActPreActive = Index + 1;
                                                 Y[0]["Priorita"] = ActPreActive;
-                                                ta_tRadiocomandi.Update(Y);
                                             }
                                         }
                                         else
@@ -636,7 +634,7 @@ namespace ZEN_Manager.Forms
                     int OBIT = opMode4.SelectedIndex;
                     if (OBIT > 2)
                         OBIT++;                     /* Add BIT for PROGRAMMING and REPLACING Operation Mode */
-                    if (frType4.SelectedIndex == 3) /* If CFG & BRN & NEW ID Personality */
+                    if (opMode4.SelectedIndex == 4 && frType4.SelectedIndex == 3) /* If CFG & BRN & NEW ID Personality */
                         OBIT = 3;                   /* SWCH byte make Programming */
                     // High nibble of byte 6 is Btn4Frequency*8 + OBIT; only frequency 0 or 1 keeps
                     // it to one hex digit, otherwise the byte.Parse below overflows.
@@ -715,6 +713,7 @@ namespace ZEN_Manager.Forms
                     saveBtnInDB(4);
                 else
                 {
+                    dsPPC2.tRadiocomandi.RejectChanges();
                     string MSG = All.getKeyValue("msg_somethingWentWrong") + "\n\n";
                     switch (STATUS)
                     {
@@ -783,7 +782,7 @@ namespace ZEN_Manager.Forms
 
         private void clearBtn2()
         {
-            foreach (Control childs in gbBtn3.Controls)
+            foreach (Control childs in gbBtn2.Controls)
             {
                 switch (childs.GetType().Name.ToLower())
                 {
@@ -797,7 +796,7 @@ namespace ZEN_Manager.Forms
 
         private void clearBtn3()
         {
-            foreach (Control childs in gbBtn4.Controls)
+            foreach (Control childs in gbBtn3.Controls)
             {
                 switch (childs.GetType().Name.ToLower())
                 {
@@ -811,7 +810,7 @@ namespace ZEN_Manager.Forms
 
         private void clearBtn4()
         {
-            foreach (Control childs in gbBtn2.Controls)
+            foreach (Control childs in gbBtn4.Controls)
             {
                 switch (childs.GetType().Name.ToLower())
                 {

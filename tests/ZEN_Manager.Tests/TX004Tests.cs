@@ -120,6 +120,9 @@ namespace ZEN_Manager.Tests
                     frmTX004 f = Open();
                     Read(f);
                     Click(f, "btnEdit_Click");
+                    // A frame type picked under REPLACING stays behind, hidden, when the mode changes.
+                    Field<ComboBox>(f, "opMode1").SelectedIndex = 4;
+                    Field<ComboBox>(f, "frType1").SelectedIndex = 3;
                     Field<ComboBox>(f, "opMode1").SelectedIndex = 0;
                     Field<TextBox>(f, "txID1").Text = "12582913";
                     Field<ComboBox>(f, "opMode2").SelectedIndex = 4;
@@ -136,6 +139,67 @@ namespace ZEN_Manager.Tests
                     Assert.Equal("0012582913", Text(f, "txID1"));
                     Assert.Equal(0, Index(f, "frType2"));
                     Assert.Equal(3, Index(f, "chID3"));
+                }
+            });
+        }
+
+        [Fact]
+        public void WriteAll_FlashPacketsDoNotArrive_FailsAndWritesNothing()
+        {
+            Ui(() =>
+            {
+                FreshDb();
+                using (Pad("ZEN4 4660"))
+                using (var d = new Dialogs())
+                {
+                    frmTX004 f = Open();
+                    Read(f);
+                    Ctl("fail B stall");
+                    Click(f, "btnEdit_Click");
+                    Click(f, "btnEdit_Click");
+                    Assert.Equal(All.getKeyValue("msg_somethingWentWrong") + "\n\n" + All.getKeyValue("msg_TimeoutException"), d.Last);
+                    Assert.Equal("0000004660", Text(f, "factID"));
+                    Assert.Contains("buttons=0900123400002E00", Ctl("status"));
+                }
+            });
+        }
+
+        [Fact]
+        public void ReplicaWriteFails_PrioritiesStay_TheWrittenRetryRaisesThemOnce()
+        {
+            Ui(() =>
+            {
+                FreshDb();
+                Sql("INSERT INTO tImpianti (IdImpianto, NomeImpianto, IdUtente) VALUES (1, 'Villa Rossi', 1);" +
+                    "INSERT INTO tComponenti (IdComponente, IdImpianto, IdCatalogo, ReceiverName, TipoMemoria, OpMode, SiteID) " +
+                    "VALUES (1, 1, 2, 'RX cancello', 200, 2, 'ZEN123456789');" +
+                    "INSERT INTO tRadiocomandi (IdRadio, IdComponente, CodiceRadio, IdProgressivo, ConfigCanali, ValoreRoll, IdCatalogo, Priorita) " +
+                    "VALUES (1, 1, '0000009998', 1, '1 - - -', 0, 1, 0), (2, 1, '0000009999', 2, '- 2 - -', 0, 1, 0);");
+                const string priorities = "SELECT group_concat(Priorita, ' ') FROM (SELECT * FROM tRadiocomandi ORDER BY IdRadio);";
+                using (Pad("ZEN4 4660"))
+                using (var d = new Dialogs())
+                {
+                    frmTX004 f = Open();
+                    Read(f);
+                    Click(f, "btnEdit_Click");
+                    foreach (int b in new[] { 1, 2 })
+                    {
+                        Field<ComboBox>(f, "opMode" + b).SelectedIndex = 4;
+                        Field<ComboBox>(f, "frType" + b).SelectedIndex = 1;
+                        Field<ComboBox>(f, "famID" + b).SelectedValue = "ZEN123456789";
+                        Field<ComboBox>(f, "txRnD" + b).SelectedValue = "000000999" + (7 + b);
+                    }
+                    Ctl("fail a refuse");
+                    Click(f, "btnEdit_Click");
+                    Assert.Equal(All.getKeyValue("msg_WritingFailed"), Status(f));
+                    Assert.Equal("0 0", Sql(priorities));
+
+                    Ctl("fail off");
+                    Click(f, "btnEdit_Click");
+                    Click(f, "btnEdit_Click");
+                    Assert.Equal(All.getKeyValue("msg_Done"), Status(f));
+                    Assert.Equal("1 1", Sql(priorities));
+                    Assert.Single(d.Seen);
                 }
             });
         }
@@ -202,6 +266,22 @@ namespace ZEN_Manager.Tests
                     Click(f, "btnBack_Click");
                     Assert.Contains("enabled=0", Ctl("status"));
                     Assert.Empty(d.Seen);
+                }
+            });
+        }
+
+        [Fact]
+        public void GetButtonIdByRadio_PortMissing_IsReported()
+        {
+            Ui(() =>
+            {
+                FreshDb();
+                using (var d = new Dialogs())
+                {
+                    frmTX004 f = Open();
+                    Click(f, "radioGetID1_Click");
+                    Assert.Single(d.Seen);
+                    Assert.StartsWith(All.getKeyValue("msg_somethingWentWrong"), d.Last);
                 }
             });
         }
@@ -302,6 +382,30 @@ namespace ZEN_Manager.Tests
                         Click(f, "btnSaveConf_Click");
                     Assert.Equal(new[] { "Mio" }, open.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
                     Assert.Equal("1|Cancello|0|12582913 2|Mio|2|", Sql(presets));
+                }
+            });
+        }
+
+        [Fact]
+        public void Presets_OpenedPresetWithALongName_IsTheOneDeleted()
+        {
+            Ui(() =>
+            {
+                FreshDb();
+                using (Pad("ZEN4 4660"))
+                {
+                    frmTX004 f = Open();
+                    Read(f);
+                    Click(f, "btnEdit_Click");
+                    using (new Dialogs(Type("Cancello"), Type(new string('L', 70))))
+                    {
+                        Click(f, "btnSaveConf_Click");
+                        Click(f, "btnSaveConf_Click");
+                    }
+                    Call(f, "preset_Click", Field<ToolStripDropDownButton>(f, "btnOpenConf").DropDownItems[1], EventArgs.Empty);
+                    using (new Dialogs(DialogResult.OK))
+                        Click(f, "btnDeleteConf_Click");
+                    Assert.Equal("Cancello", Sql("SELECT group_concat(Nome) FROM tPresets;"));
                 }
             });
         }
