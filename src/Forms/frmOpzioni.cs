@@ -257,12 +257,12 @@ namespace ZEN_Manager.Forms
         {
             bsOpzioni.EndEdit();
             DataRow[] nodes = dsPPC2.tOpzioni.Select();
-            // An empty selection is not saved, yet Apply is still disabled.
+            // An empty port selection keeps the saved port; the other options are saved anyway.
             if (COM.Text.Contains("COM"))
             {
                 nodes[0]["COM"] = COM.Text;
-                ta_Opzioni.Update(dsPPC2.tOpzioni); 
             }
+            ta_Opzioni.Update(dsPPC2.tOpzioni); 
             bt_Apply.Enabled = false;
         }
 
@@ -299,6 +299,10 @@ namespace ZEN_Manager.Forms
             {
                 MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
+            finally
+            {
+                cnn.Dispose();
+            }
         }
 
         private void doRestore()
@@ -330,6 +334,10 @@ namespace ZEN_Manager.Forms
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            finally
+            {
+                cnn.Dispose();
             }
         }
 
@@ -687,9 +695,10 @@ namespace ZEN_Manager.Forms
                     }
 
                     // Re-arms the receiver for the next key, repeating until it answers with a
-                    // generic response.
+                    // generic response; after 10 other answers the pad is taken as not responding.
+                    int tries = 0;
                     while (DeviceUtilities.EnableRadioReceiver(spZEN) != (int)RadioRespMsg.GENERIC_RESPONSE)
-                    { }
+                    { if (++tries == 10) throw new TimeoutException(All.getKeyValue("msg_TimeoutException")); }
                 }
             }
             catch (Exception ex)

@@ -110,17 +110,22 @@ namespace ZEN_Manager.Tests
         }
 
         [Fact]
-        public void SerialPortAndCurrency_AreSavedByApply()
+        public void SerialPortAndCurrency_AreSavedByApply_CurrencyAlsoWithNoPortSelected()
         {
             Ui(() =>
             {
                 FreshDb();
+                Sql("UPDATE tOpzioni SET COM = '' WHERE IdUtente = 1;");
                 using (StartPad())
                 {
                     var opz = Opzioni(MainWindow());
                     Click(opz, "btnSystemOptions_Click");
                     var com = Field<ComboBox>(opz, "COM");
                     var valuta = Field<ComboBox>(opz, "Valuta");
+                    valuta.SelectedValue = "USD";
+                    valuta.DataBindings["SelectedValue"].WriteValue();
+                    Click(opz, "bt_Apply_Click");
+                    Assert.Equal("|USD", Sql("SELECT COM || '|' || Valuta FROM tOpzioni WHERE IdUtente = 1;"));
                     com.SelectedItem = Pad;
                     valuta.SelectedValue = "CHF";
                     valuta.DataBindings["SelectedValue"].WriteValue();
@@ -212,6 +217,41 @@ namespace ZEN_Manager.Tests
                     Click(opz, "btnDel_Click");
                     Assert.Equal(All.getKeyValue("msg_deleteSelected"), d.Last);
                     Assert.Equal("0", Sql("SELECT COUNT(*) FROM tMasterKeys;"));
+                }
+            });
+        }
+
+        /// <summary>The pad unplugged while a key is read (at the message that follows it): the receiver cannot be
+        /// re-armed, and the reading says that the pad does not answer instead of hanging.</summary>
+        [Fact]
+        public void MasterKeys_PadUnpluggedWhileReading_SaysNoAnswer()
+        {
+            Ui(() =>
+            {
+                FreshDb();
+                Sql("UPDATE tOpzioni SET COM = '" + Pad + "' WHERE IdUtente = 1;");
+                using (var pad = StartPad())
+                using (var unplug = new Timer { Interval = 100 })
+                {
+                    Dialogs d = null;
+                    unplug.Tick += (s, e) =>
+                    {
+                        Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                        if (box == null) return;
+                        unplug.Stop();
+                        pad.Dispose();
+                        d = new Dialogs();
+                        box.DialogResult = DialogResult.OK;
+                    };
+                    PadCtl("place ZEN4 5");
+                    var opz = Opzioni(MainWindow());
+                    Click(opz, "btnRegisterMasterKey_Click");
+                    Click(opz, "btnEnableRead_Click");
+                    unplug.Start();
+                    PadCtl("press 2");
+                    Assert.True(PumpUntil(() => d != null && d.Seen.Count == 1, 60000));
+                    Assert.Equal(All.getKeyValue("msg_TimeoutException"), d.Last);
+                    d.Dispose();
                 }
             });
         }
