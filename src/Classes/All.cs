@@ -74,7 +74,7 @@ namespace ZEN_Manager.Classes
                                 }
                             case "combobox":
                             case "datetimepicker":
-                            case "bindnavigator":
+                            case "bindingnavigator":
                             case "button":
                             case "checkbox":
                                 item.Enabled = editstate;
@@ -113,7 +113,7 @@ namespace ZEN_Manager.Classes
                 case "contextmenustrip":
                     {
                         ContextMenuStrip t = (ContextMenuStrip)parentcontrol;
-                        foreach (ToolStripDropDownItem item in t.Items)
+                        foreach (ToolStripDropDownItem item in t.Items.OfType<ToolStripDropDownItem>())
                         {
                             tag = item.Name;
                             localized = All.getKeyValue(tag);
@@ -292,14 +292,14 @@ namespace ZEN_Manager.Classes
                             // same trimmed first field decides the case. A count of 0 means a new
                             // row is created. Any other count means the first matching row is
                             // updated in place.
-                            int num = (int)dtcat.Compute("Count(IdCatalogo)", "IdPriledor='" + fields[0].Trim() + "'");
+                            int num = (int)dtcat.Compute("Count(IdCatalogo)", "IdPriledor='" + fields[0].Trim().Replace("'", "''") + "'");
                             if (num == 0)
                             {                                
                                 nriga = dtcat.NewtCataloghiRow();
                             }
                             else
                             {
-                                nriga = (dsPPC2.tCataloghiRow)dtcat.Select("IdPriledor='" + fields[0].Trim() + "'").First();
+                                nriga = (dsPPC2.tCataloghiRow)dtcat.Select("IdPriledor='" + fields[0].Trim().Replace("'", "''") + "'").First();
                             }
                             nriga.Ambito = fields[9].Trim();
                             nriga.IdPriledor = fields[0].Trim();
@@ -443,7 +443,7 @@ namespace ZEN_Manager.Classes
                 DataGridViewComboBoxCell c = (DataGridViewComboBoxCell)cella;
                 // A new list item is added only when the typed text differs from the cell's stored
                 // value. The typed text then becomes the cell value.
-                if (e.FormattedValue.ToString() != c.Value.ToString())
+                if (e.FormattedValue.ToString() != Convert.ToString(c.Value))
                 {
                     addcomboboxitem(c, e.FormattedValue.ToString(), sourcetable);
                     c.Value = e.FormattedValue.ToString();
@@ -553,6 +553,11 @@ namespace ZEN_Manager.Classes
             if (dgv.CurrentCell is DataGridViewComboBoxCell)
             {
                 ComboBox c = (ComboBox)e.Control;
+                // The grid reuses one editing control for its combo cells: handlers added for an
+                // earlier cell are removed first.
+                c.DrawItem -= gc_IdCatalogo_DrawItem;
+                c.SelectedIndexChanged -= gc_IdCatalogo_SelectedIndexChanged;
+                c.DrawItem -= gci_IdImpianto_DrawItem;
 
                 c.DrawMode = DrawMode.OwnerDrawFixed;
                 c.DropDownStyle = ComboBoxStyle.DropDown;
@@ -581,6 +586,7 @@ namespace ZEN_Manager.Classes
             else if (dgv.CurrentCell.GetType() == typeof(DataGridViewTextBoxCell))
             {
                 TextBox txt = (TextBox)e.Control;
+                txt.TextChanged -= gci_CostoInt_TextChanged;
 
                 switch (dgv.CurrentCell.OwningColumn.Name)
                 {
@@ -812,7 +818,7 @@ namespace ZEN_Manager.Classes
                 if (row != null)
                 {
                     object rowid = cbx.SelectedValue;
-                    if (rowid != DBNull.Value)
+                    if (rowid != null && rowid != DBNull.Value)
                     {
                         // The part of ValueMember before the dot names the table in the bound
                         // dataset. Find uses that table's primary key. Under Mono the list is bound
@@ -933,6 +939,11 @@ namespace ZEN_Manager.Classes
                 // must check the string.
                 return "ERROR! " + ex.Message.ToUpper();
             }
+            finally
+            {
+                mailMessage.Dispose();
+                smtp.Dispose();
+            }
         }
 
         public static bool IsAbleToChange(int currentuser, object owner, bool showmsg=true)
@@ -1025,7 +1036,7 @@ namespace ZEN_Manager.Classes
             string ids = "0";            
             foreach (DataGridViewRow rw in dgv.Rows)
             {
-                comp= rw.Cells["gc_IdCatalogo"].Value.ToString();
+                comp= Convert.ToString(rw.Cells["gc_IdCatalogo"].Value);
 
                 if (comp!="")
                 {

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using ZEN_Manager.Classes;
@@ -163,7 +164,7 @@ namespace ZEN_Manager.Tests
         }
 
         [Fact]
-        public void Components_AddFromCatalogueCombo_Sort_Delete()
+        public void Components_AddFromCatalogueCombo_PickedModelMayBeCleared_Sort_Delete()
         {
             Test(f =>
             {
@@ -186,6 +187,8 @@ namespace ZEN_Manager.Tests
                     Click(f, "tsb_NewComp_Click");
                     var combo = (ComboBox)g.EditingControl;
                     combo.SelectedIndex = combo.FindStringExact("Lampeggiante");
+                    combo.SelectedIndex = -1;
+                    combo.SelectedIndex = combo.FindStringExact("Lampeggiante");
                     Assert.Equal("Accessorio", g.CurrentRow.Cells["gc_TipoComponente"].Value);
                     Type(g, "gc_SerialNumber", "SN9");
                     Type(g, "gc_NoteComponente", "sul cancello");
@@ -204,6 +207,31 @@ namespace ZEN_Manager.Tests
                 using (var d = new Dialogs(DialogResult.OK))
                     Click(f, "tsb_DelComp_Click");
                 Assert.Equal("0", Sql("SELECT COUNT(*) FROM tComponenti WHERE SerialNumber = 'SN9';"));
+            });
+        }
+
+        /// <summary>All's helpers on a grid row whose cells are still null, and on a menu with a separator.</summary>
+        [Fact]
+        public void Helpers_TakeNullCells_AndMenuSeparators()
+        {
+            Ui(() =>
+            {
+                var g = new DataGridView();
+                g.Columns.Add(new DataGridViewComboBoxColumn { Name = "gc_IdCatalogo" });
+                g.Rows.Add();
+                Assert.Equal("Ambito='Privato' Or IdCatalogo In(0)", All.getPrivateCatalogFilter(g));
+                var cell = (DataGridViewComboBoxCell)g.Rows[0].Cells[0];
+                var typed = (DataGridViewCellValidatingEventArgs)Activator.CreateInstance(typeof(DataGridViewCellValidatingEventArgs),
+                    BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { 0, 0, "Cancello" }, null);
+                All.adddgvitem(cell, typed, null);
+                Assert.Equal("Cancello", cell.Value);
+                Assert.Contains("Cancello", cell.Items.Cast<object>());
+
+                var menu = new ContextMenuStrip();
+                menu.Items.Add(new ToolStripMenuItem { Name = "bt_Apply" });
+                menu.Items.Add(new ToolStripSeparator());
+                All.fillLabels(menu);
+                Assert.Equal(All.getKeyValue("bt_Apply"), menu.Items[0].Text);
             });
         }
 
