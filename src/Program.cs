@@ -111,11 +111,14 @@ namespace ZEN_Manager
                 }
                 if (File.Exists(Application.StartupPath + "\\Data\\KeyDb.txt"))
                 {
-                    StreamReader rbackup = new StreamReader(Application.StartupPath + "\\Data\\KeyDb.txt");
-                    // ReadLine returns null on an empty file, so Trim throws. The catch below then
-                    // reports the error and returns false.
-                    string chiave = rbackup.ReadLine().Trim();
-                    rbackup.Close();
+                    string chiave;
+                    using (StreamReader rbackup = new StreamReader(Application.StartupPath + "\\Data\\KeyDb.txt"))
+                    {
+                        // ReadLine returns null on an empty file, so Trim throws. The catch below then
+                        // reports the error and returns false; the using closes the file first.
+                        chiave = rbackup.ReadLine().Trim();
+                        rbackup.Close();
+                    }
 
                     if (chiave == "")
                     {
