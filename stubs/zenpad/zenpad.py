@@ -5,9 +5,8 @@ It opens a pseudo-terminal, links its slave at /dev/ttyS_COM1 (--link) and answe
 protocol that DeviceUtilities speaks (one command letter + "\\n", one reply byte, then 10-byte
 packets each acknowledged with the running checksum) from a simulated world: the transmitter on
 the pad (model, flash ID, rolling counter, four button records, SCW byte), a pending radio code,
-an inserted receiver memory (100/200 or 1000 layout), the receiver-enabled and busy flags
-(busy: "L" and "e" are refused) and a mute setting (a pad that answers nothing, or answers
-commands but sends and acknowledges no packet).
+an inserted receiver memory (100/200 or 1000 layout), the receiver-enabled and busy flags.
+Commands can be made to fail: refused, accepted with nothing sent or acknowledged, or not answered.
 A control channel (a Unix socket, --control; client: zenpadctl) changes that world.
 
     python3 zenpad.py [--link /dev/ttyS_COM1] [--control /tmp/zenpad-ttyS_COM1.sock] [-v]
@@ -111,8 +110,7 @@ class World:
         self.pending = None       # received radio code waiting for "O"
         self.enabled = False      # radio receiver armed ("e" / "D")
         self.busy = False
-        self.mute = "off"         # "on": answers nothing; "packets": answers commands, no packet or ack
-        self.fail = None          # (command letter, "refuse" or "stall"): that command goes wrong
+        self.fail = None          # (command letters, "refuse", "stall" or "silent"): those commands go wrong
         self.mem_kind = None      # 100, 200 or 1000
         self.mem = None           # bytes: header + records + closing packet
 
@@ -168,15 +166,12 @@ class World:
             if cmd == "busy" and len(a) == 2 and a[1] in ("on", "off"):
                 self.busy = a[1] == "on"
                 return "ok busy " + a[1]
-            if cmd == "mute" and len(a) == 2 and a[1] in ("on", "packets", "off"):
-                self.mute = a[1]
-                return "ok mute " + a[1]
-            if cmd == "fail" and (a[1:] == ["off"] or len(a) == 3 and len(a[1]) == 1 and a[2] in ("refuse", "stall")):
+            if cmd == "fail" and (a[1:] == ["off"] or len(a) == 3 and a[2] in ("refuse", "stall", "silent")):
                 self.fail = None if a[1] == "off" else (a[1], a[2])
                 return "ok fail " + " ".join(a[1:])
         return "error usage: status | place ZEN2|ZEN4|ZENP2|ZENP4 ID | remove | press 1-4 | " \
-               "insertmem 100|200|1000 | removemem | busy on|off | mute on|packets|off | " \
-               "fail C refuse|stall | fail off"
+               "insertmem 100|200|1000 | removemem | busy on|off | " \
+               "fail LETTERS refuse|stall|silent | fail off"
 
 
 class Pad:
@@ -214,8 +209,6 @@ class Pad:
             pass
 
     def send_packets(self, packets):
-        if self.w.mute != "off":
-            return self.log("muted: no packet sent")
         total = 0
         for p in packets:
             self.write(p)
@@ -243,8 +236,7 @@ class Pad:
         if head is None:
             return self.abort("no header")
         total = sum(head) % 256
-        if self.w.mute == "off":
-            self.write([total])
+        self.write([total])
         count = max((head[1] * 256 + head[2] + 9) // 10, 2)
         pk = [head]
         for _ in range(count - 1):
@@ -252,15 +244,14 @@ class Pad:
             if p is None:
                 return self.abort("packet missing")
             total = (total + sum(p)) % 256
-            if self.w.mute == "off":
-                self.write([total])
+            self.write([total])
             pk.append(p)
         return pk
 
     def handle(self, c):
         w = self.w
         with w.lock:
-            fail = w.fail[1] if w.fail and w.fail[0] == c else None
+            fail = w.fail[1] if w.fail and c in w.fail[0] else None
         if fail == "refuse":
             return self.write([C_NO])
         if fail == "stall":                 # accepted, then nothing sent or acknowledged
@@ -268,6 +259,8 @@ class Pad:
             self.log("stalled after " + c)
             while self.read(1, 0.5):        # what the host sends is dropped
                 pass
+            return
+        if fail == "silent":                # read, and nothing answered
             return
         with w.lock:
             tx = w.tx
@@ -278,8 +271,8 @@ class Pad:
             if c == "F":
                 return self.write([C_OK])
             if c == "e":
-                w.enabled = not w.busy
-                return self.write([C_NO if w.busy else C_OK])
+                w.enabled = True
+                return self.write([C_OK])
             if c == "D":
                 w.enabled = False
                 return self.write([C_OK])
@@ -339,8 +332,7 @@ class Pad:
             self.read(1, 1)                # the "\n" of WriteLine
             if self.verbose or c != "T":
                 self.log("command " + c)
-            if self.w.mute != "on":
-                self.handle(c)
+            self.handle(c)
 
 
 def serve_control(world, path):

@@ -225,7 +225,7 @@ namespace ZEN_Manager.Tests
                     Click(f, "btn_EnableRead_Click");
                     Click(f, "btnRadioON_Click");
                     Ctl("place ZEN2 12582920");
-                    Ctl("busy on");
+                    Ctl("fail e refuse");
                     Ctl("press 2");
                     Assert.True(PumpUntil(() => d.Seen.Count == 1));
                     Assert.Equal(All.getKeyValue("msg_TimeoutException"), d.Last);
@@ -403,7 +403,7 @@ namespace ZEN_Manager.Tests
                     Click(f, "btnReadRX_Click");
                     foreach (string message in new[] { "msg_noMemory", "msg_TimeoutException" })
                     {
-                        if (message == "msg_TimeoutException") Ctl("mute on");
+                        if (message == "msg_TimeoutException") Ctl("fail T silent");
                         Click(f, "btnExeOP_Click");
                         Assert.Equal(All.getKeyValue(message), d.Last);
                         Assert.False(C<System.IO.Ports.SerialPort>(f, "sp_linkDevice").IsOpen);
@@ -427,7 +427,7 @@ namespace ZEN_Manager.Tests
                         Assert.False(DeviceUtilities.createFileFromReceiver(sp, rx));
                     }
                     Ctl("insertmem 200");
-                    Ctl("mute packets");
+                    Ctl("fail rw stall");
                     File.WriteAllText(small, DeviceUtilities.header200_100 + "\n000000;FFFF\n000001;FFFF\n000002;FFFF\n000003;FFFF\n000004;FFFF\n");
                     using (var d = new Dialogs(bk, DialogResult.OK, small, DialogResult.OK))
                     {
