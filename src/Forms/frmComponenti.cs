@@ -403,10 +403,9 @@ namespace ZEN_Manager.Forms
                             BitArray TXConfig1 = new BitArray(buffer1);
                             int readTechno = 0;
                             // The channel count comes from the highest set bit of byte 5; e.g.
-                            // 0x08 gives log2 = 3, so 4 channels. A zero byte gives log2 of zero,
-                            // which is negative infinity, and the cast result is not a usable
-                            // count.
-                            int chnCount = (int)(Math.Log(buffer[5], 2)) + 1;
+                            // 0x08 gives log2 = 3, so 4 channels. A zero byte sets no channel,
+                            // counted as 0.
+                            int chnCount = buffer[5] == 0 ? 0 : (int)(Math.Log(buffer[5], 2)) + 1;
                             // The roll value is bytes 8 and 9 taken as a 16-bit number, high byte
                             // first; e.g. 0x01, 0x2C gives 300.
                             int valoreRoll = ((buffer[8] * 256) + buffer[9]);
