@@ -32,8 +32,7 @@ namespace ZEN_Manager.Forms
         private void frmListaImp_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Needs an MDI parent that is a frmMain and holds a control named tlpMainBTNS.
-            Control c = MdiParent.Controls.Find("tlpMainBTNS", true)[0];
-            c.Visible = true;
+            MdiParent.Controls.Find("tlpMainBTNS", true)[0].Visible = true;
             ((frmMain)MdiParent).Start_ZENPad_Status_Polling();
         }
 
