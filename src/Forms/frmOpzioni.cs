@@ -401,7 +401,7 @@ namespace ZEN_Manager.Forms
                     DeviceUtilities.EstablishLink(spZEN);
                     // Only on this reply does the form switch to the reading state. Otherwise
                     // caller stays 0 and the port stays open.
-                    if (DeviceUtilities.EnableRadioReceiver(spZEN) == 15)   //0x0F
+                    if (DeviceUtilities.EnableRadioReceiver(spZEN) == DeviceUtilities.C_OK)
                     {
                         caller = 1;
                         btnEnableRead.Image  = Resources.EnableRadioRead48;
