@@ -552,8 +552,7 @@ namespace ZEN_Manager.Forms
                 if (tc != null && tc[(int)SerialControlByte.CTS] && tc[(int)SerialControlByte.DSR])
                 {
                     DeviceUtilities.DisableReceiver(spZEN);
-                    int ld = DeviceUtilities.ReadReceivedData(spZEN);
-                    if (ld == (int)RadioRespMsg.GENERIC_RESPONSE)
+                    if (DeviceUtilities.ReadReceivedData(spZEN) == (int)RadioRespMsg.GENERIC_RESPONSE)
                     {
                         byte[] resp = new byte[10];
                         int currInd = 0;
@@ -585,10 +584,8 @@ namespace ZEN_Manager.Forms
                         // BitArray numbers a byte's bits from the least significant, so bits 0–3
                         // go to encB1 and bits 4–7 to encB0. For example, 0x83 gives encB1 = 3 and
                         // encB0 = 8.
-                        byte[] bb = { resp[0] };
-                        BitArray bitarr = new BitArray(bb);
+                        BitArray bitarr = new BitArray(new byte[] { resp[0] });
                         int materialResult = 0;
-                        int encorderLen = (int)Math.Log(resp[5], 2) + 1;
                         // Big-endian 16-bit value. For example, 0x01, 0x2C gives 300.
                         int rollValue = resp[8] * 256 + resp[9];
                         // devCode, RadioID and rollValue are already taken from resp, so what this
@@ -667,8 +664,7 @@ namespace ZEN_Manager.Forms
                                 dgvMK.CurrentCell = dgvMK.Rows[bsMasterKeys.Count - 1].Cells[0];   // Mono does not move to the added row.
                                 dgvMK.ReadOnly = false;
                                 dgvMK.CurrentRow.Cells["gc_CodiceRadio"].Value = RadioID;
-                                string encCHList = "1 2 3 4";
-                                dgvMK.CurrentRow.Cells["gc_ConfigCanali"].Value = encCHList;
+                                dgvMK.CurrentRow.Cells["gc_ConfigCanali"].Value = "1 2 3 4";
                                 dgvMK.CurrentRow.Cells["gc_IdProgressivo"].Value = id + 1;
                                 dgvMK.CurrentRow.Cells["gc_ValoreRoll"].Value = rollValue;
                                 dgvMK.CurrentRow.Cells["gc_IdCatalogo"].Value = 913;
@@ -801,8 +797,7 @@ namespace ZEN_Manager.Forms
                 WebResponse response = request.GetResponse();
                 Stream stream = response.GetResponseStream();
                 StreamReader reader = new StreamReader(stream);
-                string html = string.Empty;
-                html = reader.ReadToEnd();
+                string html = reader.ReadToEnd();
                 reader.Close();
 
                 string searchString = "Setup_ZEN_Manager_v";
