@@ -66,10 +66,10 @@ namespace ZEN_Manager.Classes
                         {
                             case "textbox":
                                 {
-                                    TextBox i = (TextBox)item;
+                                    TextBox txt = (TextBox)item;
                                     // Text boxes with CausesValidation set to false keep their
                                     // current read-only state.
-                                    if (i.CausesValidation) i.ReadOnly = !editstate;
+                                    if (txt.CausesValidation) txt.ReadOnly = !editstate;
                                     break;
                                 }
                             case "combobox":
