@@ -900,7 +900,7 @@ namespace ZEN_Manager.Classes
             // The whole users table is loaded on every call. An unknown id is treated as not being
             // an admin.
             tauter.Fill(dt);
-            utrow = (dsPPC2.tUtentiRow)dt.FindByIdUtente(IdUser);
+            utrow = dt.FindByIdUtente(IdUser);
 
             if (utrow != null)
                 if (utrow.Ruolo == "Admin")
