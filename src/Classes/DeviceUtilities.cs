@@ -210,8 +210,8 @@ namespace ZEN_Manager.Classes
         {
             // The first packet is always written as header lines starting at address FFFFFB. Its
             // 10 bytes fill five lines, FFFFFB to FFFFFF.
-            string addressSuffix = "FFFFFB";
-            int addressDecimal = int.Parse(addressSuffix, System.Globalization.NumberStyles.HexNumber);
+            string addressHex = "FFFFFB";
+            int addressDecimal = int.Parse(addressHex, System.Globalization.NumberStyles.HexNumber);
             byte[] data = new byte[10];
             int checksum = 0;
             bool answer = false;
@@ -230,23 +230,23 @@ namespace ZEN_Manager.Classes
                     for (int i = 0; i < data.Length; i += 2)
                     {
                         int b1 = data[i], b2 = data[i + 1];
-                        string v1 = b1.ToString("X");
-                        if (v1.Length < 2) v1 = "0" + v1;
-                        string v2 = b2.ToString("X");
-                        if (v2.Length < 2) v2 = "0" + v2;
-                        file.WriteLine(addressSuffix + ";" + v1 + v2);
+                        string hex1 = b1.ToString("X");
+                        if (hex1.Length < 2) hex1 = "0" + hex1;
+                        string hex2 = b2.ToString("X");
+                        if (hex2.Length < 2) hex2 = "0" + hex2;
+                        file.WriteLine(addressHex + ";" + hex1 + hex2);
                         file.Flush();
                         addressDecimal += 1;
-                        addressSuffix = addressDecimal.ToString("X");
-                        while (addressSuffix.Length < 6) addressSuffix = "0" + addressSuffix;
+                        addressHex = addressDecimal.ToString("X");
+                        while (addressHex.Length < 6) addressHex = "0" + addressHex;
                     }
                     // The record count comes from the header packet's bytes 1 and 2. For example,
                     // 0x01 and 0x2C give (300 - 20) / 10 = 28 packets.
                     int num_records = (data[1] * 256 + data[2] - 20) / 10;
                     // Data records restart numbering at address 000000 after the header lines.
                     addressDecimal = 0;
-                    addressSuffix = addressDecimal.ToString("X");
-                    while (addressSuffix.Length < 6) addressSuffix = "0" + addressSuffix;
+                    addressHex = addressDecimal.ToString("X");
+                    while (addressHex.Length < 6) addressHex = "0" + addressHex;
                     // A packet that did not arrive (0x101) ends the download: no further packet
                     // is read and the method returns false.
                     for (int i = 0; i < num_records && checksum < 256; i++)
@@ -255,15 +255,15 @@ namespace ZEN_Manager.Classes
                         for (int j = 0; j < data.Length; j += 2)
                         {
                             int b1 = data[j], b2 = data[j + 1];
-                            string v1 = b1.ToString("X");
-                            if (v1.Length < 2) v1 = "0" + v1;
-                            string v2 = b2.ToString("X");
-                            if (v2.Length < 2) v2 = "0" + v2;
-                            file.WriteLine(addressSuffix + ";" + v1 + v2);
+                            string hex1 = b1.ToString("X");
+                            if (hex1.Length < 2) hex1 = "0" + hex1;
+                            string hex2 = b2.ToString("X");
+                            if (hex2.Length < 2) hex2 = "0" + hex2;
+                            file.WriteLine(addressHex + ";" + hex1 + hex2);
                             file.Flush();
                             addressDecimal += 1;
-                            addressSuffix = addressDecimal.ToString("X");
-                            while (addressSuffix.Length < 6) addressSuffix = "0" + addressSuffix;
+                            addressHex = addressDecimal.ToString("X");
+                            while (addressHex.Length < 6) addressHex = "0" + addressHex;
                         }
                     }
 
@@ -275,15 +275,15 @@ namespace ZEN_Manager.Classes
                     for (int j = 0; j < data.Length; j += 2)
                     {
                         int b1 = data[j], b2 = data[j + 1];
-                        string v1 = b1.ToString("X");
-                        if (v1.Length < 2) v1 = "0" + v1;
-                        string v2 = b2.ToString("X");
-                        if (v2.Length < 2) v2 = "0" + v2;
-                        file.WriteLine(addressSuffix + ";" + v1 + v2);
+                        string hex1 = b1.ToString("X");
+                        if (hex1.Length < 2) hex1 = "0" + hex1;
+                        string hex2 = b2.ToString("X");
+                        if (hex2.Length < 2) hex2 = "0" + hex2;
+                        file.WriteLine(addressHex + ";" + hex1 + hex2);
                         file.Flush();
                         addressDecimal += 1;
-                        addressSuffix = addressDecimal.ToString("X");
-                        while (addressSuffix.Length < 6) addressSuffix = "0" + addressSuffix;
+                        addressHex = addressDecimal.ToString("X");
+                        while (addressHex.Length < 6) addressHex = "0" + addressHex;
                     }
                     answer = checksum < 256;
                 }
