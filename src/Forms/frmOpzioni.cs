@@ -555,9 +555,9 @@ namespace ZEN_Manager.Forms
                     if (DeviceUtilities.ReadReceivedData(spZEN) == (int)RadioRespMsg.GENERIC_RESPONSE)
                     {
                         byte[] resp = new byte[10];
-                        int currInd = 0;
-                        currInd = DeviceUtilities.ReadDataPacket(spZEN, resp, currInd, 50);
-                        currInd = DeviceUtilities.ReadDataPacket(spZEN, resp, currInd, 50);
+                        int checksum = 0;
+                        checksum = DeviceUtilities.ReadDataPacket(spZEN, resp, checksum, 50);
+                        checksum = DeviceUtilities.ReadDataPacket(spZEN, resp, checksum, 50);
                         // Bytes 1–3 form a big-endian 24-bit code. For example, 0x00, 0x01, 0x02
                         // gives 0*65536 + 1*256 + 2 = 258.
                         Int32 devCode = (Int32)(resp[1] * Math.Pow(256, 2) + resp[2] * 256 + resp[3]);
@@ -590,7 +590,7 @@ namespace ZEN_Manager.Forms
                         int rollValue = resp[8] * 256 + resp[9];
                         // devCode, RadioID and rollValue are already taken from resp, so what this
                         // read puts into the buffer does not change them.
-                        currInd = DeviceUtilities.ReadDataPacket(spZEN, resp, currInd, 50);
+                        checksum = DeviceUtilities.ReadDataPacket(spZEN, resp, checksum, 50);
                         int encB0 = 0;
                         int encB1 = 0;
                         for (int i = 0; i < bitarr.Length; i++)
