@@ -353,7 +353,6 @@ namespace ZEN_Manager.Classes
                     string line = "", addr = "", byte1 = "";
                     int i;
                     int checksum = 0;
-                    int precedentAck = 0;
 
                     // A refused (0x100) or unanswered (0x101) packet ends the upload, and false is
                     // returned.
@@ -377,7 +376,6 @@ namespace ZEN_Manager.Classes
                         // The checksum carries over from packet to packet. It therefore covers
                         // every byte sent so far, not just this packet.
                         checksum = SendDataPacket(sp, b, checksum, 50);
-                        precedentAck++;
                     }
                     answer = checksum < 256;
                 }
