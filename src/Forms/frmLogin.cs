@@ -43,7 +43,7 @@ namespace ZEN_Manager.Forms
 
         private void txtPwd_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 Accedi();
             }
