@@ -66,10 +66,10 @@ namespace ZEN_Manager.Classes
                         {
                             case "textbox":
                                 {
-                                    TextBox i = (TextBox)item;
+                                    TextBox txt = (TextBox)item;
                                     // Text boxes with CausesValidation set to false keep their
                                     // current read-only state.
-                                    if (i.CausesValidation) i.ReadOnly = !editstate;
+                                    if (txt.CausesValidation) txt.ReadOnly = !editstate;
                                     break;
                                 }
                             case "combobox":
@@ -900,7 +900,7 @@ namespace ZEN_Manager.Classes
             // The whole users table is loaded on every call. An unknown id is treated as not being
             // an admin.
             tauter.Fill(dt);
-            utrow = (dsPPC2.tUtentiRow)dt.FindByIdUtente(IdUser);
+            utrow = dt.FindByIdUtente(IdUser);
 
             if (utrow != null)
                 if (utrow.Ruolo == "Admin")
