@@ -215,7 +215,7 @@ namespace ZEN_Manager.Forms
                 int deviceOp = 0;
                 // The device must answer 15 to the channel-1 selection. Any other answer is
                 // reported without a specific reason.
-                if (DeviceUtilities.WriteChannel1(spZAK) == 15)
+                if (DeviceUtilities.WriteChannel1(spZAK) == DeviceUtilities.C_OK)
                 {
                     workStart();
                     byte[] buffer = new byte[10];
@@ -637,7 +637,7 @@ namespace ZEN_Manager.Forms
                 }
                 bool hasErrors = false;
                 int deviceOperativity = 0;
-                if (DeviceUtilities.WriteChannel2(spZAK) == 15)
+                if (DeviceUtilities.WriteChannel2(spZAK) == DeviceUtilities.C_OK)
                 {
                     workStart();
                     byte[] buffer = new byte[10];

@@ -243,7 +243,7 @@ namespace ZEN_Manager.Forms
 
                 // Only a reply of 0x0F from channel selection lets the transfer go on; any other
                 // value sets WRE and the error message.
-                if (DeviceUtilities.WriteChannel3(spZAK) == 0x0F)
+                if (DeviceUtilities.WriteChannel3(spZAK) == DeviceUtilities.C_OK)
                 {
                     /* Send Collaudo Header frame (opt = 0. Trasmissione collaudo) */
                     workStart();
@@ -679,7 +679,7 @@ namespace ZEN_Manager.Forms
                 bool WRE = false;
                 Int32 STATUS = 0;
 
-                if (DeviceUtilities.WriteChannel4(spZAK) == 0x0F)
+                if (DeviceUtilities.WriteChannel4(spZAK) == DeviceUtilities.C_OK)
                 {
                     /* Send Collaudo Header frame (opt = 0. Trasmissione collaudo) */
                     workStart();

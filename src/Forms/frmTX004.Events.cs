@@ -478,7 +478,7 @@ namespace ZEN_Manager.Forms
                 {
                     DeviceUtilities.DisableReceiver(spZAK);
                     int num = DeviceUtilities.ReadReceivedData(spZAK);
-                    if (num == 15)
+                    if (num == DeviceUtilities.C_OK)
                     {
                         buff = new byte[10];
                         checksum = 0;
@@ -543,7 +543,7 @@ namespace ZEN_Manager.Forms
                     // messages so the status text repaints. If the device does not answer in 10
                     // tries, the catch below reports it and the timer stays off.
                     int tries = 0;
-                    while (DeviceUtilities.EnableRadioReceiver(spZAK) != 15)
+                    while (DeviceUtilities.EnableRadioReceiver(spZAK) != DeviceUtilities.C_OK)
                     {
                         if (++tries == 10) throw new TimeoutException(All.getKeyValue("msg_TimeoutException"));
                         stb_Status.Text = All.getKeyValue("msg_ReconnectingToZENPad");
@@ -746,7 +746,7 @@ namespace ZEN_Manager.Forms
                 MessageBox.Show(All.getKeyValue("msg_somethingWentWrong") + "\n\n" + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            if (DeviceUtilities.EnableRadioReceiver(spZAK) == 15)
+            if (DeviceUtilities.EnableRadioReceiver(spZAK) == DeviceUtilities.C_OK)
             {
                 caller = 1;
                 radioGetID2.Visible = radioGetID3.Visible = radioGetID4.Visible = false;
@@ -769,7 +769,7 @@ namespace ZEN_Manager.Forms
                 MessageBox.Show(All.getKeyValue("msg_somethingWentWrong") + "\n\n" + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            if (DeviceUtilities.EnableRadioReceiver(spZAK) == 15)
+            if (DeviceUtilities.EnableRadioReceiver(spZAK) == DeviceUtilities.C_OK)
             {
                 caller = 2;
                 radioGetID1.Visible = radioGetID3.Visible = radioGetID4.Visible = false;
@@ -792,7 +792,7 @@ namespace ZEN_Manager.Forms
                 MessageBox.Show(All.getKeyValue("msg_somethingWentWrong") + "\n\n" + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            if (DeviceUtilities.EnableRadioReceiver(spZAK) == 15)
+            if (DeviceUtilities.EnableRadioReceiver(spZAK) == DeviceUtilities.C_OK)
             {
                 caller = 3;
                 radioGetID2.Visible = radioGetID1.Visible = radioGetID4.Visible = false;
@@ -815,7 +815,7 @@ namespace ZEN_Manager.Forms
                 MessageBox.Show(All.getKeyValue("msg_somethingWentWrong") + "\n\n" + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            if (DeviceUtilities.EnableRadioReceiver(spZAK) == 15)
+            if (DeviceUtilities.EnableRadioReceiver(spZAK) == DeviceUtilities.C_OK)
             {
                 caller = 4;
                 radioGetID2.Visible = radioGetID3.Visible = radioGetID1.Visible = false;

@@ -594,7 +594,7 @@ namespace ZEN_Manager.Forms
             try
             {
                 if (!spZAK.IsOpen) spZAK.Open();
-                if (DeviceUtilities.EnableRadioReceiver(spZAK) == 15)
+                if (DeviceUtilities.EnableRadioReceiver(spZAK) == DeviceUtilities.C_OK)
                 {
                     tmr_CheckRead.Enabled = true;
                     lockMainBtns(2);

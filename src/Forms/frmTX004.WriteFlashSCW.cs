@@ -52,7 +52,7 @@ namespace ZEN_Manager.Forms
                 // Nothing is written unless the flash-read request is answered with 0x0F.
                 // Otherwise exceptionFlag is set, so the result branch below reports the failure
                 // and saves nothing.
-                if (ack == 0x0F) //  solo se il trasmettitore risponde con l'ack
+                if (ack == DeviceUtilities.C_OK) //  solo se il trasmettitore risponde con l'ack
                 {
                     workStart();
                     // 2 volte in modo da superare l'eventuale fuori coerenza del trasmettitore
@@ -160,7 +160,7 @@ namespace ZEN_Manager.Forms
                         }
 
                         // When the mapping is valid, ack is the reply to FullRCWrite.
-                        if (ack == 0x0F) // solo se il trasmettitore risponde con l'ack
+                        if (ack == DeviceUtilities.C_OK) // solo se il trasmettitore risponde con l'ack
                         {
                             workStart();
                             // preparo il valore finale per chiudere la comunicazione
@@ -313,7 +313,7 @@ namespace ZEN_Manager.Forms
 
                 // Condizioni necessarie ad un trasmettitore per poter entrare in modalità programmazione
                 int ack1 = DeviceUtilities.ReadRCFlash(spZAK);
-                if (ack1 == 0x0F) //  solo se il trasmettitore risponde con l'ack
+                if (ack1 == DeviceUtilities.C_OK) //  solo se il trasmettitore risponde con l'ack
                 {
                     workStart();
                     // 3 volte in modo da superare l'eventuale fuori coerenza iniziale del trasmettitore
@@ -438,7 +438,7 @@ namespace ZEN_Manager.Forms
 
                 // Condizioni necessarie ad un trasmettitore per poter entrare in modalità programmazione
                 int ack = DeviceUtilities.ReadEEPROM_SCW1(spZAK);
-                if (ack == 0x0F) //  solo se il trasmettitore risponde con l'ack
+                if (ack == DeviceUtilities.C_OK) //  solo se il trasmettitore risponde con l'ack
                 {
                     workStart();
                     // 3 volte in modo da superare l'eventuale fuori coerenza iniziale del trasmettitore
@@ -585,7 +585,7 @@ namespace ZEN_Manager.Forms
                 int status = 0;
 
                 // Condizioni necessarie ad un trasmettitore per poter entrare in modalità programmazione
-                if (DeviceUtilities.WriteEEPROM_SCW1(spZAK) == 0x0F)//  solo se il trasmettitore risponde con l'ack
+                if (DeviceUtilities.WriteEEPROM_SCW1(spZAK) == DeviceUtilities.C_OK)//  solo se il trasmettitore risponde con l'ack
                 {
                     workStart();
                     // costruisco il pacchetto dati dai dati dei vari controlli

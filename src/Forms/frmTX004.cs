@@ -451,7 +451,7 @@ namespace ZEN_Manager.Forms
                     int ret = DeviceUtilities.RCFactoryDefault(spZAK);
                     // The first 0x0F only confirms that the programmer accepted the command. A
                     // second 0x0F, read below, confirms the reset itself.
-                    if (ret == 0x0F)
+                    if (ret == DeviceUtilities.C_OK)
                     {
                         int toK = 0;
                         // Polls every 200 ms for up to 125 tries, which is about 25 seconds, while
@@ -465,7 +465,7 @@ namespace ZEN_Manager.Forms
                         if (toK < 125)
                         {
                             int r = spZAK.ReadByte();
-                            if (r == 0x0F) //ACK
+                            if (r == DeviceUtilities.C_OK) //ACK
                                 workEnd();
                             else
                                 MessageBox.Show(All.getKeyValue("msg_somethingWentWrong"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -512,7 +512,7 @@ namespace ZEN_Manager.Forms
                 int readRCFullResult = DeviceUtilities.FullRCRead(spZAK);
                 // 0x0F is the acknowledgement that the full read was accepted, and any other value
                 // counts as no answer.
-                if (readRCFullResult == 0xF)
+                if (readRCFullResult == DeviceUtilities.C_OK)
                 {
                     workStart();
                     byte[] dummionbtn = new byte[10];
@@ -542,7 +542,7 @@ namespace ZEN_Manager.Forms
                     if (toK < 256)
                     {
                         int readRCFlashResult = DeviceUtilities.ReadRCFlash(spZAK);
-                        if (readRCFlashResult == 0xF)
+                        if (readRCFlashResult == DeviceUtilities.C_OK)
                         {
                             // Both counters are reset so that the flash loop starts clean.
                             // Otherwise toK would carry the count over from the button reads.
