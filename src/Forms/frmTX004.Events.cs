@@ -474,7 +474,7 @@ namespace ZEN_Manager.Forms
                 
                 // Bit 5 of the status reply signals received data. When it is clear nothing is
                 // read and upgradeForm stays false, so the timer is simply re-enabled.
-                if (status != null && status.Get(5))
+                if (status != null && status.Get((int)SerialControlByte.DSR))
                 {
                     DeviceUtilities.DisableReceiver(spZAK);
                     int num = DeviceUtilities.ReadReceivedData(spZAK);
