@@ -150,8 +150,8 @@ namespace ZEN_Manager.Forms
                     // the low nibble is btnMode. For example, FrMode1 = 1, Priorita = 3 and
                     // btnMode = 5 give "B" + "5" = 0xB5. Priorita never goes above 7, so the high
                     // part stays a single hex digit.
-                    string cf = (FrMode1 * 8 + Priorita).ToString("X") + btnMode.ToString("X");
-                    Btn1[0] = (byte)int.Parse(cf, System.Globalization.NumberStyles.HexNumber);
+                    string byte0Hex = (FrMode1 * 8 + Priorita).ToString("X") + btnMode.ToString("X");
+                    Btn1[0] = (byte)int.Parse(byte0Hex, System.Globalization.NumberStyles.HexNumber);
                     int IDint;
                     // Op mode 1 holds the ID as binary digits. The other modes use decimal text.
                     if (opMode1.SelectedIndex == 1) IDint = Convert.ToInt32(txID1.Text, 2); else IDint = int.Parse(txID1.Text);
@@ -164,30 +164,30 @@ namespace ZEN_Manager.Forms
                     while (fID.Length < 4) fID = "0" + fID;
                     Btn1[4] = (byte)int.Parse(fID.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
                     Btn1[5] = (byte)int.Parse(fID.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
-                    int x = opMode1.SelectedIndex;
+                    int deviceOpMode = opMode1.SelectedIndex;
                     // Op mode indexes above 2 are shifted up by one on the device, so index 3 is
                     // sent as 4 and index 4 as 5. The value 3 is used only for REPLACING with
                     // frType 3. The show methods undo the shift with "if (OpMode > 3) OpMode--".
-                    if (x > 2) x++;
-                    if (opMode1.SelectedIndex == 4 && frType1.SelectedIndex == 3) x = 3;
-                    // Byte 6 packs Btn1Frequency * 8 + x into the high nibble and lightMode into
-                    // the low nibble. For example, frequency 1, op mode 4 (x = 5) and lightMode 13
+                    if (deviceOpMode > 2) deviceOpMode++;
+                    if (opMode1.SelectedIndex == 4 && frType1.SelectedIndex == 3) deviceOpMode = 3;
+                    // Byte 6 packs Btn1Frequency * 8 + deviceOpMode into the high nibble and lightMode into
+                    // the low nibble. For example, frequency 1, op mode 4 (deviceOpMode = 5) and lightMode 13
                     // give "D" + "D" = 0xDD. showBtn2Info/showBtn3Info undo this split, so the two
                     // layouts must change together.
-                    string cf2 = (Btn1Frequency * 8 + x).ToString("X") + lightMode.ToString("X");
-                    Btn1[6] = (byte)int.Parse(cf2, System.Globalization.NumberStyles.HexNumber);// radio frequency and luci di cortesia
+                    string byte6Hex = (Btn1Frequency * 8 + deviceOpMode).ToString("X") + lightMode.ToString("X");
+                    Btn1[6] = (byte)int.Parse(byte6Hex, System.Globalization.NumberStyles.HexNumber);// radio frequency and luci di cortesia
                     Btn1[7] = Btn1[8] = Btn1[9] = 0;
                 }
                 else
                 {
                     //aggiorno i bit giusti per il ssID
-                    string A07 = Btn1[6].ToString("X");
-                    while (A07.Length < 2) A07 = "0" + A07;
+                    string oldByte6Hex = Btn1[6].ToString("X");
+                    while (oldByte6Hex.Length < 2) oldByte6Hex = "0" + oldByte6Hex;
                     // For a button loaded from the device as a replica, only the light mode in
                     // byte 6's low nibble is replaced. The high nibble (frequency and op mode) and
                     // bytes 0-5 keep their stored values.
-                    string cf3 = A07.Substring(0, 1) + lightMode.ToString("X");
-                    Btn1[6] = (byte)int.Parse(cf3, System.Globalization.NumberStyles.HexNumber);
+                    string newByte6Hex = oldByte6Hex.Substring(0, 1) + lightMode.ToString("X");
+                    Btn1[6] = (byte)int.Parse(newByte6Hex, System.Globalization.NumberStyles.HexNumber);
                 }
             }
             else
@@ -589,8 +589,8 @@ namespace ZEN_Manager.Forms
                 }
                 if (!isSSID)
                 {
-                    string cf = (FrMode2 * 8 + Priorita).ToString("X") + btnMode.ToString("X");
-                    Btn2[0] = (byte)int.Parse(cf, System.Globalization.NumberStyles.HexNumber);
+                    string byte0Hex = (FrMode2 * 8 + Priorita).ToString("X") + btnMode.ToString("X");
+                    Btn2[0] = (byte)int.Parse(byte0Hex, System.Globalization.NumberStyles.HexNumber);
                     int IDint;
                     if (opMode2.SelectedIndex == 1) IDint = Convert.ToInt32(txID2.Text, 2); else IDint = int.Parse(txID2.Text);
                     string IDhex = IDint.ToString("X");
@@ -602,20 +602,20 @@ namespace ZEN_Manager.Forms
                     while (fID.Length < 4) fID = "0" + fID;
                     Btn2[4] = (byte)int.Parse(fID.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
                     Btn2[5] = (byte)int.Parse(fID.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
-                    int x = opMode2.SelectedIndex;
-                    if (x > 2) x++;
-                    if (opMode2.SelectedIndex == 4 && frType2.SelectedIndex == 3) x = 3;
-                    string cf2 = (Btn2Frequency * 8 + x).ToString("X") + lightMode.ToString("X");
-                    Btn2[6] = (byte)int.Parse(cf2, System.Globalization.NumberStyles.HexNumber);// radio frequency and luci di cortesia
+                    int deviceOpMode = opMode2.SelectedIndex;
+                    if (deviceOpMode > 2) deviceOpMode++;
+                    if (opMode2.SelectedIndex == 4 && frType2.SelectedIndex == 3) deviceOpMode = 3;
+                    string byte6Hex = (Btn2Frequency * 8 + deviceOpMode).ToString("X") + lightMode.ToString("X");
+                    Btn2[6] = (byte)int.Parse(byte6Hex, System.Globalization.NumberStyles.HexNumber);// radio frequency and luci di cortesia
                     Btn2[7] = Btn2[8] = Btn2[9] = 0;
                 }
                 else
                 {
                     //aggiorno i bit giusti per il ssID
-                    string A07 = Btn2[6].ToString("X");
-                    while (A07.Length < 2) A07 = "0" + A07;
-                    string cf3 = A07.Substring(0, 1) + lightMode.ToString("X");
-                    Btn2[6] = (byte)int.Parse(cf3, System.Globalization.NumberStyles.HexNumber);
+                    string oldByte6Hex = Btn2[6].ToString("X");
+                    while (oldByte6Hex.Length < 2) oldByte6Hex = "0" + oldByte6Hex;
+                    string newByte6Hex = oldByte6Hex.Substring(0, 1) + lightMode.ToString("X");
+                    Btn2[6] = (byte)int.Parse(newByte6Hex, System.Globalization.NumberStyles.HexNumber);
                 }
             }
             else
