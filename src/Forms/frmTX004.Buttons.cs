@@ -358,17 +358,17 @@ namespace ZEN_Manager.Forms
 
             if (opMode2.SelectedIndex == 4)
             {
-                // Reads byte 0 the same way. The low nibble (named priority here) is really the
-                // button mode written by saveBtn2Info: 3 or 10 map to 0, 5 to 1, 6 to 2 and 12 to
-                // 3. Whatever remains in fType is the high nibble.
+                // Reads byte 0 the same way. The low nibble is the button mode written by
+                // saveBtn2Info: 3 or 10 map to 0, 5 to 1, 6 to 2 and 12 to 3. Whatever remains in
+                // fType is the high nibble.
                 int fType = Btn2[0];
-                int priority = 0;
-                priority += fType % 2;
-                fType /= 2; priority += (fType % 2) * 2;
-                fType /= 2; priority += (fType % 2) * 4;
-                fType /= 2; priority += (fType % 2) * 8;
+                int btnMode = 0;
+                btnMode += fType % 2;
+                fType /= 2; btnMode += (fType % 2) * 2;
+                fType /= 2; btnMode += (fType % 2) * 4;
+                fType /= 2; btnMode += (fType % 2) * 8;
                 fType /= 2;
-                switch (priority)
+                switch (btnMode)
                 {
                     case 3:
                     case 10:
@@ -724,13 +724,13 @@ namespace ZEN_Manager.Forms
             if (opMode3.SelectedIndex == 4)
             {
                 int fType = Btn3[0];
-                int priority = 0;
-                priority += fType % 2;
-                fType /= 2; priority += (fType % 2) * 2;
-                fType /= 2; priority += (fType % 2) * 4;
-                fType /= 2; priority += (fType % 2) * 8;
+                int btnMode = 0;
+                btnMode += fType % 2;
+                fType /= 2; btnMode += (fType % 2) * 2;
+                fType /= 2; btnMode += (fType % 2) * 4;
+                fType /= 2; btnMode += (fType % 2) * 8;
                 fType /= 2;
-                switch (priority)
+                switch (btnMode)
                 {
                     case 3:
                     case 10:

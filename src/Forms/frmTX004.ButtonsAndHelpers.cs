@@ -309,22 +309,22 @@ namespace ZEN_Manager.Forms
             // what remains after three more shifts is the frequency.
             int CMD = Btn4[6];      //Channel & Duty Cycle
 
-            int Tmp_ = 0;
-            Tmp_ += (CMD % 2);              // Bit0
+            int CH_DUTY = 0;
+            CH_DUTY += (CMD % 2);              // Bit0
             CMD /= 2;
 
-            Tmp_ += ((CMD % 2) * 2);    // Bit1
+            CH_DUTY += ((CMD % 2) * 2);    // Bit1
             CMD /= 2;
 
-            Tmp_ += ((CMD % 2) * 4);    // Bit2
+            CH_DUTY += ((CMD % 2) * 4);    // Bit2
             CMD /= 2;
 
-            Tmp_ += ((CMD % 2) * 8);    // Bit3
+            CH_DUTY += ((CMD % 2) * 8);    // Bit3
             CMD /= 2;
 
             // Reverse of the CH_DUTY table used when saving. Any other low nibble leaves chID4
             // unchanged.
-            switch (Tmp_)
+            switch (CH_DUTY)
             {
                 case 0x07: chID4.SelectedIndex = 3; break;
                 case 0x0B: chID4.SelectedIndex = 2; break;

@@ -868,12 +868,12 @@ namespace ZEN_Manager.Forms
             // becomes 0000000101.
             if (opMode1.SelectedIndex == 1)
             {
-                string hex = Convert.ToString(value, 2);
-                while (hex.Length < 10)
+                string binID = Convert.ToString(value, 2);
+                while (binID.Length < 10)
                 {
-                    hex = "0" + hex;
+                    binID = "0" + binID;
                 }
-                txID1.Text = hex;
+                txID1.Text = binID;
             }
             else
                 txID1.Text = value.ToString(STDformat);
