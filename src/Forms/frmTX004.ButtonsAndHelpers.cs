@@ -63,25 +63,25 @@ namespace ZEN_Manager.Forms
                                     {
                                         FrType = 5;
 
-                                        DataRow[] X = dsPPC2.tComponenti.Select("SiteID = '" + famID3.SelectedValue.ToString().Replace("'", "''") + "'");
-                                        DataRow[] Y = dsPPC2.tRadiocomandi.Select("IdComponente = '" + X[0]["IdComponente"] + "' AND CodiceRadio = '" + txID3.Text.Replace("'", "''") + "'");
+                                        DataRow[] dReplicabilitá = dsPPC2.tComponenti.Select("SiteID = '" + famID3.SelectedValue.ToString().Replace("'", "''") + "'");
+                                        DataRow[] TXrow = dsPPC2.tRadiocomandi.Select("IdComponente = '" + dReplicabilitá[0]["IdComponente"] + "' AND CodiceRadio = '" + txID3.Text.Replace("'", "''") + "'");
                                         // Priorita counts replacements done for this transmitter.
                                         // From 7 up it is refused, so ActPreActive never goes
                                         // above 7 and fits in the 3 bits under FrMode3*8.
-                                        int Index = int.Parse(Y[0]["Priorita"].ToString());
-                                        if (Index < 7)
+                                        int priorityLevel = int.Parse(TXrow[0]["Priorita"].ToString());
+                                        if (priorityLevel < 7)
                                         {
                                             // A transmitter already replaced reuses its current
                                             // priority, so writing again does not increase
                                             // Priorita twice.
                                             if (isAlreadyReplaced(3, txID3.Text))
-                                                ActPreActive = Index;
+                                                ActPreActive = priorityLevel;
                                             else
                                             {
-                                                ActPreActive = Index + 1;
+                                                ActPreActive = priorityLevel + 1;
                                                 // The new priority goes to the database only after
                                                 // the frame was written (saveBtnInDB).
-                                                Y[0]["Priorita"] = ActPreActive;
+                                                TXrow[0]["Priorita"] = ActPreActive;
                                             }
                                         }
                                         else
@@ -102,8 +102,8 @@ namespace ZEN_Manager.Forms
                                     {
                                         FrType = 6;
 
-                                        DataRow[] X = dsPPC2.tComponenti.Select("SiteID = '" + famID3.SelectedValue.ToString().Replace("'", "''") + "'");
-                                        DataRow[] Y = dsPPC2.tRadiocomandi.Select("IdComponente = '" + X[0]["IdComponente"] + "' AND CodiceRadio = '" + txID3.Text.Replace("'", "''") + "'");
+                                        DataRow[] dReplicabilitá = dsPPC2.tComponenti.Select("SiteID = '" + famID3.SelectedValue.ToString().Replace("'", "''") + "'");
+                                        DataRow[] TXrow = dsPPC2.tRadiocomandi.Select("IdComponente = '" + dReplicabilitá[0]["IdComponente"] + "' AND CodiceRadio = '" + txID3.Text.Replace("'", "''") + "'");
                                         ActPreActive = 0;   /* Si evita di bruciarlo. */
                                     }
                                     else
@@ -150,7 +150,7 @@ namespace ZEN_Manager.Forms
                     // Parameters byte: high nibble is FrMode3*8 + ActPreActive, low nibble is
                     // FrType. Example: FrMode3=1, ActPreActive=2, FrType=5 gives "A"+"5" = 0xA5.
                     // The high nibble fits in one hex digit only while ActPreActive stays at or
-                    // below 7, which the Index < 7 check keeps for FrType 5.
+                    // below 7, which the priorityLevel < 7 check keeps for FrType 5.
                     Btn3[0] = byte.Parse((FrMode3 * 8 + ActPreActive).ToString("X") + FrType.ToString("X"), System.Globalization.NumberStyles.HexNumber); /* Parameters Byte */
                     Int32 BTN_ID;
                     if (opMode3.SelectedIndex == 1)
@@ -521,20 +521,20 @@ namespace ZEN_Manager.Forms
                                     {
                                         FrType = 5;
 
-                                        DataRow[] X = dsPPC2.tComponenti.Select("SiteID = '" + famID4.SelectedValue.ToString().Replace("'", "''") + "'");
-                                        DataRow[] Y = dsPPC2.tRadiocomandi.Select("IdComponente = '" + X[0]["IdComponente"] + "' AND CodiceRadio = '" + txID4.Text.Replace("'", "''") + "'");
-                                        // Same limit as button 3: Index < 7 keeps ActPreActive at
-                                        // 7 or below. If nothing matches in either Select, X[0] or
-                                        // Y[0] throws, and the caller's catch reports it.
-                                        int Index = int.Parse(Y[0]["Priorita"].ToString());
-                                        if (Index < 7)
+                                        DataRow[] dReplicabilitá = dsPPC2.tComponenti.Select("SiteID = '" + famID4.SelectedValue.ToString().Replace("'", "''") + "'");
+                                        DataRow[] TXrow = dsPPC2.tRadiocomandi.Select("IdComponente = '" + dReplicabilitá[0]["IdComponente"] + "' AND CodiceRadio = '" + txID4.Text.Replace("'", "''") + "'");
+                                        // Same limit as button 3: priorityLevel < 7 keeps ActPreActive at
+                                        // 7 or below. If nothing matches in either Select, dReplicabilitá[0] or
+                                        // TXrow[0] throws, and the caller's catch reports it.
+                                        int priorityLevel = int.Parse(TXrow[0]["Priorita"].ToString());
+                                        if (priorityLevel < 7)
                                         {
                                             if (isAlreadyReplaced(4, txID4.Text))
-                                                ActPreActive = Index;
+                                                ActPreActive = priorityLevel;
                                             else
                                             {
-                                                ActPreActive = Index + 1;
-                                                Y[0]["Priorita"] = ActPreActive;
+                                                ActPreActive = priorityLevel + 1;
+                                                TXrow[0]["Priorita"] = ActPreActive;
                                             }
                                         }
                                         else
@@ -555,8 +555,8 @@ namespace ZEN_Manager.Forms
                                     {
                                         FrType = 6;
 
-                                        DataRow[] X = dsPPC2.tComponenti.Select("SiteID = '" + famID4.SelectedValue.ToString().Replace("'", "''") + "'");
-                                        DataRow[] Y = dsPPC2.tRadiocomandi.Select("IdComponente = '" + X[0]["IdComponente"] + "' AND CodiceRadio = '" + txID4.Text.Replace("'", "''") + "'");
+                                        DataRow[] dReplicabilitá = dsPPC2.tComponenti.Select("SiteID = '" + famID4.SelectedValue.ToString().Replace("'", "''") + "'");
+                                        DataRow[] TXrow = dsPPC2.tRadiocomandi.Select("IdComponente = '" + dReplicabilitá[0]["IdComponente"] + "' AND CodiceRadio = '" + txID4.Text.Replace("'", "''") + "'");
                                         ActPreActive = 0;   /* Si evita di bruciarlo. */
                                     }
                                     else
