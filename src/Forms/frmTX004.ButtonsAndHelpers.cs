@@ -254,8 +254,8 @@ namespace ZEN_Manager.Forms
                         Collaudo[i] = 0x00;
                     }
 
-                    Collaudo[1] = byte.Parse(0.ToString("X"), System.Globalization.NumberStyles.HexNumber); /* OPT */
-                    Collaudo[2] = byte.Parse(30.ToString("X"), System.Globalization.NumberStyles.HexNumber); /* Device Address */
+                    Collaudo[1] = 0x00; /* OPT */
+                    Collaudo[2] = 30; /* Device Address */
                     STATUS = DeviceUtilities.SendDataPacket(spZAK, Collaudo, STATUS, 50);
                     // SendDataPacket's result is a running value below 256 on success; 256 means
                     // checksum mismatch and 257 means timeout, as the message switch below shows.
@@ -267,7 +267,7 @@ namespace ZEN_Manager.Forms
                         if (STATUS < 256)
                         {
                             /* Send Collaudo Close Frame (opt = 4) */
-                            Collaudo[9] = byte.Parse(STATUS.ToString("X"), System.Globalization.NumberStyles.HexNumber);
+                            Collaudo[9] = (byte)STATUS;
                             /* Addr[2] as Checksum */
                             STATUS = DeviceUtilities.SendDataPacket(spZAK, Collaudo, STATUS, 50);
                         }
@@ -690,8 +690,8 @@ namespace ZEN_Manager.Forms
                         Collaudo[i] = 0x00;
                     }
 
-                    Collaudo[1] = byte.Parse(0.ToString("X"), System.Globalization.NumberStyles.HexNumber); /* OPT */
-                    Collaudo[2] = byte.Parse(30.ToString("X"), System.Globalization.NumberStyles.HexNumber); /* Device Address */
+                    Collaudo[1] = 0x00; /* OPT */
+                    Collaudo[2] = 30; /* Device Address */
                     STATUS = DeviceUtilities.SendDataPacket(spZAK, Collaudo, STATUS, 50);
                     if (STATUS < 256)
                     {
@@ -700,7 +700,7 @@ namespace ZEN_Manager.Forms
                         if (STATUS < 256)
                         {
                             /* Send Collaudo Close Frame (opt = 4) */
-                            Collaudo[9] = byte.Parse(STATUS.ToString("X"), System.Globalization.NumberStyles.HexNumber);
+                            Collaudo[9] = (byte)STATUS;
                             /* Addr[2] as Checksum */
                             STATUS = DeviceUtilities.SendDataPacket(spZAK, Collaudo, STATUS, 50);
                         }

@@ -459,7 +459,7 @@ namespace ZEN_Manager.Forms
                 presetItem.ToolTipText = row["Nome"].ToString();
                 presetItem.TextAlign = ContentAlignment.MiddleRight;
                 presetItem.BackColor = System.Drawing.SystemColors.Control;
-                btnOpenConf.DropDownItems.Add((ToolStripItem)presetItem);
+                btnOpenConf.DropDownItems.Add(presetItem);
                 }
             }
             btnOpenConf.DropDown.RightToLeft = RightToLeft.No;

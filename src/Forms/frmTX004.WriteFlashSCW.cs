@@ -144,7 +144,7 @@ namespace ZEN_Manager.Forms
 
                             // Byte 8 of the first button packet carries the battery-save byte from
                             // saveSCWInfo, so the option is written together with the buttons.
-                            Btn1[8] = (byte)saveSCWInfo(); // include le info del tx nel primo pacchetto dati
+                            Btn1[8] = saveSCWInfo(); // include le info del tx nel primo pacchetto dati
 
                             // costruisco i pacchetti dati dai dati dei vari controlli (1 per pulsante + 1 di SCW)
 
