@@ -446,7 +446,6 @@ namespace ZEN_Manager.Forms
                     spZAK.Open();
 
                     bool noAnswer = false;
-                    byte[] dummionbtn = new byte[10];
 
                     int ret = DeviceUtilities.RCFactoryDefault(spZAK);
                     // The first 0x0F only confirms that the programmer accepted the command. A
@@ -507,7 +506,7 @@ namespace ZEN_Manager.Forms
                 bool noAnswer = false;
 
                 int toK = 0;
-                int debugCntPackets = 0;
+                int packetCount = 0;
 
                 int readRCFullResult = DeviceUtilities.FullRCRead(spZAK);
                 // 0x0F is the acknowledgement that the full read was accepted, and any other value
@@ -515,26 +514,26 @@ namespace ZEN_Manager.Forms
                 if (readRCFullResult == DeviceUtilities.C_OK)
                 {
                     workStart();
-                    byte[] dummionbtn = new byte[10];
+                    byte[] packet = new byte[10];
                     
                     // Reads at most six packets. Packet 0 and packet 5 are consumed but not kept,
                     // and packets 1 to 4 fill Btn1 to Btn4 in order. A toK value of 256 or more
                     // ends the loop early.
-                    while (toK < 256 && debugCntPackets < 6)
+                    while (toK < 256 && packetCount < 6)
                     {
                         // ReadDataPacket returns the running count, or a value of 0x100 or higher
                         // on failure. This call passes 110 and the flash read below passes 50.
-                        toK = DeviceUtilities.ReadDataPacket(spZAK, dummionbtn, toK, 110);
+                        toK = DeviceUtilities.ReadDataPacket(spZAK, packet, toK, 110);
                         if (toK < 256)
                         {
-                            switch (debugCntPackets)
+                            switch (packetCount)
                             {
-                                case 1: dummionbtn.CopyTo(Btn1, 0); break;
-                                case 2: dummionbtn.CopyTo(Btn2, 0); break;
-                                case 3: dummionbtn.CopyTo(Btn3, 0); break;
-                                case 4: dummionbtn.CopyTo(Btn4, 0); break;
+                                case 1: packet.CopyTo(Btn1, 0); break;
+                                case 2: packet.CopyTo(Btn2, 0); break;
+                                case 3: packet.CopyTo(Btn3, 0); break;
+                                case 4: packet.CopyTo(Btn4, 0); break;
                             }
-                            debugCntPackets++;
+                            packetCount++;
                         }
                     }
                     // The flash read is attempted only if every button packet arrived without an
@@ -546,17 +545,17 @@ namespace ZEN_Manager.Forms
                         {
                             // Both counters are reset so that the flash loop starts clean.
                             // Otherwise toK would carry the count over from the button reads.
-                            toK = debugCntPackets = 0;
+                            toK = packetCount = 0;
                             // Reads up to three flash packets and keeps only the second one, index
                             // 1, in Flash.
-                            while (toK < 256 && debugCntPackets < 3)
+                            while (toK < 256 && packetCount < 3)
                             {
-                                toK = DeviceUtilities.ReadDataPacket(spZAK, dummionbtn, toK, 50);
+                                toK = DeviceUtilities.ReadDataPacket(spZAK, packet, toK, 50);
                                 if (toK < 256)
                                 {
-                                    if (debugCntPackets == 1)
-                                        dummionbtn.CopyTo(Flash, 0);
-                                    debugCntPackets++;
+                                    if (packetCount == 1)
+                                        packet.CopyTo(Flash, 0);
+                                    packetCount++;
                                 }
                             }
                         }
