@@ -238,11 +238,11 @@ namespace ZEN_Manager.Forms
                     spZAK.Open();
                 }
 
-                bool WRE = false;
+                bool hasErrors = false;
                 Int32 STATUS = 0;
 
                 // Only a reply of 0x0F from channel selection lets the transfer go on; any other
-                // value sets WRE and the error message.
+                // value sets hasErrors and the error message.
                 if (DeviceUtilities.WriteChannel3(spZAK) == DeviceUtilities.C_OK)
                 {
                     /* Send Collaudo Header frame (opt = 0. Trasmissione collaudo) */
@@ -274,10 +274,10 @@ namespace ZEN_Manager.Forms
                     }
                 }
                 else
-                    WRE = true;
+                    hasErrors = true;
 
                 // The database is updated only after all three frames succeed.
-                if (!WRE && STATUS < 256)
+                if (!hasErrors && STATUS < 256)
                     saveBtnInDB(3);
                 else
                 {
@@ -676,7 +676,7 @@ namespace ZEN_Manager.Forms
                     spZAK.Open();
                 }
 
-                bool WRE = false;
+                bool hasErrors = false;
                 Int32 STATUS = 0;
 
                 if (DeviceUtilities.WriteChannel4(spZAK) == DeviceUtilities.C_OK)
@@ -707,9 +707,9 @@ namespace ZEN_Manager.Forms
                     }
                 }
                 else
-                    WRE = true;
+                    hasErrors = true;
 
-                if (!WRE && STATUS < 256)
+                if (!hasErrors && STATUS < 256)
                     saveBtnInDB(4);
                 else
                 {
@@ -749,7 +749,7 @@ namespace ZEN_Manager.Forms
             ta_tRadiocomandi.Fill(dsPPC2.tRadiocomandi);        // per ogni riferimento a tabelle di join.
             // The selection is saved before the view is refilled and restored afterwards, because
             // Fill resets the bound list.
-            object tmpPointer = cbX.SelectedValue;
+            object selectedValue = cbX.SelectedValue;
             switch (cbX.Name)
             {
                 case "famID1": if (All.IsAdmin(currentuser)) ta_vRXBtn1.Fill(dsListe.vRXBtn1); else ta_vRXBtn1.FillBy(dsListe.vRXBtn1, currentuser); break;
@@ -763,7 +763,7 @@ namespace ZEN_Manager.Forms
             }
             // If the old value is no longer in the list, setting it has no effect and the combo
             // stays without a selection.
-            if (tmpPointer != null) cbX.SelectedValue = tmpPointer;
+            if (selectedValue != null) cbX.SelectedValue = selectedValue;
         }
 
         private void clearBtn1()
@@ -894,13 +894,13 @@ namespace ZEN_Manager.Forms
             return check;
         }
 
-        private bool isCharOfTXID(char chip, int opMode)
+        private bool isCharOfTXID(char character, int opMode)
         {
             bool check = true;
             if (opMode == 1)
-                check = (chip == '0' || chip == '1') ? true : false;        // Accetta solo char {'0','1'}.
+                check = (character == '0' || character == '1') ? true : false;        // Accetta solo char {'0','1'}.
             else
-                check = (chip < 0x30 || chip > 0x39) ? false : true;        // Accetta solo char {'0'...'9'}.
+                check = (character < 0x30 || character > 0x39) ? false : true;        // Accetta solo char {'0'...'9'}.
 
             return check;
         }

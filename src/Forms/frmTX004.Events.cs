@@ -608,8 +608,8 @@ namespace ZEN_Manager.Forms
             txIDRadio.Refresh();
             // Log2 plus 1 maps a single set bit to its 1-based position, e.g. buff[5]=8 gives 4.
             // If buff[5] is 0 no channel is set, shown as 0.
-            int codeType = buff[5] == 0 ? 0 : (int)(Math.Log(buff[5], 2)) + 1;
-            chIDRadio.Text = codeType.ToString();
+            int channel = buff[5] == 0 ? 0 : (int)(Math.Log(buff[5], 2)) + 1;
+            chIDRadio.Text = channel.ToString();
             chIDRadio.Refresh();
 
             int index = 0;
