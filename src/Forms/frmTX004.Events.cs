@@ -631,14 +631,14 @@ namespace ZEN_Manager.Forms
             {
                 switch (pos)
                 {
-                    case 3:
-                    case 5:
-                    case 6:
-                    case 10:
-                    case 12:
+                    case (int)EncoderFormat.BISERIAL24_B8K2E6CE6P:
+                    case (int)EncoderFormat.BISERIAL24_B8K2E6P:
+                    case (int)EncoderFormat.BISERIAL24_B8K2P:
+                    case (int)EncoderFormat.TRISERIAL30_B8LK6E6CE6P:
+                    case (int)EncoderFormat.TRISERIAL30_B8LK6E6P:
                         OpModeRadio.Text = All.getKeyValue("cbi_opMode4");
                         break;
-                    case 4:
+                    case (int)EncoderFormat.BISERIAL24_B16K4E4:
                     case 11:
                         break;
                     default:
@@ -649,10 +649,10 @@ namespace ZEN_Manager.Forms
             {
                 switch (pos)
                 {
-                    case 0:
+                    case (int)EncoderFormat.BISERIAL24_B12E12P:
                         OpModeRadio.Text = All.getKeyValue("cbi_opMode3");
                         break;
-                    case 9:
+                    case (int)EncoderFormat.TRISERIAL30_B12E12P:
                         showRange(range);
                         break;
                     default:
