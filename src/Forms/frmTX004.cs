@@ -313,14 +313,14 @@ namespace ZEN_Manager.Forms
                 ((Label)this.Controls.Find("lb_opMode" + k, true).First()).Text = All.getKeyValue("lb_opMode");
                 ((Button)this.Controls.Find("btn_write" + k, true).First()).Text = All.getKeyValue("btn_write");
                 ((Label)this.Controls.Find("lb_Pri" + k, true).First()).Text = All.getKeyValue("priorita") + ":";
-                ComboBox cmbcount = (ComboBox)this.Controls.Find("frType" + k, true).First();
+                ComboBox combo = (ComboBox)this.Controls.Find("frType" + k, true).First();
                 // Items are appended, not replaced, so running this method twice would duplicate
                 // the choices.
-                cmbcount.Items.AddRange(arframType0);
-                cmbcount = (ComboBox)this.Controls.Find("chID" + k, true).First();
-                cmbcount.Items.AddRange(archID);
-                cmbcount = (ComboBox)this.Controls.Find("opMode" + k, true).First();
-                cmbcount.Items.AddRange(aropMode0);
+                combo.Items.AddRange(arframType0);
+                combo = (ComboBox)this.Controls.Find("chID" + k, true).First();
+                combo.Items.AddRange(archID);
+                combo = (ComboBox)this.Controls.Find("opMode" + k, true).First();
+                combo.Items.AddRange(aropMode0);
             }
 
             gbInfoRC.Text = All.getKeyValue("gbInfoRC");
