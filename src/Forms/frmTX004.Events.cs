@@ -474,11 +474,11 @@ namespace ZEN_Manager.Forms
                 
                 // Bit 5 of the status reply signals received data. When it is clear nothing is
                 // read and upgradeForm stays false, so the timer is simply re-enabled.
-                if (status != null && status.Get(5))
+                if (status != null && status.Get((int)SerialControlByte.DSR))
                 {
                     DeviceUtilities.DisableReceiver(spZAK);
                     int num = DeviceUtilities.ReadReceivedData(spZAK);
-                    if (num == 15)
+                    if (num == DeviceUtilities.C_OK)
                     {
                         buff = new byte[10];
                         checksum = 0;
@@ -543,7 +543,7 @@ namespace ZEN_Manager.Forms
                     // messages so the status text repaints. If the device does not answer in 10
                     // tries, the catch below reports it and the timer stays off.
                     int tries = 0;
-                    while (DeviceUtilities.EnableRadioReceiver(spZAK) != 15)
+                    while (DeviceUtilities.EnableRadioReceiver(spZAK) != DeviceUtilities.C_OK)
                     {
                         if (++tries == 10) throw new TimeoutException(All.getKeyValue("msg_TimeoutException"));
                         stb_Status.Text = All.getKeyValue("msg_ReconnectingToZENPad");
@@ -608,8 +608,8 @@ namespace ZEN_Manager.Forms
             txIDRadio.Refresh();
             // Log2 plus 1 maps a single set bit to its 1-based position, e.g. buff[5]=8 gives 4.
             // If buff[5] is 0 no channel is set, shown as 0.
-            int codeType = buff[5] == 0 ? 0 : (int)(Math.Log(buff[5], 2)) + 1;
-            chIDRadio.Text = codeType.ToString();
+            int channel = buff[5] == 0 ? 0 : (int)(Math.Log(buff[5], 2)) + 1;
+            chIDRadio.Text = channel.ToString();
             chIDRadio.Refresh();
 
             int index = 0;
@@ -631,14 +631,14 @@ namespace ZEN_Manager.Forms
             {
                 switch (pos)
                 {
-                    case 3:
-                    case 5:
-                    case 6:
-                    case 10:
-                    case 12:
+                    case (int)EncoderFormat.BISERIAL24_B8K2E6CE6P:
+                    case (int)EncoderFormat.BISERIAL24_B8K2E6P:
+                    case (int)EncoderFormat.BISERIAL24_B8K2P:
+                    case (int)EncoderFormat.TRISERIAL30_B8LK6E6CE6P:
+                    case (int)EncoderFormat.TRISERIAL30_B8LK6E6P:
                         OpModeRadio.Text = All.getKeyValue("cbi_opMode4");
                         break;
-                    case 4:
+                    case (int)EncoderFormat.BISERIAL24_B16K4E4:
                     case 11:
                         break;
                     default:
@@ -649,10 +649,10 @@ namespace ZEN_Manager.Forms
             {
                 switch (pos)
                 {
-                    case 0:
+                    case (int)EncoderFormat.BISERIAL24_B12E12P:
                         OpModeRadio.Text = All.getKeyValue("cbi_opMode3");
                         break;
-                    case 9:
+                    case (int)EncoderFormat.TRISERIAL30_B12E12P:
                         showRange(range);
                         break;
                     default:
@@ -746,7 +746,7 @@ namespace ZEN_Manager.Forms
                 MessageBox.Show(All.getKeyValue("msg_somethingWentWrong") + "\n\n" + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            if (DeviceUtilities.EnableRadioReceiver(spZAK) == 15)
+            if (DeviceUtilities.EnableRadioReceiver(spZAK) == DeviceUtilities.C_OK)
             {
                 caller = 1;
                 radioGetID2.Visible = radioGetID3.Visible = radioGetID4.Visible = false;
@@ -769,7 +769,7 @@ namespace ZEN_Manager.Forms
                 MessageBox.Show(All.getKeyValue("msg_somethingWentWrong") + "\n\n" + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            if (DeviceUtilities.EnableRadioReceiver(spZAK) == 15)
+            if (DeviceUtilities.EnableRadioReceiver(spZAK) == DeviceUtilities.C_OK)
             {
                 caller = 2;
                 radioGetID1.Visible = radioGetID3.Visible = radioGetID4.Visible = false;
@@ -792,7 +792,7 @@ namespace ZEN_Manager.Forms
                 MessageBox.Show(All.getKeyValue("msg_somethingWentWrong") + "\n\n" + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            if (DeviceUtilities.EnableRadioReceiver(spZAK) == 15)
+            if (DeviceUtilities.EnableRadioReceiver(spZAK) == DeviceUtilities.C_OK)
             {
                 caller = 3;
                 radioGetID2.Visible = radioGetID1.Visible = radioGetID4.Visible = false;
@@ -815,7 +815,7 @@ namespace ZEN_Manager.Forms
                 MessageBox.Show(All.getKeyValue("msg_somethingWentWrong") + "\n\n" + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            if (DeviceUtilities.EnableRadioReceiver(spZAK) == 15)
+            if (DeviceUtilities.EnableRadioReceiver(spZAK) == DeviceUtilities.C_OK)
             {
                 caller = 4;
                 radioGetID2.Visible = radioGetID3.Visible = radioGetID1.Visible = false;

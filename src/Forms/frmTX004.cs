@@ -313,14 +313,14 @@ namespace ZEN_Manager.Forms
                 ((Label)this.Controls.Find("lb_opMode" + k, true).First()).Text = All.getKeyValue("lb_opMode");
                 ((Button)this.Controls.Find("btn_write" + k, true).First()).Text = All.getKeyValue("btn_write");
                 ((Label)this.Controls.Find("lb_Pri" + k, true).First()).Text = All.getKeyValue("priorita") + ":";
-                ComboBox cmbcount = (ComboBox)this.Controls.Find("frType" + k, true).First();
+                ComboBox combo = (ComboBox)this.Controls.Find("frType" + k, true).First();
                 // Items are appended, not replaced, so running this method twice would duplicate
                 // the choices.
-                cmbcount.Items.AddRange(arframType0);
-                cmbcount = (ComboBox)this.Controls.Find("chID" + k, true).First();
-                cmbcount.Items.AddRange(archID);
-                cmbcount = (ComboBox)this.Controls.Find("opMode" + k, true).First();
-                cmbcount.Items.AddRange(aropMode0);
+                combo.Items.AddRange(arframType0);
+                combo = (ComboBox)this.Controls.Find("chID" + k, true).First();
+                combo.Items.AddRange(archID);
+                combo = (ComboBox)this.Controls.Find("opMode" + k, true).First();
+                combo.Items.AddRange(aropMode0);
             }
 
             gbInfoRC.Text = All.getKeyValue("gbInfoRC");
@@ -446,12 +446,11 @@ namespace ZEN_Manager.Forms
                     spZAK.Open();
 
                     bool noAnswer = false;
-                    byte[] dummionbtn = new byte[10];
 
                     int ret = DeviceUtilities.RCFactoryDefault(spZAK);
                     // The first 0x0F only confirms that the programmer accepted the command. A
                     // second 0x0F, read below, confirms the reset itself.
-                    if (ret == 0x0F)
+                    if (ret == DeviceUtilities.C_OK)
                     {
                         int toK = 0;
                         // Polls every 200 ms for up to 125 tries, which is about 25 seconds, while
@@ -465,7 +464,7 @@ namespace ZEN_Manager.Forms
                         if (toK < 125)
                         {
                             int r = spZAK.ReadByte();
-                            if (r == 0x0F) //ACK
+                            if (r == DeviceUtilities.C_OK) //ACK
                                 workEnd();
                             else
                                 MessageBox.Show(All.getKeyValue("msg_somethingWentWrong"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -507,34 +506,34 @@ namespace ZEN_Manager.Forms
                 bool noAnswer = false;
 
                 int toK = 0;
-                int debugCntPackets = 0;
+                int packetCount = 0;
 
                 int readRCFullResult = DeviceUtilities.FullRCRead(spZAK);
                 // 0x0F is the acknowledgement that the full read was accepted, and any other value
                 // counts as no answer.
-                if (readRCFullResult == 0xF)
+                if (readRCFullResult == DeviceUtilities.C_OK)
                 {
                     workStart();
-                    byte[] dummionbtn = new byte[10];
+                    byte[] packet = new byte[10];
                     
                     // Reads at most six packets. Packet 0 and packet 5 are consumed but not kept,
                     // and packets 1 to 4 fill Btn1 to Btn4 in order. A toK value of 256 or more
                     // ends the loop early.
-                    while (toK < 256 && debugCntPackets < 6)
+                    while (toK < 256 && packetCount < 6)
                     {
                         // ReadDataPacket returns the running count, or a value of 0x100 or higher
                         // on failure. This call passes 110 and the flash read below passes 50.
-                        toK = DeviceUtilities.ReadDataPacket(spZAK, dummionbtn, toK, 110);
+                        toK = DeviceUtilities.ReadDataPacket(spZAK, packet, toK, 110);
                         if (toK < 256)
                         {
-                            switch (debugCntPackets)
+                            switch (packetCount)
                             {
-                                case 1: dummionbtn.CopyTo(Btn1, 0); break;
-                                case 2: dummionbtn.CopyTo(Btn2, 0); break;
-                                case 3: dummionbtn.CopyTo(Btn3, 0); break;
-                                case 4: dummionbtn.CopyTo(Btn4, 0); break;
+                                case 1: packet.CopyTo(Btn1, 0); break;
+                                case 2: packet.CopyTo(Btn2, 0); break;
+                                case 3: packet.CopyTo(Btn3, 0); break;
+                                case 4: packet.CopyTo(Btn4, 0); break;
                             }
-                            debugCntPackets++;
+                            packetCount++;
                         }
                     }
                     // The flash read is attempted only if every button packet arrived without an
@@ -542,21 +541,21 @@ namespace ZEN_Manager.Forms
                     if (toK < 256)
                     {
                         int readRCFlashResult = DeviceUtilities.ReadRCFlash(spZAK);
-                        if (readRCFlashResult == 0xF)
+                        if (readRCFlashResult == DeviceUtilities.C_OK)
                         {
                             // Both counters are reset so that the flash loop starts clean.
                             // Otherwise toK would carry the count over from the button reads.
-                            toK = debugCntPackets = 0;
+                            toK = packetCount = 0;
                             // Reads up to three flash packets and keeps only the second one, index
                             // 1, in Flash.
-                            while (toK < 256 && debugCntPackets < 3)
+                            while (toK < 256 && packetCount < 3)
                             {
-                                toK = DeviceUtilities.ReadDataPacket(spZAK, dummionbtn, toK, 50);
+                                toK = DeviceUtilities.ReadDataPacket(spZAK, packet, toK, 50);
                                 if (toK < 256)
                                 {
-                                    if (debugCntPackets == 1)
-                                        dummionbtn.CopyTo(Flash, 0);
-                                    debugCntPackets++;
+                                    if (packetCount == 1)
+                                        packet.CopyTo(Flash, 0);
+                                    packetCount++;
                                 }
                             }
                         }

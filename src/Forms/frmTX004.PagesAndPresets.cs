@@ -459,7 +459,7 @@ namespace ZEN_Manager.Forms
                 presetItem.ToolTipText = row["Nome"].ToString();
                 presetItem.TextAlign = ContentAlignment.MiddleRight;
                 presetItem.BackColor = System.Drawing.SystemColors.Control;
-                btnOpenConf.DropDownItems.Add((ToolStripItem)presetItem);
+                btnOpenConf.DropDownItems.Add(presetItem);
                 }
             }
             btnOpenConf.DropDown.RightToLeft = RightToLeft.No;
@@ -594,7 +594,7 @@ namespace ZEN_Manager.Forms
             try
             {
                 if (!spZAK.IsOpen) spZAK.Open();
-                if (DeviceUtilities.EnableRadioReceiver(spZAK) == 15)
+                if (DeviceUtilities.EnableRadioReceiver(spZAK) == DeviceUtilities.C_OK)
                 {
                     tmr_CheckRead.Enabled = true;
                     lockMainBtns(2);

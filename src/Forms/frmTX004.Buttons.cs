@@ -150,8 +150,8 @@ namespace ZEN_Manager.Forms
                     // the low nibble is btnMode. For example, FrMode1 = 1, Priorita = 3 and
                     // btnMode = 5 give "B" + "5" = 0xB5. Priorita never goes above 7, so the high
                     // part stays a single hex digit.
-                    string cf = (FrMode1 * 8 + Priorita).ToString("X") + btnMode.ToString("X");
-                    Btn1[0] = (byte)int.Parse(cf, System.Globalization.NumberStyles.HexNumber);
+                    string byte0Hex = (FrMode1 * 8 + Priorita).ToString("X") + btnMode.ToString("X");
+                    Btn1[0] = (byte)int.Parse(byte0Hex, System.Globalization.NumberStyles.HexNumber);
                     int IDint;
                     // Op mode 1 holds the ID as binary digits. The other modes use decimal text.
                     if (opMode1.SelectedIndex == 1) IDint = Convert.ToInt32(txID1.Text, 2); else IDint = int.Parse(txID1.Text);
@@ -164,30 +164,30 @@ namespace ZEN_Manager.Forms
                     while (fID.Length < 4) fID = "0" + fID;
                     Btn1[4] = (byte)int.Parse(fID.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
                     Btn1[5] = (byte)int.Parse(fID.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
-                    int x = opMode1.SelectedIndex;
+                    int deviceOpMode = opMode1.SelectedIndex;
                     // Op mode indexes above 2 are shifted up by one on the device, so index 3 is
                     // sent as 4 and index 4 as 5. The value 3 is used only for REPLACING with
                     // frType 3. The show methods undo the shift with "if (OpMode > 3) OpMode--".
-                    if (x > 2) x++;
-                    if (opMode1.SelectedIndex == 4 && frType1.SelectedIndex == 3) x = 3;
-                    // Byte 6 packs Btn1Frequency * 8 + x into the high nibble and lightMode into
-                    // the low nibble. For example, frequency 1, op mode 4 (x = 5) and lightMode 13
+                    if (deviceOpMode > 2) deviceOpMode++;
+                    if (opMode1.SelectedIndex == 4 && frType1.SelectedIndex == 3) deviceOpMode = 3;
+                    // Byte 6 packs Btn1Frequency * 8 + deviceOpMode into the high nibble and lightMode into
+                    // the low nibble. For example, frequency 1, op mode 4 (deviceOpMode = 5) and lightMode 13
                     // give "D" + "D" = 0xDD. showBtn2Info/showBtn3Info undo this split, so the two
                     // layouts must change together.
-                    string cf2 = (Btn1Frequency * 8 + x).ToString("X") + lightMode.ToString("X");
-                    Btn1[6] = (byte)int.Parse(cf2, System.Globalization.NumberStyles.HexNumber);// radio frequency and luci di cortesia
+                    string byte6Hex = (Btn1Frequency * 8 + deviceOpMode).ToString("X") + lightMode.ToString("X");
+                    Btn1[6] = (byte)int.Parse(byte6Hex, System.Globalization.NumberStyles.HexNumber);// radio frequency and luci di cortesia
                     Btn1[7] = Btn1[8] = Btn1[9] = 0;
                 }
                 else
                 {
                     //aggiorno i bit giusti per il ssID
-                    string A07 = Btn1[6].ToString("X");
-                    while (A07.Length < 2) A07 = "0" + A07;
+                    string oldByte6Hex = Btn1[6].ToString("X");
+                    while (oldByte6Hex.Length < 2) oldByte6Hex = "0" + oldByte6Hex;
                     // For a button loaded from the device as a replica, only the light mode in
                     // byte 6's low nibble is replaced. The high nibble (frequency and op mode) and
                     // bytes 0-5 keep their stored values.
-                    string cf3 = A07.Substring(0, 1) + lightMode.ToString("X");
-                    Btn1[6] = (byte)int.Parse(cf3, System.Globalization.NumberStyles.HexNumber);
+                    string newByte6Hex = oldByte6Hex.Substring(0, 1) + lightMode.ToString("X");
+                    Btn1[6] = (byte)int.Parse(newByte6Hex, System.Globalization.NumberStyles.HexNumber);
                 }
             }
             else
@@ -215,7 +215,7 @@ namespace ZEN_Manager.Forms
                 int deviceOp = 0;
                 // The device must answer 15 to the channel-1 selection. Any other answer is
                 // reported without a specific reason.
-                if (DeviceUtilities.WriteChannel1(spZAK) == 15)
+                if (DeviceUtilities.WriteChannel1(spZAK) == DeviceUtilities.C_OK)
                 {
                     workStart();
                     byte[] buffer = new byte[10];
@@ -358,17 +358,17 @@ namespace ZEN_Manager.Forms
 
             if (opMode2.SelectedIndex == 4)
             {
-                // Reads byte 0 the same way. The low nibble (named priority here) is really the
-                // button mode written by saveBtn2Info: 3 or 10 map to 0, 5 to 1, 6 to 2 and 12 to
-                // 3. Whatever remains in fType is the high nibble.
+                // Reads byte 0 the same way. The low nibble is the button mode written by
+                // saveBtn2Info: 3 or 10 map to 0, 5 to 1, 6 to 2 and 12 to 3. Whatever remains in
+                // fType is the high nibble.
                 int fType = Btn2[0];
-                int priority = 0;
-                priority += fType % 2;
-                fType /= 2; priority += (fType % 2) * 2;
-                fType /= 2; priority += (fType % 2) * 4;
-                fType /= 2; priority += (fType % 2) * 8;
+                int btnMode = 0;
+                btnMode += fType % 2;
+                fType /= 2; btnMode += (fType % 2) * 2;
+                fType /= 2; btnMode += (fType % 2) * 4;
+                fType /= 2; btnMode += (fType % 2) * 8;
                 fType /= 2;
-                switch (priority)
+                switch (btnMode)
                 {
                     case 3:
                     case 10:
@@ -589,8 +589,8 @@ namespace ZEN_Manager.Forms
                 }
                 if (!isSSID)
                 {
-                    string cf = (FrMode2 * 8 + Priorita).ToString("X") + btnMode.ToString("X");
-                    Btn2[0] = (byte)int.Parse(cf, System.Globalization.NumberStyles.HexNumber);
+                    string byte0Hex = (FrMode2 * 8 + Priorita).ToString("X") + btnMode.ToString("X");
+                    Btn2[0] = (byte)int.Parse(byte0Hex, System.Globalization.NumberStyles.HexNumber);
                     int IDint;
                     if (opMode2.SelectedIndex == 1) IDint = Convert.ToInt32(txID2.Text, 2); else IDint = int.Parse(txID2.Text);
                     string IDhex = IDint.ToString("X");
@@ -602,20 +602,20 @@ namespace ZEN_Manager.Forms
                     while (fID.Length < 4) fID = "0" + fID;
                     Btn2[4] = (byte)int.Parse(fID.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
                     Btn2[5] = (byte)int.Parse(fID.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
-                    int x = opMode2.SelectedIndex;
-                    if (x > 2) x++;
-                    if (opMode2.SelectedIndex == 4 && frType2.SelectedIndex == 3) x = 3;
-                    string cf2 = (Btn2Frequency * 8 + x).ToString("X") + lightMode.ToString("X");
-                    Btn2[6] = (byte)int.Parse(cf2, System.Globalization.NumberStyles.HexNumber);// radio frequency and luci di cortesia
+                    int deviceOpMode = opMode2.SelectedIndex;
+                    if (deviceOpMode > 2) deviceOpMode++;
+                    if (opMode2.SelectedIndex == 4 && frType2.SelectedIndex == 3) deviceOpMode = 3;
+                    string byte6Hex = (Btn2Frequency * 8 + deviceOpMode).ToString("X") + lightMode.ToString("X");
+                    Btn2[6] = (byte)int.Parse(byte6Hex, System.Globalization.NumberStyles.HexNumber);// radio frequency and luci di cortesia
                     Btn2[7] = Btn2[8] = Btn2[9] = 0;
                 }
                 else
                 {
                     //aggiorno i bit giusti per il ssID
-                    string A07 = Btn2[6].ToString("X");
-                    while (A07.Length < 2) A07 = "0" + A07;
-                    string cf3 = A07.Substring(0, 1) + lightMode.ToString("X");
-                    Btn2[6] = (byte)int.Parse(cf3, System.Globalization.NumberStyles.HexNumber);
+                    string oldByte6Hex = Btn2[6].ToString("X");
+                    while (oldByte6Hex.Length < 2) oldByte6Hex = "0" + oldByte6Hex;
+                    string newByte6Hex = oldByte6Hex.Substring(0, 1) + lightMode.ToString("X");
+                    Btn2[6] = (byte)int.Parse(newByte6Hex, System.Globalization.NumberStyles.HexNumber);
                 }
             }
             else
@@ -637,7 +637,7 @@ namespace ZEN_Manager.Forms
                 }
                 bool hasErrors = false;
                 int deviceOperativity = 0;
-                if (DeviceUtilities.WriteChannel2(spZAK) == 15)
+                if (DeviceUtilities.WriteChannel2(spZAK) == DeviceUtilities.C_OK)
                 {
                     workStart();
                     byte[] buffer = new byte[10];
@@ -724,13 +724,13 @@ namespace ZEN_Manager.Forms
             if (opMode3.SelectedIndex == 4)
             {
                 int fType = Btn3[0];
-                int priority = 0;
-                priority += fType % 2;
-                fType /= 2; priority += (fType % 2) * 2;
-                fType /= 2; priority += (fType % 2) * 4;
-                fType /= 2; priority += (fType % 2) * 8;
+                int btnMode = 0;
+                btnMode += fType % 2;
+                fType /= 2; btnMode += (fType % 2) * 2;
+                fType /= 2; btnMode += (fType % 2) * 4;
+                fType /= 2; btnMode += (fType % 2) * 8;
                 fType /= 2;
-                switch (priority)
+                switch (btnMode)
                 {
                     case 3:
                     case 10:

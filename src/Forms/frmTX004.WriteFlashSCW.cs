@@ -52,7 +52,7 @@ namespace ZEN_Manager.Forms
                 // Nothing is written unless the flash-read request is answered with 0x0F.
                 // Otherwise exceptionFlag is set, so the result branch below reports the failure
                 // and saves nothing.
-                if (ack == 0x0F) //  solo se il trasmettitore risponde con l'ack
+                if (ack == DeviceUtilities.C_OK) //  solo se il trasmettitore risponde con l'ack
                 {
                     workStart();
                     // 2 volte in modo da superare l'eventuale fuori coerenza del trasmettitore
@@ -144,7 +144,7 @@ namespace ZEN_Manager.Forms
 
                             // Byte 8 of the first button packet carries the battery-save byte from
                             // saveSCWInfo, so the option is written together with the buttons.
-                            Btn1[8] = (byte)saveSCWInfo(); // include le info del tx nel primo pacchetto dati
+                            Btn1[8] = saveSCWInfo(); // include le info del tx nel primo pacchetto dati
 
                             // costruisco i pacchetti dati dai dati dei vari controlli (1 per pulsante + 1 di SCW)
 
@@ -160,7 +160,7 @@ namespace ZEN_Manager.Forms
                         }
 
                         // When the mapping is valid, ack is the reply to FullRCWrite.
-                        if (ack == 0x0F) // solo se il trasmettitore risponde con l'ack
+                        if (ack == DeviceUtilities.C_OK) // solo se il trasmettitore risponde con l'ack
                         {
                             workStart();
                             // preparo il valore finale per chiudere la comunicazione
@@ -313,7 +313,7 @@ namespace ZEN_Manager.Forms
 
                 // Condizioni necessarie ad un trasmettitore per poter entrare in modalità programmazione
                 int ack1 = DeviceUtilities.ReadRCFlash(spZAK);
-                if (ack1 == 0x0F) //  solo se il trasmettitore risponde con l'ack
+                if (ack1 == DeviceUtilities.C_OK) //  solo se il trasmettitore risponde con l'ack
                 {
                     workStart();
                     // 3 volte in modo da superare l'eventuale fuori coerenza iniziale del trasmettitore
@@ -438,7 +438,7 @@ namespace ZEN_Manager.Forms
 
                 // Condizioni necessarie ad un trasmettitore per poter entrare in modalità programmazione
                 int ack = DeviceUtilities.ReadEEPROM_SCW1(spZAK);
-                if (ack == 0x0F) //  solo se il trasmettitore risponde con l'ack
+                if (ack == DeviceUtilities.C_OK) //  solo se il trasmettitore risponde con l'ack
                 {
                     workStart();
                     // 3 volte in modo da superare l'eventuale fuori coerenza iniziale del trasmettitore
@@ -585,7 +585,7 @@ namespace ZEN_Manager.Forms
                 int status = 0;
 
                 // Condizioni necessarie ad un trasmettitore per poter entrare in modalità programmazione
-                if (DeviceUtilities.WriteEEPROM_SCW1(spZAK) == 0x0F)//  solo se il trasmettitore risponde con l'ack
+                if (DeviceUtilities.WriteEEPROM_SCW1(spZAK) == DeviceUtilities.C_OK)//  solo se il trasmettitore risponde con l'ack
                 {
                     workStart();
                     // costruisco il pacchetto dati dai dati dei vari controlli
@@ -868,12 +868,12 @@ namespace ZEN_Manager.Forms
             // becomes 0000000101.
             if (opMode1.SelectedIndex == 1)
             {
-                string hex = Convert.ToString(value, 2);
-                while (hex.Length < 10)
+                string binID = Convert.ToString(value, 2);
+                while (binID.Length < 10)
                 {
-                    hex = "0" + hex;
+                    binID = "0" + binID;
                 }
-                txID1.Text = hex;
+                txID1.Text = binID;
             }
             else
                 txID1.Text = value.ToString(STDformat);

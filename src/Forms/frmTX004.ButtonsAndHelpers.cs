@@ -63,25 +63,25 @@ namespace ZEN_Manager.Forms
                                     {
                                         FrType = 5;
 
-                                        DataRow[] X = dsPPC2.tComponenti.Select("SiteID = '" + famID3.SelectedValue.ToString().Replace("'", "''") + "'");
-                                        DataRow[] Y = dsPPC2.tRadiocomandi.Select("IdComponente = '" + X[0]["IdComponente"] + "' AND CodiceRadio = '" + txID3.Text.Replace("'", "''") + "'");
+                                        DataRow[] dReplicabilitá = dsPPC2.tComponenti.Select("SiteID = '" + famID3.SelectedValue.ToString().Replace("'", "''") + "'");
+                                        DataRow[] TXrow = dsPPC2.tRadiocomandi.Select("IdComponente = '" + dReplicabilitá[0]["IdComponente"] + "' AND CodiceRadio = '" + txID3.Text.Replace("'", "''") + "'");
                                         // Priorita counts replacements done for this transmitter.
                                         // From 7 up it is refused, so ActPreActive never goes
                                         // above 7 and fits in the 3 bits under FrMode3*8.
-                                        int Index = int.Parse(Y[0]["Priorita"].ToString());
-                                        if (Index < 7)
+                                        int priorityLevel = int.Parse(TXrow[0]["Priorita"].ToString());
+                                        if (priorityLevel < 7)
                                         {
                                             // A transmitter already replaced reuses its current
                                             // priority, so writing again does not increase
                                             // Priorita twice.
                                             if (isAlreadyReplaced(3, txID3.Text))
-                                                ActPreActive = Index;
+                                                ActPreActive = priorityLevel;
                                             else
                                             {
-                                                ActPreActive = Index + 1;
+                                                ActPreActive = priorityLevel + 1;
                                                 // The new priority goes to the database only after
                                                 // the frame was written (saveBtnInDB).
-                                                Y[0]["Priorita"] = ActPreActive;
+                                                TXrow[0]["Priorita"] = ActPreActive;
                                             }
                                         }
                                         else
@@ -102,8 +102,8 @@ namespace ZEN_Manager.Forms
                                     {
                                         FrType = 6;
 
-                                        DataRow[] X = dsPPC2.tComponenti.Select("SiteID = '" + famID3.SelectedValue.ToString().Replace("'", "''") + "'");
-                                        DataRow[] Y = dsPPC2.tRadiocomandi.Select("IdComponente = '" + X[0]["IdComponente"] + "' AND CodiceRadio = '" + txID3.Text.Replace("'", "''") + "'");
+                                        DataRow[] dReplicabilitá = dsPPC2.tComponenti.Select("SiteID = '" + famID3.SelectedValue.ToString().Replace("'", "''") + "'");
+                                        DataRow[] TXrow = dsPPC2.tRadiocomandi.Select("IdComponente = '" + dReplicabilitá[0]["IdComponente"] + "' AND CodiceRadio = '" + txID3.Text.Replace("'", "''") + "'");
                                         ActPreActive = 0;   /* Si evita di bruciarlo. */
                                     }
                                     else
@@ -150,7 +150,7 @@ namespace ZEN_Manager.Forms
                     // Parameters byte: high nibble is FrMode3*8 + ActPreActive, low nibble is
                     // FrType. Example: FrMode3=1, ActPreActive=2, FrType=5 gives "A"+"5" = 0xA5.
                     // The high nibble fits in one hex digit only while ActPreActive stays at or
-                    // below 7, which the Index < 7 check keeps for FrType 5.
+                    // below 7, which the priorityLevel < 7 check keeps for FrType 5.
                     Btn3[0] = byte.Parse((FrMode3 * 8 + ActPreActive).ToString("X") + FrType.ToString("X"), System.Globalization.NumberStyles.HexNumber); /* Parameters Byte */
                     Int32 BTN_ID;
                     if (opMode3.SelectedIndex == 1)
@@ -238,12 +238,12 @@ namespace ZEN_Manager.Forms
                     spZAK.Open();
                 }
 
-                bool WRE = false;
+                bool hasErrors = false;
                 Int32 STATUS = 0;
 
                 // Only a reply of 0x0F from channel selection lets the transfer go on; any other
-                // value sets WRE and the error message.
-                if (DeviceUtilities.WriteChannel3(spZAK) == 0x0F)
+                // value sets hasErrors and the error message.
+                if (DeviceUtilities.WriteChannel3(spZAK) == DeviceUtilities.C_OK)
                 {
                     /* Send Collaudo Header frame (opt = 0. Trasmissione collaudo) */
                     workStart();
@@ -254,8 +254,8 @@ namespace ZEN_Manager.Forms
                         Collaudo[i] = 0x00;
                     }
 
-                    Collaudo[1] = byte.Parse(0.ToString("X"), System.Globalization.NumberStyles.HexNumber); /* OPT */
-                    Collaudo[2] = byte.Parse(30.ToString("X"), System.Globalization.NumberStyles.HexNumber); /* Device Address */
+                    Collaudo[1] = 0x00; /* OPT */
+                    Collaudo[2] = 30; /* Device Address */
                     STATUS = DeviceUtilities.SendDataPacket(spZAK, Collaudo, STATUS, 50);
                     // SendDataPacket's result is a running value below 256 on success; 256 means
                     // checksum mismatch and 257 means timeout, as the message switch below shows.
@@ -267,17 +267,17 @@ namespace ZEN_Manager.Forms
                         if (STATUS < 256)
                         {
                             /* Send Collaudo Close Frame (opt = 4) */
-                            Collaudo[9] = byte.Parse(STATUS.ToString("X"), System.Globalization.NumberStyles.HexNumber);
+                            Collaudo[9] = (byte)STATUS;
                             /* Addr[2] as Checksum */
                             STATUS = DeviceUtilities.SendDataPacket(spZAK, Collaudo, STATUS, 50);
                         }
                     }
                 }
                 else
-                    WRE = true;
+                    hasErrors = true;
 
                 // The database is updated only after all three frames succeed.
-                if (!WRE && STATUS < 256)
+                if (!hasErrors && STATUS < 256)
                     saveBtnInDB(3);
                 else
                 {
@@ -309,22 +309,22 @@ namespace ZEN_Manager.Forms
             // what remains after three more shifts is the frequency.
             int CMD = Btn4[6];      //Channel & Duty Cycle
 
-            int Tmp_ = 0;
-            Tmp_ += (CMD % 2);              // Bit0
+            int CH_DUTY = 0;
+            CH_DUTY += (CMD % 2);              // Bit0
             CMD /= 2;
 
-            Tmp_ += ((CMD % 2) * 2);    // Bit1
+            CH_DUTY += ((CMD % 2) * 2);    // Bit1
             CMD /= 2;
 
-            Tmp_ += ((CMD % 2) * 4);    // Bit2
+            CH_DUTY += ((CMD % 2) * 4);    // Bit2
             CMD /= 2;
 
-            Tmp_ += ((CMD % 2) * 8);    // Bit3
+            CH_DUTY += ((CMD % 2) * 8);    // Bit3
             CMD /= 2;
 
             // Reverse of the CH_DUTY table used when saving. Any other low nibble leaves chID4
             // unchanged.
-            switch (Tmp_)
+            switch (CH_DUTY)
             {
                 case 0x07: chID4.SelectedIndex = 3; break;
                 case 0x0B: chID4.SelectedIndex = 2; break;
@@ -521,20 +521,20 @@ namespace ZEN_Manager.Forms
                                     {
                                         FrType = 5;
 
-                                        DataRow[] X = dsPPC2.tComponenti.Select("SiteID = '" + famID4.SelectedValue.ToString().Replace("'", "''") + "'");
-                                        DataRow[] Y = dsPPC2.tRadiocomandi.Select("IdComponente = '" + X[0]["IdComponente"] + "' AND CodiceRadio = '" + txID4.Text.Replace("'", "''") + "'");
-                                        // Same limit as button 3: Index < 7 keeps ActPreActive at
-                                        // 7 or below. If nothing matches in either Select, X[0] or
-                                        // Y[0] throws, and the caller's catch reports it.
-                                        int Index = int.Parse(Y[0]["Priorita"].ToString());
-                                        if (Index < 7)
+                                        DataRow[] dReplicabilitá = dsPPC2.tComponenti.Select("SiteID = '" + famID4.SelectedValue.ToString().Replace("'", "''") + "'");
+                                        DataRow[] TXrow = dsPPC2.tRadiocomandi.Select("IdComponente = '" + dReplicabilitá[0]["IdComponente"] + "' AND CodiceRadio = '" + txID4.Text.Replace("'", "''") + "'");
+                                        // Same limit as button 3: priorityLevel < 7 keeps ActPreActive at
+                                        // 7 or below. If nothing matches in either Select, dReplicabilitá[0] or
+                                        // TXrow[0] throws, and the caller's catch reports it.
+                                        int priorityLevel = int.Parse(TXrow[0]["Priorita"].ToString());
+                                        if (priorityLevel < 7)
                                         {
                                             if (isAlreadyReplaced(4, txID4.Text))
-                                                ActPreActive = Index;
+                                                ActPreActive = priorityLevel;
                                             else
                                             {
-                                                ActPreActive = Index + 1;
-                                                Y[0]["Priorita"] = ActPreActive;
+                                                ActPreActive = priorityLevel + 1;
+                                                TXrow[0]["Priorita"] = ActPreActive;
                                             }
                                         }
                                         else
@@ -555,8 +555,8 @@ namespace ZEN_Manager.Forms
                                     {
                                         FrType = 6;
 
-                                        DataRow[] X = dsPPC2.tComponenti.Select("SiteID = '" + famID4.SelectedValue.ToString().Replace("'", "''") + "'");
-                                        DataRow[] Y = dsPPC2.tRadiocomandi.Select("IdComponente = '" + X[0]["IdComponente"] + "' AND CodiceRadio = '" + txID4.Text.Replace("'", "''") + "'");
+                                        DataRow[] dReplicabilitá = dsPPC2.tComponenti.Select("SiteID = '" + famID4.SelectedValue.ToString().Replace("'", "''") + "'");
+                                        DataRow[] TXrow = dsPPC2.tRadiocomandi.Select("IdComponente = '" + dReplicabilitá[0]["IdComponente"] + "' AND CodiceRadio = '" + txID4.Text.Replace("'", "''") + "'");
                                         ActPreActive = 0;   /* Si evita di bruciarlo. */
                                     }
                                     else
@@ -676,10 +676,10 @@ namespace ZEN_Manager.Forms
                     spZAK.Open();
                 }
 
-                bool WRE = false;
+                bool hasErrors = false;
                 Int32 STATUS = 0;
 
-                if (DeviceUtilities.WriteChannel4(spZAK) == 0x0F)
+                if (DeviceUtilities.WriteChannel4(spZAK) == DeviceUtilities.C_OK)
                 {
                     /* Send Collaudo Header frame (opt = 0. Trasmissione collaudo) */
                     workStart();
@@ -690,8 +690,8 @@ namespace ZEN_Manager.Forms
                         Collaudo[i] = 0x00;
                     }
 
-                    Collaudo[1] = byte.Parse(0.ToString("X"), System.Globalization.NumberStyles.HexNumber); /* OPT */
-                    Collaudo[2] = byte.Parse(30.ToString("X"), System.Globalization.NumberStyles.HexNumber); /* Device Address */
+                    Collaudo[1] = 0x00; /* OPT */
+                    Collaudo[2] = 30; /* Device Address */
                     STATUS = DeviceUtilities.SendDataPacket(spZAK, Collaudo, STATUS, 50);
                     if (STATUS < 256)
                     {
@@ -700,16 +700,16 @@ namespace ZEN_Manager.Forms
                         if (STATUS < 256)
                         {
                             /* Send Collaudo Close Frame (opt = 4) */
-                            Collaudo[9] = byte.Parse(STATUS.ToString("X"), System.Globalization.NumberStyles.HexNumber);
+                            Collaudo[9] = (byte)STATUS;
                             /* Addr[2] as Checksum */
                             STATUS = DeviceUtilities.SendDataPacket(spZAK, Collaudo, STATUS, 50);
                         }
                     }
                 }
                 else
-                    WRE = true;
+                    hasErrors = true;
 
-                if (!WRE && STATUS < 256)
+                if (!hasErrors && STATUS < 256)
                     saveBtnInDB(4);
                 else
                 {
@@ -749,7 +749,7 @@ namespace ZEN_Manager.Forms
             ta_tRadiocomandi.Fill(dsPPC2.tRadiocomandi);        // per ogni riferimento a tabelle di join.
             // The selection is saved before the view is refilled and restored afterwards, because
             // Fill resets the bound list.
-            object tmpPointer = cbX.SelectedValue;
+            object selectedValue = cbX.SelectedValue;
             switch (cbX.Name)
             {
                 case "famID1": if (All.IsAdmin(currentuser)) ta_vRXBtn1.Fill(dsListe.vRXBtn1); else ta_vRXBtn1.FillBy(dsListe.vRXBtn1, currentuser); break;
@@ -763,7 +763,7 @@ namespace ZEN_Manager.Forms
             }
             // If the old value is no longer in the list, setting it has no effect and the combo
             // stays without a selection.
-            if (tmpPointer != null) cbX.SelectedValue = tmpPointer;
+            if (selectedValue != null) cbX.SelectedValue = selectedValue;
         }
 
         private void clearBtn1()
@@ -894,13 +894,13 @@ namespace ZEN_Manager.Forms
             return check;
         }
 
-        private bool isCharOfTXID(char chip, int opMode)
+        private bool isCharOfTXID(char character, int opMode)
         {
             bool check = true;
             if (opMode == 1)
-                check = (chip == '0' || chip == '1') ? true : false;        // Accetta solo char {'0','1'}.
+                check = (character == '0' || character == '1') ? true : false;        // Accetta solo char {'0','1'}.
             else
-                check = (chip < 0x30 || chip > 0x39) ? false : true;        // Accetta solo char {'0'...'9'}.
+                check = (character < 0x30 || character > 0x39) ? false : true;        // Accetta solo char {'0'...'9'}.
 
             return check;
         }
