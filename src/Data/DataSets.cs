@@ -1,4 +1,4 @@
-// Namespace nominato da frmComponenti.4.cs (using ZEN_Manager.DataSets;): non contiene tipi.
+// Namespace nominato da frmComponenti.OperationButtons.cs (using ZEN_Manager.DataSets;): non contiene tipi.
 namespace ZEN_Manager.DataSets
 {
 }
