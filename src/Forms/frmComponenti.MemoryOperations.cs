@@ -193,7 +193,7 @@ namespace ZEN_Manager.Forms
             {
                 // The return value 15 is the only one that counts as the receiver being enabled.
                 // Any other value leaves the UI unchanged.
-                if (DeviceUtilities.EnableRadioReceiver(sp_linkDevice) == 15)
+                if (DeviceUtilities.EnableRadioReceiver(sp_linkDevice) == DeviceUtilities.C_OK)
                 {
                     setOpBtns(0);
                     btnRadioON.Image = Resources.EnableRadioRead48;

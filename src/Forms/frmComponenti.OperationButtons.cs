@@ -69,7 +69,7 @@ namespace ZEN_Manager.Forms
                         // reply. Any other value sets goOut and gives the generic failure message.
                         linkResult = DeviceUtilities.ReadRCFlash(this.sp_linkDevice);
 
-                        if (linkResult == 15)
+                        if (linkResult == DeviceUtilities.C_OK)
                         {
                             this.stb_StatusRX.Text = All.getKeyValue("lb_Status_ReadingFLASH");
                             this.stb_StatusRX.ForeColor = Color.Blue;
@@ -207,7 +207,7 @@ namespace ZEN_Manager.Forms
                                         // Otherwise nothing is sent and the failure message is
                                         // shown.
                                         linkResult = DeviceUtilities.FullRCWrite(sp_linkDevice);
-                                        if (linkResult == 15)
+                                        if (linkResult == DeviceUtilities.C_OK)
                                         {
                                             // Each pass sends the packet prepared on the previous
                                             // pass. The six passes send the 0x3C header, then four
@@ -556,7 +556,7 @@ namespace ZEN_Manager.Forms
                             BitArray status = DeviceUtilities.TestConnection(this.sp_linkDevice);
                             if (!status[6])
                             {
-                                if (DeviceUtilities.EstablishLink(this.sp_linkDevice) == 15)
+                                if (DeviceUtilities.EstablishLink(this.sp_linkDevice) == DeviceUtilities.C_OK)
                                 {
                                     this.stb_StatusRX.Text = All.getKeyValue("lb_DeviceReady");
                                     this.stb_StatusRX.ForeColor = Color.Black;
@@ -601,7 +601,7 @@ namespace ZEN_Manager.Forms
                             BitArray status = DeviceUtilities.TestConnection(this.sp_linkDevice);
                             if (!status[6])
                             {
-                                if (DeviceUtilities.EstablishLink(this.sp_linkDevice) == 15)
+                                if (DeviceUtilities.EstablishLink(this.sp_linkDevice) == DeviceUtilities.C_OK)
                                 {
                                     this.stb_StatusRX.Text = All.getKeyValue("lb_DeviceReady");
                                     this.stb_StatusRX.ForeColor = Color.Black;

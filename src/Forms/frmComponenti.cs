@@ -349,13 +349,13 @@ namespace ZEN_Manager.Forms
                 {
                     // Bits 7 and 5 of the status both have to be set before the receiver is
                     // disabled and read.
-                    if (rec[7] && rec[5])
+                    if (rec[(int)SerialControlByte.CTS] && rec[(int)SerialControlByte.DSR])
                     {
                         DeviceUtilities.DisableReceiver(sp_linkDevice);
                         int ret = DeviceUtilities.ReadReceivedData(sp_linkDevice);
                         // A return value of 15 is treated as success here and in the enable loop
                         // below.
-                        if (ret == 15)
+                        if (ret == DeviceUtilities.C_OK)
                         {
                             stb_StatusRX.Text = deviceWorking;
                             stb_StatusRX.ForeColor = Color.Blue;
@@ -557,7 +557,7 @@ namespace ZEN_Manager.Forms
                         do
                         {
                             if (++tries == 10) throw new TimeoutException(All.getKeyValue("msg_TimeoutException"));
-                        } while (DeviceUtilities.EnableRadioReceiver(sp_linkDevice) != 15);
+                        } while (DeviceUtilities.EnableRadioReceiver(sp_linkDevice) != DeviceUtilities.C_OK);
 
                         stb_StatusRX.Text = All.getKeyValue("msg_Done");
                         stb_StatusRX.ForeColor = Color.Green;
