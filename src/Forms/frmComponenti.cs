@@ -362,11 +362,11 @@ namespace ZEN_Manager.Forms
                             Application.DoEvents();
 
                             byte[] buffer = new byte[10];
-                            int poi = 0;
+                            int checksum = 0;
 
                             //Do first chunk twice cose first time might fail
-                            poi = DeviceUtilities.ReadDataPacket(sp_linkDevice, buffer, poi, 50);
-                            poi = DeviceUtilities.ReadDataPacket(sp_linkDevice, buffer, poi, 50);
+                            checksum = DeviceUtilities.ReadDataPacket(sp_linkDevice, buffer, checksum, 50);
+                            checksum = DeviceUtilities.ReadDataPacket(sp_linkDevice, buffer, checksum, 50);
 
                             // Bytes 1..3 form a 24-bit code, high byte first; e.g. bytes 01 02 03
                             // give 65536 + 512 + 3 = 66051.
@@ -397,7 +397,7 @@ namespace ZEN_Manager.Forms
                                 SerNum = code.ToString(rcFormat);
 
                             // Byte 0 is read before the second packet call reuses the buffer: the
-                            // low nibble is the channel configuration and the high nibble counts
+                            // low nibble is the encoder format and the high nibble counts
                             // the decryption keys.
                             byte[] buffer1 = { buffer[0] };
                             BitArray TXConfig1 = new BitArray(buffer1);
@@ -411,18 +411,18 @@ namespace ZEN_Manager.Forms
                             int valoreRoll = ((buffer[8] * 256) + buffer[9]);
 
                             //Do second chunk
-                            poi = DeviceUtilities.ReadDataPacket(sp_linkDevice, buffer, poi, 50);
+                            checksum = DeviceUtilities.ReadDataPacket(sp_linkDevice, buffer, checksum, 50);
 
                             int decryptionKeys = 0;
-                            int chnConf = 0;
+                            int encoderFormat = 0;
                             // BitArray index 0 is the least significant bit, so byte 0x95 gives
-                            // chnConf 5 and decryptionKeys 9.
+                            // encoderFormat 5 and decryptionKeys 9.
                             for (int i = 0; i < TXConfig1.Length; i++)
                             {
                                 if (i < 4)
                                 {
                                     if (TXConfig1[i])
-                                        chnConf += (int)(Math.Pow(2, i));
+                                        encoderFormat += (int)(Math.Pow(2, i));
                                 }
                                 else
                                 {
@@ -436,17 +436,17 @@ namespace ZEN_Manager.Forms
                             // and 7.
                             if (decryptionKeys > 7)
                             {
-                                switch (chnConf)
+                                switch (encoderFormat)
                                 {
-                                    case 3:
-                                    case 5:
-                                    case 6:
-                                    case 10:
-                                    case 12:
+                                    case (int)EncoderFormat.BISERIAL24_B8K2E6CE6P:
+                                    case (int)EncoderFormat.BISERIAL24_B8K2E6P:
+                                    case (int)EncoderFormat.BISERIAL24_B8K2P:
+                                    case (int)EncoderFormat.TRISERIAL30_B8LK6E6CE6P:
+                                    case (int)EncoderFormat.TRISERIAL30_B8LK6E6P:
                                         readTechno = 2; //It's Rolling
                                         break;
 
-                                    case 4:
+                                    case (int)EncoderFormat.BISERIAL24_B16K4E4:
                                     //Not Yet in use
                                     case 11:
                                         //Not Yet in use
@@ -457,14 +457,14 @@ namespace ZEN_Manager.Forms
                             {
                                 if (decryptionKeys == 0)
                                 {
-                                    switch (chnConf)
+                                    switch (encoderFormat)
                                     {
-                                        case 0:
+                                        case (int)EncoderFormat.BISERIAL24_B12E12P:
                                             // It's an encrypted code.
                                             readTechno = 1;
                                             break;
 
-                                        case 9:
+                                        case (int)EncoderFormat.TRISERIAL30_B12E12P:
                                             //It's a fixed code
                                             readTechno = 0;
                                             break;
