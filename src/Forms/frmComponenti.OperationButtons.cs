@@ -614,17 +614,17 @@ namespace ZEN_Manager.Forms
                             }
 
                             // Add exp file on basis of TipoMemoria:
-                            string low = "18F;";
-                            string high = "31F;";
+                            string codesEnd = DeviceUtilities.codesEnd200_100;
+                            string chanAndIDEnd = DeviceUtilities.chanAndIDEnd200_100;
                             if (this.TipoMemoria.SelectedIndex == 2)
                             {
-                                low = "07FF;";
-                                high = "0FFF;";
+                                codesEnd = DeviceUtilities.codesEnd1000;
+                                chanAndIDEnd = DeviceUtilities.chanAndIDEnd1000;
                             }
                             // A receiver created from device data also loads the newRX.dtc file,
                             // which the read step is expected to have written, into its memory
                             // table.
-                            importFromFile(Application.StartupPath + "\\DTC_Files\\newRX.dtc", this.TipoMemoria.Text, low, high);
+                            importFromFile(Application.StartupPath + "\\DTC_Files\\newRX.dtc", this.TipoMemoria.Text, codesEnd, chanAndIDEnd);
 
                             if (this.dgvRadioControls.Rows.Count == 0)
                                 this.btnEdit.Visible = false;
@@ -803,14 +803,14 @@ namespace ZEN_Manager.Forms
                         panOpMode.Enabled = false;
 
                         // Add exp file on basis of TipoMemoria:
-                        string low = "18F;";
-                        string high = "31F;";
+                        string codesEnd = DeviceUtilities.codesEnd200_100;
+                        string chanAndIDEnd = DeviceUtilities.chanAndIDEnd200_100;
                         if (this.TipoMemoria.SelectedIndex == 2)
                         {
-                            low = "07FF;";
-                            high = "0FFF;";
+                            codesEnd = DeviceUtilities.codesEnd1000;
+                            chanAndIDEnd = DeviceUtilities.chanAndIDEnd1000;
                         }
-                        importFromFile(Application.StartupPath + "\\DTC_Files\\newRX.dtc", this.TipoMemoria.Text, low, high);
+                        importFromFile(Application.StartupPath + "\\DTC_Files\\newRX.dtc", this.TipoMemoria.Text, codesEnd, chanAndIDEnd);
                     }
                     else
                     {

@@ -43,8 +43,8 @@ namespace ZEN_Manager.Forms
                     string filePath = "";
                     string oldSiteID = "";
                     int memOpMode = -1;
-                    string memIDsMask = "18F;";
-                    string memChannelsMask = "31F;";
+                    string codesEnd = DeviceUtilities.codesEnd200_100;
+                    string chanAndIDEnd = DeviceUtilities.chanAndIDEnd200_100;
                     // Bit 0 of the test result selects the 100/200 address layout. Otherwise the
                     // 1000 layout is used, with the same fields moved up by 0x1000 and wider
                     // ID/channel boundaries.
@@ -111,8 +111,8 @@ namespace ZEN_Manager.Forms
                         }
                         sr.Close();
                         memType = "1000";
-                        memIDsMask = "07FF;";
-                        memChannelsMask = "0FFF;";
+                        codesEnd = DeviceUtilities.codesEnd1000;
+                        chanAndIDEnd = DeviceUtilities.chanAndIDEnd1000;
                     }
 
                     // The dump is imported only if it was created and its mode (and, for protected
@@ -120,7 +120,7 @@ namespace ZEN_Manager.Forms
                     bool isCompatibleFile = creaFile && checkMemSiteID(oldSiteID, memOpMode);
                     if (isCompatibleFile)
                     {
-                        importFromFile(filePath, memType, memIDsMask, memChannelsMask);
+                        importFromFile(filePath, memType, codesEnd, chanAndIDEnd);
                         MessageBox.Show(All.getKeyValue("msg_CheckProgIDs"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         stb_StatusRX.Text = All.getKeyValue("msg_Done");
                         stb_StatusRX.ForeColor = Color.Green;
@@ -346,20 +346,20 @@ namespace ZEN_Manager.Forms
                 // The image is written as one "address;value" line per 16-bit word, with a
                 // six-digit hex word address. The starting checksum and these header lines differ
                 // between 1000-slot memories and the 100/200 layout.
-                string memInfo = "FFFFFB;8508\nFFFFFC;1600\nFFFFFD;0000\nFFFFFE;0000\nFFFFFF;0000";
-                string memIDsMask = "18F;";
-                string memChannelsMask = "31F;";
-                string memOpMode = "3EF;";
+                string memInfo = DeviceUtilities.header200_100;
+                string codesEnd = DeviceUtilities.codesEnd200_100;
+                string chanAndIDEnd = DeviceUtilities.chanAndIDEnd200_100;
+                string rollEnd = DeviceUtilities.rollEnd200_100;
                 // Every checksummed word adds its high and low byte to this sum. For example, the
                 // word "12AB" adds 0x12 + 0xAB = 18 + 171 = 189. The sum is reduced modulo 256
                 // between sections, and its final value is stored in the very last word.
                 int checkSum = 163;
                 if (TipoMemoria.Text.Equals("1000"))
                 {
-                    memInfo = "FFFFFB;8428\nFFFFFC;1400\nFFFFFD;0000\nFFFFFE;0000\nFFFFFF;0000";
-                    memIDsMask = "07FF;";
-                    memChannelsMask = "0FFF;";
-                    memOpMode = "13EF;";
+                    memInfo = DeviceUtilities.header1000;
+                    codesEnd = DeviceUtilities.codesEnd1000;
+                    chanAndIDEnd = DeviceUtilities.chanAndIDEnd1000;
+                    rollEnd = DeviceUtilities.rollEnd1000;
                     checkSum = 18 + 174;
                 }
 
@@ -492,10 +492,10 @@ namespace ZEN_Manager.Forms
                 // only non-empty pieces add to the checksum.
                 if (isMem100 && memCodeArea != "")
                 {
-                    if (!((addrByteCounter - 1).ToString("X").EndsWith("0C7;")))
+                    if (!((addrByteCounter - 1).ToString("X").EndsWith(DeviceUtilities.codesReserved100)))
                     {
                         newTwoBytesHex = "FFFF";
-                        while (!((newAddress + ";").EndsWith("0C7;")))
+                        while (!((newAddress + ";").EndsWith(DeviceUtilities.codesReserved100)))
                         {
                             newByteHex = newAddress + ";";
                             sw.WriteLine(newByteHex + "FFFF");
@@ -528,12 +528,12 @@ namespace ZEN_Manager.Forms
                     // Without a stored area, the unused ID slots are filled with FFFF up to and
                     // including the memory's last ID address (18F or 07FF). This makes the channel
                     // area always start on a fixed address whatever the number of remotes.
-                    if (!(((addrByteCounter - 1).ToString("X6") + ";").EndsWith(memIDsMask)))
+                    if (!(((addrByteCounter - 1).ToString("X6") + ";").EndsWith(codesEnd)))
                     {
                         newByteHex = "FFFF";
                         // The trailing ';' is appended so the end match is made against the whole
                         // address. For example, "00018F;" matches "18F;".
-                        while (!((newAddress + ";").EndsWith(memIDsMask)))
+                        while (!((newAddress + ";").EndsWith(codesEnd)))
                         {
                             newByteHex = newAddress + ";";
                             sw.WriteLine(newByteHex + "FFFF");
@@ -581,10 +581,10 @@ namespace ZEN_Manager.Forms
                 #region MEMID FREE
                 if (isMem100 && memIdArea != "")
                 {
-                    if (!((addrByteCounter - 1).ToString("X").EndsWith("257;")))
+                    if (!((addrByteCounter - 1).ToString("X").EndsWith(DeviceUtilities.chanAndIDReserved100)))
                     {
                         newTwoBytesHex = "FFFF";
-                        while (!((newAddress + ";").EndsWith("257;")))
+                        while (!((newAddress + ";").EndsWith(DeviceUtilities.chanAndIDReserved100)))
                         {
                             newByteHex = newAddress + ";";
                             sw.WriteLine(newByteHex + "FFFF");
@@ -616,10 +616,10 @@ namespace ZEN_Manager.Forms
                 {
                     // Unused channel slots are padded with FFFF through 31F, or 0FFF for 1000-slot
                     // memories. The same pattern is used for the ID and roll areas.
-                    if (!(((addrByteCounter - 1).ToString("X6") + ";").EndsWith(memChannelsMask)))
+                    if (!(((addrByteCounter - 1).ToString("X6") + ";").EndsWith(chanAndIDEnd)))
                     {
                         newByteHex = "FFFF";
-                        while (!((newAddress + ";").EndsWith(memChannelsMask)))
+                        while (!((newAddress + ";").EndsWith(chanAndIDEnd)))
                         {
                             newByteHex = newAddress + ";";
                             sw.WriteLine(newByteHex + "FFFF");
@@ -661,10 +661,10 @@ namespace ZEN_Manager.Forms
                 // after.
                 if (isMem100 && memRollArea != "")
                 {
-                    if (!((addrByteCounter - 1).ToString("X").EndsWith("383;")))
+                    if (!((addrByteCounter - 1).ToString("X").EndsWith(DeviceUtilities.rollReserved100)))
                     {
                         newTwoBytesHex = "FFFF";
-                        while (!((newAddress + ";").EndsWith("383;")))
+                        while (!((newAddress + ";").EndsWith(DeviceUtilities.rollReserved100)))
                         {
                             newByteHex = newAddress + ";";
                             sw.WriteLine(newByteHex + "FFFF");
@@ -694,10 +694,10 @@ namespace ZEN_Manager.Forms
                 }
                 else
                 {
-                    if (!(((addrByteCounter - 1).ToString("X6") + ";").EndsWith(memOpMode)))
+                    if (!(((addrByteCounter - 1).ToString("X6") + ";").EndsWith(rollEnd)))
                     {
                         newByteHex = "FFFF";
-                        while (!((newAddress + ";").EndsWith(memOpMode)))
+                        while (!((newAddress + ";").EndsWith(rollEnd)))
                         {
                             newByteHex = newAddress + ";";
                             sw.WriteLine(newByteHex + "FFFF");

@@ -591,8 +591,8 @@ namespace ZEN_Manager.Forms
                 {
                     String file = dlg.FileName;
                     String memType = "100";
-                    String endCodes = "18F;";
-                    String endArea = "31F;";
+                    String endCodes = DeviceUtilities.codesEnd200_100;
+                    String endArea = DeviceUtilities.chanAndIDEnd200_100;
 
                     //Find Memory type: the value of line "3F8" is "FFFF" for a 200ch memory, otherwise it is a 100ch memory
                     String line = "";
@@ -622,8 +622,8 @@ namespace ZEN_Manager.Forms
                     if (!sr.EndOfStream)
                     {
                         memType = "1000";
-                        endCodes = "07FF;";
-                        endArea = "0FFF;";
+                        endCodes = DeviceUtilities.codesEnd1000;
+                        endArea = DeviceUtilities.chanAndIDEnd1000;
                     }
 
                     sr.Close();
@@ -647,8 +647,8 @@ namespace ZEN_Manager.Forms
             StreamReader sr = new StreamReader(filePath);
 
             String sCode = "";
-            String sArea = "";
             String rollArea = "";
+            String idArea = "";
 
             //Jump unneded lines
             for (int i = 0; i < 5; i++)
@@ -759,7 +759,7 @@ namespace ZEN_Manager.Forms
                 //CHANNELS CONFIGURATION / CODES READ AND STORE
                 if (isHundredMem)
                 {
-                    while (!priA.Contains("0C7;"))
+                    while (!priA.Contains(DeviceUtilities.codesReserved100))
                         priA = sr.ReadLine();
                     priA = "";
                     do
@@ -814,13 +814,13 @@ namespace ZEN_Manager.Forms
                 //ROLL AREA READ AND STORE
                 if (isHundredMem)
                 {
-                    while (!priA.Contains("257;"))
+                    while (!priA.Contains(DeviceUtilities.chanAndIDReserved100))
                         priA = sr.ReadLine();
                     priA = "";
                     do
                     {
                         priA = sr.ReadLine();
-                        rollArea += priA + '\n';
+                        idArea += priA + '\n';
                     } while (!priA.Contains(chanAndIDEnd));
                 }
                 else
@@ -847,23 +847,23 @@ namespace ZEN_Manager.Forms
                 }
 
                 //FIRST NODE PARAMETERS COMPOUND AND UPDATE
-                String sAreaEnd = "3EF;";
+                String rollEnd = DeviceUtilities.rollEnd200_100;
                 if (readMemType == "1000")
-                    sAreaEnd = "13EF;";
+                    rollEnd = DeviceUtilities.rollEnd1000;
                 if (isHundredMem)
                 {
-                    while (!priA.Contains("383;"))
+                    while (!priA.Contains(DeviceUtilities.rollReserved100))
                         priA = sr.ReadLine();
                     priA = "";
                     do
                     {
                         priA = sr.ReadLine();
-                        sArea += priA + '\n';
-                    } while (!priA.Contains(sAreaEnd));
+                        rollArea += priA + '\n';
+                    } while (!priA.Contains(rollEnd));
                 }
                 else
                 {
-                    while (!priA.Contains(sAreaEnd))
+                    while (!priA.Contains(rollEnd))
                         priA = sr.ReadLine();
                 }
 
@@ -923,8 +923,8 @@ namespace ZEN_Manager.Forms
                     if (isHundredMem)
                     {
                         RC[0]["CodeArea100"] = sCode;
-                        RC[0]["IdArea100"] = rollArea;
-                        RC[0]["RollArea100"] = sArea;
+                        RC[0]["IdArea100"] = idArea;
+                        RC[0]["RollArea100"] = rollArea;
 
                         this.ta_Componenti.Update(dsPPC2.tComponenti);
                         ta_Componenti.Fill(dsPPC2.tComponenti);
