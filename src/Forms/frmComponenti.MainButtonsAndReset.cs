@@ -301,36 +301,36 @@ namespace ZEN_Manager.Forms
                     {
                         string resetfileName = Application.StartupPath + "\\DTC_Files\\reset.dtc";
                         resetFile = new StreamWriter(resetfileName);
-                        string FDtext = "";
-                        string FFtext = "";
-                        string FEtext = "";
+                        string header = "";
+                        string stopAddress = "";
+                        string settingsBlock = "";
                         string currentLine = "000000";
                         int qCount = 0;
                         int checkdigit = 0;
                         // Bit 0 of the connection test picks which of the two fixed layouts is
-                        // written. The start value of the check digit belongs to its FDtext block,
+                        // written. The start value of the check digit belongs to its header block,
                         // so the two values must be changed together.
                         if (receiverType[0])
                         {
-                            FDtext = "FFFFFB;8508\nFFFFFC;1600\nFFFFFD;0000\nFFFFFE;0000\nFFFFFF;0000";
+                            header = DeviceUtilities.header200_100;
                             checkdigit = 163;
-                            FFtext = "3F8;";
-                            FEtext = "0003F8;FFFF\n0003F9;189D\n0003FA;189D\n0003FB;AA09\n0003FC;0000\n0003FD;0000\n0003FE;0000\n0003FF;0000";
+                            stopAddress = "3F8;";
+                            settingsBlock = "0003F8;FFFF\n0003F9;189D\n0003FA;189D\n0003FB;AA09\n0003FC;0000\n0003FD;0000\n0003FE;0000\n0003FF;0000";
                         }
                         else
                         {
-                            FDtext = "FFFFFB;8428\nFFFFFC;1400\nFFFFFD;0000\nFFFFFE;0000\nFFFFFF;0000";
+                            header = DeviceUtilities.header1000;
                             checkdigit = 192;
-                            FFtext = "13F8;";
-                            FEtext = "0013F8;FFFF\n0013F9;189D\n0013FA;189D\n0013FB;AA09\n0013FC;0000\n0013FD;0000\n0013FE;0000\n0013FF;0000";
+                            stopAddress = "13F8;";
+                            settingsBlock = "0013F8;FFFF\n0013F9;189D\n0013FA;189D\n0013FB;AA09\n0013FC;0000\n0013FD;0000\n0013FE;0000\n0013FF;0000";
                         }
-                        resetFile.WriteLine(FDtext);
+                        resetFile.WriteLine(header);
                         resetFile.Flush();
                         // Writes one filler line per address from 000000 up to the one before the
-                        // FFtext address, so with "3F8;" that is 0x3F8 (1016) lines. The match is
+                        // stopAddress, so with "3F8;" that is 0x3F8 (1016) lines. The match is
                         // a substring test on the six-digit address plus ";", e.g. "0003F8;"
                         // contains "3F8;", and no lower address ends that way.
-                        while ((currentLine + ";").Contains(FFtext) == false)
+                        while ((currentLine + ";").Contains(stopAddress) == false)
                         {
                             resetFile.WriteLine(currentLine + ";FFFF");
                             resetFile.Flush();
@@ -342,9 +342,9 @@ namespace ZEN_Manager.Forms
                             currentLine = qCount.ToString("X");
                             while (currentLine.Length < 6) currentLine = "0" + currentLine;
                         }
-                        resetFile.WriteLine(FEtext);
+                        resetFile.WriteLine(settingsBlock);
                         resetFile.Flush();
-                        // FEtext already wrote eight lines from the stop address, so the counter
+                        // settingsBlock already wrote eight lines from the stop address, so the counter
                         // jumps past them to stay in step with the next address to write.
                         qCount = qCount + 8;                                   // aggiungi i byte residui della configmaster
                         currentLine = qCount.ToString("X");
