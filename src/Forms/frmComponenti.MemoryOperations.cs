@@ -531,68 +531,68 @@ namespace ZEN_Manager.Forms
                         StreamReader newRXfile = new StreamReader(path);
                         int capacity = 100;
                         int rxType = 0;
-                        String decommand = "";
-                        String numberOfCodesHex = "";
-                        String codesStart = "";
-                        String codesStop = "";
-                        String site = "";
+                        String line = "";
+                        String settingsWord = "";
+                        String siteIdWord = "";
+                        String idWordCount = "";
+                        String modeWord = "";
 
                         if (ba[0])
                         {
                             // Sections are located by scanning forward for the marker, so they
                             // must appear in this order in the file. A missing marker makes
                             // ReadLine return null and Contains then throws.
-                            while (!decommand.Contains("3F0;"))
-                                decommand = newRXfile.ReadLine();
-                            numberOfCodesHex = decommand.Split(';')[1];
+                            while (!line.Contains("3F0;"))
+                                line = newRXfile.ReadLine();
+                            settingsWord = line.Split(';')[1];
                             
-                            while (!decommand.Contains("3F2;"))
-                                decommand = newRXfile.ReadLine();
-                            codesStart = decommand.Split(';')[1];
+                            while (!line.Contains("3F2;"))
+                                line = newRXfile.ReadLine();
+                            siteIdWord = line.Split(';')[1];
 
-                            while (!decommand.Contains("3F8;"))
-                                decommand = newRXfile.ReadLine();
+                            while (!line.Contains("3F8;"))
+                                line = newRXfile.ReadLine();
                             // Capacity is 200 only when the value after the 3F8 marker is exactly
                             // "FFFF". Otherwise it stays at 100.
-                            if (decommand.Substring(decommand.IndexOf(";") + 1).Equals("FFFF"))
+                            if (line.Substring(line.IndexOf(";") + 1).Equals("FFFF"))
                                 capacity = 200;
 
-                            while (!decommand.Contains("3F9;"))
-                                decommand = newRXfile.ReadLine();
-                            site = decommand.Split(';')[1];
+                            while (!line.Contains("3F9;"))
+                                line = newRXfile.ReadLine();
+                            modeWord = line.Split(';')[1];
 
-                            while (!decommand.Contains("3FE;"))
-                                decommand = newRXfile.ReadLine();
-                            codesStop = decommand.Split(';')[1];
+                            while (!line.Contains("3FE;"))
+                                line = newRXfile.ReadLine();
+                            idWordCount = line.Split(';')[1];
                         }
                         else
                         {
                             // The marker strings here carry a leading "1" that the other branch
                             // lacks, so each one also contains the shorter marker. Checking ba[0]
                             // first decides which set applies.
-                            while (!decommand.Contains("13F0;"))
-                                decommand = newRXfile.ReadLine();
-                            numberOfCodesHex = decommand.Split(';')[1];
+                            while (!line.Contains("13F0;"))
+                                line = newRXfile.ReadLine();
+                            settingsWord = line.Split(';')[1];
                             
-                            while (!decommand.Contains("13F2;"))
-                                decommand = newRXfile.ReadLine();
-                            codesStart = decommand.Split(';')[1];
+                            while (!line.Contains("13F2;"))
+                                line = newRXfile.ReadLine();
+                            siteIdWord = line.Split(';')[1];
 
                             // The branch with ba[0] false always reports capacity 1000, with no
                             // marker read for it.
                             capacity = 1000;
 
-                            while (!decommand.Contains("13F9;"))
-                                decommand = newRXfile.ReadLine();
-                            site = decommand.Split(';')[1];
+                            while (!line.Contains("13F9;"))
+                                line = newRXfile.ReadLine();
+                            modeWord = line.Split(';')[1];
 
-                            while (!decommand.Contains("13FE;"))
-                                decommand = newRXfile.ReadLine();
-                            codesStop = decommand.Split(';')[1];
+                            while (!line.Contains("13FE;"))
+                                line = newRXfile.ReadLine();
+                            idWordCount = line.Split(';')[1];
                         }
 
                         // check transmission mode
-                        rxType = Int32.Parse(numberOfCodesHex.ToCharArray()[1].ToString(), System.Globalization.NumberStyles.HexNumber);
+                        rxType = Int32.Parse(settingsWord.ToCharArray()[1].ToString(), System.Globalization.NumberStyles.HexNumber);
 
                         // dip?
                         if ((rxType % 2) == 1)
@@ -633,7 +633,7 @@ namespace ZEN_Manager.Forms
                         }
 
                         // standard or enclosed or pro?
-                        switch (codesStart)
+                        switch (siteIdWord)
                         {
                             case "FFFF":
                                 rbSTD.Checked = true;
@@ -656,12 +656,12 @@ namespace ZEN_Manager.Forms
                                 RXReadFixed.Visible = false;
                                 RXReadDIPSW.Visible = false;
 
-                                readSite = codesStart;
+                                readSite = siteIdWord;
 
                                 // In the default branch, the third hex digit of the same value is
                                 // a counter. 'F' means disabled, and any other digit is the
                                 // counter value, for example '3' gives 3.
-                                if (numberOfCodesHex.ToCharArray()[2] == 'F')
+                                if (settingsWord.ToCharArray()[2] == 'F')
                                 {
                                     RXMKEnable = false;
                                     RXMKCounter = 0;
@@ -669,18 +669,18 @@ namespace ZEN_Manager.Forms
                                 else
                                 {
                                     RXMKEnable = true;
-                                    RXMKCounter = Int32.Parse(numberOfCodesHex.ToCharArray()[2].ToString(), System.Globalization.NumberStyles.HexNumber);
+                                    RXMKCounter = Int32.Parse(settingsWord.ToCharArray()[2].ToString(), System.Globalization.NumberStyles.HexNumber);
                                 }
 
                                 // The lock-on-site flag is bit 0 of the fourth hex digit. For
                                 // example, '7' gives true and '6' gives false.
-                                RXMKLockOnSite = Int32.Parse(numberOfCodesHex.ToCharArray()[3].ToString(), System.Globalization.NumberStyles.HexNumber) % 2 == 1;
+                                RXMKLockOnSite = Int32.Parse(settingsWord.ToCharArray()[3].ToString(), System.Globalization.NumberStyles.HexNumber) % 2 == 1;
 
                                 break;
                         }
 
                         // learning?
-                        if (Int32.Parse(site.ToCharArray()[2].ToString(), System.Globalization.NumberStyles.HexNumber) > 7)
+                        if (Int32.Parse(modeWord.ToCharArray()[2].ToString(), System.Globalization.NumberStyles.HexNumber) > 7)
                         {
                             RXReadLearning.Checked = true;
                             RXReadLearning.CheckState = CheckState.Checked;
@@ -692,7 +692,7 @@ namespace ZEN_Manager.Forms
                         }
 
                         // number of channels
-                        int usedLoc = Int32.Parse(codesStop, System.Globalization.NumberStyles.HexNumber) / 2;
+                        int usedLoc = Int32.Parse(idWordCount, System.Globalization.NumberStyles.HexNumber) / 2;
                         RXReadLocations.Text = (capacity - usedLoc) + "/" + capacity;
                         
                         // colors
