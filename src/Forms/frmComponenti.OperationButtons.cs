@@ -46,8 +46,8 @@ namespace ZEN_Manager.Forms
                         byte[] locations = new byte[10];
                         byte[] remoteID = new byte[10];
 
-                        int offset, subCounter;
-                        string frequencyLoc;
+                        int txCode, subCounter;
+                        string codiceRadio;
 
                         #endregion
                         #region Connect and unlock CRC
@@ -140,8 +140,8 @@ namespace ZEN_Manager.Forms
                             subCounter = 0;
 
                             // Calcola rxkey
-                            offset = (locations[1] * 256 * 256) + (locations[2] * 256) + locations[3];
-                            frequencyLoc = offset.ToString(this.rcFormat);
+                            txCode = (locations[1] * 256 * 256) + (locations[2] * 256) + locations[3];
+                            codiceRadio = txCode.ToString(this.rcFormat);
 
                             // A code is stored and written only in opPro mode and only after clean
                             // reads. Every other case goes to the invalid-code message below.
@@ -152,8 +152,8 @@ namespace ZEN_Manager.Forms
                                 // status.
                                 ret = 0;
                                 // cerca se è già presente la chiave nel DB:
-                                int cdrc = (int)dsPPC2.tRadio.Compute("Count(CodiceRadio)", "CodiceRadio = '" + frequencyLoc + "' AND IdComponente = " + this.idRX);
-                                if (cdrc == 0)
+                                int rccount = (int)dsPPC2.tRadio.Compute("Count(CodiceRadio)", "CodiceRadio = '" + codiceRadio + "' AND IdComponente = " + this.idRX);
+                                if (rccount == 0)
                                 {
                                     // cerca il max IdProgressivo del ricevitore
                                     object res = dsPPC2.tRadio.Compute("Max(IdProgressivo)", "IdComponente = " + this.idRX);
@@ -180,14 +180,14 @@ namespace ZEN_Manager.Forms
 
                                         this.dgvRadioControls.ReadOnly = false;
 
-                                        this.dgvRadioControls.CurrentRow.Cells["gc_codiceRadio"].Value = frequencyLoc;
+                                        this.dgvRadioControls.CurrentRow.Cells["gc_codiceRadio"].Value = codiceRadio;
                                         this.dgvRadioControls.CurrentRow.Cells["gc_configCanali"].Value = "1 2 3 4";
                                         this.dgvRadioControls.CurrentRow.Cells["gc_idComponente"].Value = idRX;
                                         this.dgvRadioControls.CurrentRow.Cells["gc_idProgressivo"].Value = max + 1;
 
                                         // The rolling counter is the 16-bit big-endian value of
                                         // locations[6..7]. For example 0x01 0x2C gives 300.
-                                        int roll = (int)((locations[6] * 256) + locations[7]);
+                                        int roll = (locations[6] * 256) + locations[7];
                                         this.dgvRadioControls.CurrentRow.Cells["gc_valoreRoll"].Value = roll;
                                         this.dgvRadioControls.CurrentRow.Cells["gc_priorita"].Value = 0;
                                         this.dgvRadioControls.CurrentRow.Cells["gc_idCatalogo"].Value = ModelloTX.SelectedValue;
