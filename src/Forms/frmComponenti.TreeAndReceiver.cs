@@ -171,7 +171,7 @@ namespace ZEN_Manager.Forms
 
             if (nodo.Level > 0)
             {
-                idRX = (int)GetIDFromNode(nodo.Name, 1);
+                idRX = GetIDFromNode(nodo.Name, 1);
                 bsComp.Position = bsComp.Find("IdComponente", idRX);
                 bsRadio.Filter = "IdComponente=" + idRX;
                 // The plant combo only shows the receiver's plant, which follows its tree node.
@@ -194,7 +194,7 @@ namespace ZEN_Manager.Forms
                 }
                 if (nodo.Level == 2)
                 {
-                    bsRadio.Position = bsRadio.Find("IdRadio", (int)GetIDFromNode(nodo.Name, 2));
+                    bsRadio.Position = bsRadio.Find("IdRadio", GetIDFromNode(nodo.Name, 2));
                     if (((DataRowView)bsRadio.Current)["IdCatalogo"] == DBNull.Value)
                         rIdCatalogo.SelectedIndex = -1;
                 }
@@ -271,7 +271,7 @@ namespace ZEN_Manager.Forms
         }
 
         //Parte index della chiave di un nodo: 0 IdImpianto, 1 IdComponente, 2 IdRadio.
-        private object GetIDFromNode(string nodeName, int index)
+        private int GetIDFromNode(string nodeName, int index)
         {
             return int.Parse(nodeName.Split('.')[index]);
         }
@@ -283,7 +283,7 @@ namespace ZEN_Manager.Forms
             {
                 foreach (TreeNode rx in imp.Nodes)
                 {
-                    if (!rx.Name.EndsWith(".new") && (int)GetIDFromNode(rx.Name, 1) == idRX)
+                    if (!rx.Name.EndsWith(".new") && GetIDFromNode(rx.Name, 1) == idRX)
                     {
                         rx.Nodes.Clear();
                         foreach (DataRow tx in dsPPC2.tRadio.Select(filter, "IdProgressivo"))
@@ -306,7 +306,7 @@ namespace ZEN_Manager.Forms
 
             idRX = 0;
             bsRadio.Filter = "IdComponente=0";
-            int imp = (int)GetIDFromNode(pn.Name, 0);
+            int imp = GetIDFromNode(pn.Name, 0);
             DataRowView row = (DataRowView)bsComp.AddNew();
             row["IdImpianto"] = (imp == 0) ? (object)DBNull.Value : imp;
             row["RemoteLearning"] = row["Rolling"] = row["Fixed"] = row["DIPsw"] = false;
