@@ -224,29 +224,29 @@ namespace ZEN_Manager.Forms
                 {
                     // A position counts as in use if it already holds a channel or is the received
                     // channel.
-                    bool isReceivedChannel = ((!(currentRc_channels[i].Equals(cNon))) || (rcReceivedChannel == (i + 1)));
+                    bool isChannelInUse = ((!(currentRc_channels[i].Equals(cNon))) || (rcReceivedChannel == (i + 1)));
                     switch (i)
                     {
                         case 0:
-                            if (cbA.Checked || isReceivedChannel)
+                            if (cbA.Checked || isChannelInUse)
                             {
                                 a = cbA.Text;
                             }
                             break;
                         case 1:
-                            if (cbB.Checked || isReceivedChannel)
+                            if (cbB.Checked || isChannelInUse)
                             {
                                 b = cbB.Text;
                             }
                             break;
                         case 2:
-                            if (cbC.Checked || isReceivedChannel)
+                            if (cbC.Checked || isChannelInUse)
                             {
                                 c = cbC.Text;
                             }
                             break;
                         case 3:
-                            if (cbD.Checked || isReceivedChannel)
+                            if (cbD.Checked || isChannelInUse)
                             {
                                 d = cbD.Text;
                             }
