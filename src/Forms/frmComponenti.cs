@@ -659,7 +659,7 @@ namespace ZEN_Manager.Forms
             //Init
             int sc = 0;
             string[] sResult = new string[maxReadValues];
-            int[] cnfResult = new int[maxReadValues];
+            int[] priorityResult = new int[maxReadValues];
             string[] chnResult = new string[maxReadValues];
             int[] iDResult = new int[maxReadValues];
             int[] rollAreaResult = new int[maxReadValues];
@@ -700,7 +700,7 @@ namespace ZEN_Manager.Forms
                         else
                         {
                             isFixed[cnt] = false;
-                            cnfResult[cnt] = int.Parse(strPriority, NumberStyles.HexNumber) - 8;
+                            priorityResult[cnt] = int.Parse(strPriority, NumberStyles.HexNumber) - 8;
                         }
                     }
                     else
@@ -871,7 +871,7 @@ namespace ZEN_Manager.Forms
                     priA = sr.ReadLine();
                 // The MKCounter value is the third character of the "3F0;" value, taken as one hex
                 // digit.
-                int ncnf = int.Parse(priA.Split(';')[1].Substring(2, 1), NumberStyles.HexNumber);
+                int mkCounter = int.Parse(priA.Split(';')[1].Substring(2, 1), NumberStyles.HexNumber);
 
                 while (!priA.Contains("3F2;"))
                     priA = sr.ReadLine();
@@ -901,7 +901,7 @@ namespace ZEN_Manager.Forms
                             this.dgvRadioControls.CurrentRow.Cells["gc_ValoreRoll"].Value = rollAreaResult[i];
                             this.dgvRadioControls.CurrentRow.Cells["gc_idCatalogo"].Value = ModelloTX.SelectedValue;
                             if (opPro.Checked && !isFixed[i])
-                                this.dgvRadioControls.CurrentRow.Cells["gc_priorita"].Value = cnfResult[i];
+                                this.dgvRadioControls.CurrentRow.Cells["gc_priorita"].Value = priorityResult[i];
                             // In protected mode, fixed-code entries are given catalogue entry 913
                             // and not the model chosen in ModelloTX.
                             if (isFixed[i])
@@ -918,7 +918,7 @@ namespace ZEN_Manager.Forms
                     // 100-slot branch saves and reloads the table.
                     DataRow[] RC = dsPPC2.tComponenti.Select("IdComponente = '" + idRX + "'");
                     if (opPro.Checked)
-                        RC[0]["MKCounter"] = ncnf;
+                        RC[0]["MKCounter"] = mkCounter;
 
                     if (isHundredMem)
                     {
