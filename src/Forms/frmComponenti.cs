@@ -349,24 +349,24 @@ namespace ZEN_Manager.Forms
                 {
                     // Bits 7 and 5 of the status both have to be set before the receiver is
                     // disabled and read.
-                    if (rec[7] && rec[5])
+                    if (rec[(int)SerialControlByte.CTS] && rec[(int)SerialControlByte.DSR])
                     {
                         DeviceUtilities.DisableReceiver(sp_linkDevice);
                         int ret = DeviceUtilities.ReadReceivedData(sp_linkDevice);
                         // A return value of 15 is treated as success here and in the enable loop
                         // below.
-                        if (ret == 15)
+                        if (ret == DeviceUtilities.C_OK)
                         {
                             stb_StatusRX.Text = deviceWorking;
                             stb_StatusRX.ForeColor = Color.Blue;
                             Application.DoEvents();
 
                             byte[] buffer = new byte[10];
-                            int poi = 0;
+                            int checksum = 0;
 
                             //Do first chunk twice cose first time might fail
-                            poi = DeviceUtilities.ReadDataPacket(sp_linkDevice, buffer, poi, 50);
-                            poi = DeviceUtilities.ReadDataPacket(sp_linkDevice, buffer, poi, 50);
+                            checksum = DeviceUtilities.ReadDataPacket(sp_linkDevice, buffer, checksum, 50);
+                            checksum = DeviceUtilities.ReadDataPacket(sp_linkDevice, buffer, checksum, 50);
 
                             // Bytes 1..3 form a 24-bit code, high byte first; e.g. bytes 01 02 03
                             // give 65536 + 512 + 3 = 66051.
@@ -397,7 +397,7 @@ namespace ZEN_Manager.Forms
                                 SerNum = code.ToString(rcFormat);
 
                             // Byte 0 is read before the second packet call reuses the buffer: the
-                            // low nibble is the channel configuration and the high nibble counts
+                            // low nibble is the encoder format and the high nibble counts
                             // the decryption keys.
                             byte[] buffer1 = { buffer[0] };
                             BitArray TXConfig1 = new BitArray(buffer1);
@@ -411,18 +411,18 @@ namespace ZEN_Manager.Forms
                             int valoreRoll = ((buffer[8] * 256) + buffer[9]);
 
                             //Do second chunk
-                            poi = DeviceUtilities.ReadDataPacket(sp_linkDevice, buffer, poi, 50);
+                            checksum = DeviceUtilities.ReadDataPacket(sp_linkDevice, buffer, checksum, 50);
 
                             int decryptionKeys = 0;
-                            int chnConf = 0;
+                            int encoderFormat = 0;
                             // BitArray index 0 is the least significant bit, so byte 0x95 gives
-                            // chnConf 5 and decryptionKeys 9.
+                            // encoderFormat 5 and decryptionKeys 9.
                             for (int i = 0; i < TXConfig1.Length; i++)
                             {
                                 if (i < 4)
                                 {
                                     if (TXConfig1[i])
-                                        chnConf += (int)(Math.Pow(2, i));
+                                        encoderFormat += (int)(Math.Pow(2, i));
                                 }
                                 else
                                 {
@@ -436,17 +436,17 @@ namespace ZEN_Manager.Forms
                             // and 7.
                             if (decryptionKeys > 7)
                             {
-                                switch (chnConf)
+                                switch (encoderFormat)
                                 {
-                                    case 3:
-                                    case 5:
-                                    case 6:
-                                    case 10:
-                                    case 12:
+                                    case (int)EncoderFormat.BISERIAL24_B8K2E6CE6P:
+                                    case (int)EncoderFormat.BISERIAL24_B8K2E6P:
+                                    case (int)EncoderFormat.BISERIAL24_B8K2P:
+                                    case (int)EncoderFormat.TRISERIAL30_B8LK6E6CE6P:
+                                    case (int)EncoderFormat.TRISERIAL30_B8LK6E6P:
                                         readTechno = 2; //It's Rolling
                                         break;
 
-                                    case 4:
+                                    case (int)EncoderFormat.BISERIAL24_B16K4E4:
                                     //Not Yet in use
                                     case 11:
                                         //Not Yet in use
@@ -457,14 +457,14 @@ namespace ZEN_Manager.Forms
                             {
                                 if (decryptionKeys == 0)
                                 {
-                                    switch (chnConf)
+                                    switch (encoderFormat)
                                     {
-                                        case 0:
+                                        case (int)EncoderFormat.BISERIAL24_B12E12P:
                                             // It's an encrypted code.
                                             readTechno = 1;
                                             break;
 
-                                        case 9:
+                                        case (int)EncoderFormat.TRISERIAL30_B12E12P:
                                             //It's a fixed code
                                             readTechno = 0;
                                             break;
@@ -557,7 +557,7 @@ namespace ZEN_Manager.Forms
                         do
                         {
                             if (++tries == 10) throw new TimeoutException(All.getKeyValue("msg_TimeoutException"));
-                        } while (DeviceUtilities.EnableRadioReceiver(sp_linkDevice) != 15);
+                        } while (DeviceUtilities.EnableRadioReceiver(sp_linkDevice) != DeviceUtilities.C_OK);
 
                         stb_StatusRX.Text = All.getKeyValue("msg_Done");
                         stb_StatusRX.ForeColor = Color.Green;
@@ -591,8 +591,8 @@ namespace ZEN_Manager.Forms
                 {
                     String file = dlg.FileName;
                     String memType = "100";
-                    String endCodes = "18F;";
-                    String endArea = "31F;";
+                    String endCodes = DeviceUtilities.codesEnd200_100;
+                    String endArea = DeviceUtilities.chanAndIDEnd200_100;
 
                     //Find Memory type: the value of line "3F8" is "FFFF" for a 200ch memory, otherwise it is a 100ch memory
                     String line = "";
@@ -622,8 +622,8 @@ namespace ZEN_Manager.Forms
                     if (!sr.EndOfStream)
                     {
                         memType = "1000";
-                        endCodes = "07FF;";
-                        endArea = "0FFF;";
+                        endCodes = DeviceUtilities.codesEnd1000;
+                        endArea = DeviceUtilities.chanAndIDEnd1000;
                     }
 
                     sr.Close();
@@ -647,8 +647,8 @@ namespace ZEN_Manager.Forms
             StreamReader sr = new StreamReader(filePath);
 
             String sCode = "";
-            String sArea = "";
             String rollArea = "";
+            String idArea = "";
 
             //Jump unneded lines
             for (int i = 0; i < 5; i++)
@@ -659,7 +659,7 @@ namespace ZEN_Manager.Forms
             //Init
             int sc = 0;
             string[] sResult = new string[maxReadValues];
-            int[] cnfResult = new int[maxReadValues];
+            int[] priorityResult = new int[maxReadValues];
             string[] chnResult = new string[maxReadValues];
             int[] iDResult = new int[maxReadValues];
             int[] rollAreaResult = new int[maxReadValues];
@@ -700,7 +700,7 @@ namespace ZEN_Manager.Forms
                         else
                         {
                             isFixed[cnt] = false;
-                            cnfResult[cnt] = int.Parse(strPriority, NumberStyles.HexNumber) - 8;
+                            priorityResult[cnt] = int.Parse(strPriority, NumberStyles.HexNumber) - 8;
                         }
                     }
                     else
@@ -759,7 +759,7 @@ namespace ZEN_Manager.Forms
                 //CHANNELS CONFIGURATION / CODES READ AND STORE
                 if (isHundredMem)
                 {
-                    while (!priA.Contains("0C7;"))
+                    while (!priA.Contains(DeviceUtilities.codesReserved100))
                         priA = sr.ReadLine();
                     priA = "";
                     do
@@ -814,13 +814,13 @@ namespace ZEN_Manager.Forms
                 //ROLL AREA READ AND STORE
                 if (isHundredMem)
                 {
-                    while (!priA.Contains("257;"))
+                    while (!priA.Contains(DeviceUtilities.chanAndIDReserved100))
                         priA = sr.ReadLine();
                     priA = "";
                     do
                     {
                         priA = sr.ReadLine();
-                        rollArea += priA + '\n';
+                        idArea += priA + '\n';
                     } while (!priA.Contains(chanAndIDEnd));
                 }
                 else
@@ -847,23 +847,23 @@ namespace ZEN_Manager.Forms
                 }
 
                 //FIRST NODE PARAMETERS COMPOUND AND UPDATE
-                String sAreaEnd = "3EF;";
+                String rollEnd = DeviceUtilities.rollEnd200_100;
                 if (readMemType == "1000")
-                    sAreaEnd = "13EF;";
+                    rollEnd = DeviceUtilities.rollEnd1000;
                 if (isHundredMem)
                 {
-                    while (!priA.Contains("383;"))
+                    while (!priA.Contains(DeviceUtilities.rollReserved100))
                         priA = sr.ReadLine();
                     priA = "";
                     do
                     {
                         priA = sr.ReadLine();
-                        sArea += priA + '\n';
-                    } while (!priA.Contains(sAreaEnd));
+                        rollArea += priA + '\n';
+                    } while (!priA.Contains(rollEnd));
                 }
                 else
                 {
-                    while (!priA.Contains(sAreaEnd))
+                    while (!priA.Contains(rollEnd))
                         priA = sr.ReadLine();
                 }
 
@@ -871,7 +871,7 @@ namespace ZEN_Manager.Forms
                     priA = sr.ReadLine();
                 // The MKCounter value is the third character of the "3F0;" value, taken as one hex
                 // digit.
-                int ncnf = int.Parse(priA.Split(';')[1].Substring(2, 1), NumberStyles.HexNumber);
+                int mkCounter = int.Parse(priA.Split(';')[1].Substring(2, 1), NumberStyles.HexNumber);
 
                 while (!priA.Contains("3F2;"))
                     priA = sr.ReadLine();
@@ -901,7 +901,7 @@ namespace ZEN_Manager.Forms
                             this.dgvRadioControls.CurrentRow.Cells["gc_ValoreRoll"].Value = rollAreaResult[i];
                             this.dgvRadioControls.CurrentRow.Cells["gc_idCatalogo"].Value = ModelloTX.SelectedValue;
                             if (opPro.Checked && !isFixed[i])
-                                this.dgvRadioControls.CurrentRow.Cells["gc_priorita"].Value = cnfResult[i];
+                                this.dgvRadioControls.CurrentRow.Cells["gc_priorita"].Value = priorityResult[i];
                             // In protected mode, fixed-code entries are given catalogue entry 913
                             // and not the model chosen in ModelloTX.
                             if (isFixed[i])
@@ -918,13 +918,13 @@ namespace ZEN_Manager.Forms
                     // 100-slot branch saves and reloads the table.
                     DataRow[] RC = dsPPC2.tComponenti.Select("IdComponente = '" + idRX + "'");
                     if (opPro.Checked)
-                        RC[0]["MKCounter"] = ncnf;
+                        RC[0]["MKCounter"] = mkCounter;
 
                     if (isHundredMem)
                     {
                         RC[0]["CodeArea100"] = sCode;
-                        RC[0]["IdArea100"] = rollArea;
-                        RC[0]["RollArea100"] = sArea;
+                        RC[0]["IdArea100"] = idArea;
+                        RC[0]["RollArea100"] = rollArea;
 
                         this.ta_Componenti.Update(dsPPC2.tComponenti);
                         ta_Componenti.Fill(dsPPC2.tComponenti);

@@ -46,8 +46,8 @@ namespace ZEN_Manager.Forms
                         byte[] locations = new byte[10];
                         byte[] remoteID = new byte[10];
 
-                        int offset, subCounter;
-                        string frequencyLoc;
+                        int txCode, subCounter;
+                        string codiceRadio;
 
                         #endregion
                         #region Connect and unlock CRC
@@ -69,7 +69,7 @@ namespace ZEN_Manager.Forms
                         // reply. Any other value sets goOut and gives the generic failure message.
                         linkResult = DeviceUtilities.ReadRCFlash(this.sp_linkDevice);
 
-                        if (linkResult == 15)
+                        if (linkResult == DeviceUtilities.C_OK)
                         {
                             this.stb_StatusRX.Text = All.getKeyValue("lb_Status_ReadingFLASH");
                             this.stb_StatusRX.ForeColor = Color.Blue;
@@ -140,8 +140,8 @@ namespace ZEN_Manager.Forms
                             subCounter = 0;
 
                             // Calcola rxkey
-                            offset = (locations[1] * 256 * 256) + (locations[2] * 256) + locations[3];
-                            frequencyLoc = offset.ToString(this.rcFormat);
+                            txCode = (locations[1] * 256 * 256) + (locations[2] * 256) + locations[3];
+                            codiceRadio = txCode.ToString(this.rcFormat);
 
                             // A code is stored and written only in opPro mode and only after clean
                             // reads. Every other case goes to the invalid-code message below.
@@ -152,8 +152,8 @@ namespace ZEN_Manager.Forms
                                 // status.
                                 ret = 0;
                                 // cerca se è già presente la chiave nel DB:
-                                int cdrc = (int)dsPPC2.tRadio.Compute("Count(CodiceRadio)", "CodiceRadio = '" + frequencyLoc + "' AND IdComponente = " + this.idRX);
-                                if (cdrc == 0)
+                                int rccount = (int)dsPPC2.tRadio.Compute("Count(CodiceRadio)", "CodiceRadio = '" + codiceRadio + "' AND IdComponente = " + this.idRX);
+                                if (rccount == 0)
                                 {
                                     // cerca il max IdProgressivo del ricevitore
                                     object res = dsPPC2.tRadio.Compute("Max(IdProgressivo)", "IdComponente = " + this.idRX);
@@ -180,14 +180,14 @@ namespace ZEN_Manager.Forms
 
                                         this.dgvRadioControls.ReadOnly = false;
 
-                                        this.dgvRadioControls.CurrentRow.Cells["gc_codiceRadio"].Value = frequencyLoc;
+                                        this.dgvRadioControls.CurrentRow.Cells["gc_codiceRadio"].Value = codiceRadio;
                                         this.dgvRadioControls.CurrentRow.Cells["gc_configCanali"].Value = "1 2 3 4";
                                         this.dgvRadioControls.CurrentRow.Cells["gc_idComponente"].Value = idRX;
                                         this.dgvRadioControls.CurrentRow.Cells["gc_idProgressivo"].Value = max + 1;
 
                                         // The rolling counter is the 16-bit big-endian value of
                                         // locations[6..7]. For example 0x01 0x2C gives 300.
-                                        int roll = (int)((locations[6] * 256) + locations[7]);
+                                        int roll = (locations[6] * 256) + locations[7];
                                         this.dgvRadioControls.CurrentRow.Cells["gc_valoreRoll"].Value = roll;
                                         this.dgvRadioControls.CurrentRow.Cells["gc_priorita"].Value = 0;
                                         this.dgvRadioControls.CurrentRow.Cells["gc_idCatalogo"].Value = ModelloTX.SelectedValue;
@@ -207,7 +207,7 @@ namespace ZEN_Manager.Forms
                                         // Otherwise nothing is sent and the failure message is
                                         // shown.
                                         linkResult = DeviceUtilities.FullRCWrite(sp_linkDevice);
-                                        if (linkResult == 15)
+                                        if (linkResult == DeviceUtilities.C_OK)
                                         {
                                             // Each pass sends the packet prepared on the previous
                                             // pass. The six passes send the 0x3C header, then four
@@ -556,7 +556,7 @@ namespace ZEN_Manager.Forms
                             BitArray status = DeviceUtilities.TestConnection(this.sp_linkDevice);
                             if (!status[6])
                             {
-                                if (DeviceUtilities.EstablishLink(this.sp_linkDevice) == 15)
+                                if (DeviceUtilities.EstablishLink(this.sp_linkDevice) == DeviceUtilities.C_OK)
                                 {
                                     this.stb_StatusRX.Text = All.getKeyValue("lb_DeviceReady");
                                     this.stb_StatusRX.ForeColor = Color.Black;
@@ -601,7 +601,7 @@ namespace ZEN_Manager.Forms
                             BitArray status = DeviceUtilities.TestConnection(this.sp_linkDevice);
                             if (!status[6])
                             {
-                                if (DeviceUtilities.EstablishLink(this.sp_linkDevice) == 15)
+                                if (DeviceUtilities.EstablishLink(this.sp_linkDevice) == DeviceUtilities.C_OK)
                                 {
                                     this.stb_StatusRX.Text = All.getKeyValue("lb_DeviceReady");
                                     this.stb_StatusRX.ForeColor = Color.Black;
@@ -614,17 +614,17 @@ namespace ZEN_Manager.Forms
                             }
 
                             // Add exp file on basis of TipoMemoria:
-                            string low = "18F;";
-                            string high = "31F;";
+                            string codesEnd = DeviceUtilities.codesEnd200_100;
+                            string chanAndIDEnd = DeviceUtilities.chanAndIDEnd200_100;
                             if (this.TipoMemoria.SelectedIndex == 2)
                             {
-                                low = "07FF;";
-                                high = "0FFF;";
+                                codesEnd = DeviceUtilities.codesEnd1000;
+                                chanAndIDEnd = DeviceUtilities.chanAndIDEnd1000;
                             }
                             // A receiver created from device data also loads the newRX.dtc file,
                             // which the read step is expected to have written, into its memory
                             // table.
-                            importFromFile(Application.StartupPath + "\\DTC_Files\\newRX.dtc", this.TipoMemoria.Text, low, high);
+                            importFromFile(Application.StartupPath + "\\DTC_Files\\newRX.dtc", this.TipoMemoria.Text, codesEnd, chanAndIDEnd);
 
                             if (this.dgvRadioControls.Rows.Count == 0)
                                 this.btnEdit.Visible = false;
@@ -803,14 +803,14 @@ namespace ZEN_Manager.Forms
                         panOpMode.Enabled = false;
 
                         // Add exp file on basis of TipoMemoria:
-                        string low = "18F;";
-                        string high = "31F;";
+                        string codesEnd = DeviceUtilities.codesEnd200_100;
+                        string chanAndIDEnd = DeviceUtilities.chanAndIDEnd200_100;
                         if (this.TipoMemoria.SelectedIndex == 2)
                         {
-                            low = "07FF;";
-                            high = "0FFF;";
+                            codesEnd = DeviceUtilities.codesEnd1000;
+                            chanAndIDEnd = DeviceUtilities.chanAndIDEnd1000;
                         }
-                        importFromFile(Application.StartupPath + "\\DTC_Files\\newRX.dtc", this.TipoMemoria.Text, low, high);
+                        importFromFile(Application.StartupPath + "\\DTC_Files\\newRX.dtc", this.TipoMemoria.Text, codesEnd, chanAndIDEnd);
                     }
                     else
                     {
