@@ -14,7 +14,6 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 
 using ZEN_Manager.Classes;
-using ZEN_Manager.DataSets;
 
 namespace ZEN_Manager.Forms
 {
